@@ -1,0 +1,26 @@
+using System;
+using System.Windows;
+using System.Windows.Media.Media3D;
+using Autodesk.AutoCAD.Runtime;
+using Autodesk.AutoCAD.DynamicBlockExtension;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.Geometry;
+using Autodesk.AutoCAD.Mal;
+
+using Autodesk.Aec.Runtime;
+using AutodeskProperties = Autodesk.AutoCAD.DatabaseServices.Properties;
+
+namespace Autodesk.Aec.Arch.DatabaseServices
+{
+	[Wrapper("AecDbAnchorWinAssemblyToWall")]
+	public class AnchorWindowAssemblyToWall : AnchorOpeningBaseToWall
+	{
+		internal new unsafe AecDbAnchorWinAssemblyToWall* GetImpObj()
+		{
+			return (AecDbAnchorWinAssemblyToWall *) base.GetImpObj () ;
+		}
+		protected internal AnchorWindowAssemblyToWall(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
+		{
+		}
+	}
+}

@@ -1,0 +1,6 @@
+namespace Autodesk.Aec.Arch.DatabaseServices
+{
+  sealed public class Utility
+  {
+  }
+}

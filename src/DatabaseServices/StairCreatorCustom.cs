@@ -1,0 +1,90 @@
+using System;
+using System.ComponentModel;
+using Autodesk.AutoCAD.Runtime;
+using Autodesk.Aec.Geometry;
+
+namespace Autodesk.Aec.Arch.DatabaseServices
+{
+	[Wrapper("AecStairCreatorCustom")]
+	public class StairCreatorCustom : StairCreator
+	{
+		private StairCustomTreadDefinitionCollection m_pTreadDefs;
+
+		internal unsafe new AecStairCreatorCustom* GetImpObj()
+		{
+			return (AecStairCreatorCustom*)base.GetImpObj();
+		}
+
+		protected internal StairCreatorCustom(IntPtr unmanagedPointer, bool autoDelete)
+			: base(unmanagedPointer, autoDelete)
+		{
+		}
+
+		[Category("Geometry")]
+		public unsafe Polyline2d Path
+		{
+			get
+			{
+				AecGePolyline2d* ptr = Module1.gbq((AecStairCreatorCustom*)(void*)GetImpObj());
+				if (ptr == null)
+				{
+					GC.KeepAlive(this);
+					return null;
+				}
+				Polyline2d result = (Polyline2d)RXObject.Create((IntPtr)(void*)ptr, false);
+				GC.KeepAlive(this);
+				return result;
+			}
+			set
+			{
+				AecStairCreatorCustom* impObj = GetImpObj();
+				IntPtr intPtr;
+				if (value != null)
+				{
+					intPtr = value.UnmanagedObject;
+					nint value2 = intPtr;
+					intPtr = (IntPtr)value2.ToPointer();
+				}
+				else
+				{
+					intPtr = IntPtr.Zero;
+				}
+				Interop.Check((int)Module1.gbp(impObj, (AecGePolyline2d*)(void*)intPtr));
+				GC.KeepAlive(this);
+			}
+		}
+
+		[Category("Miscellaneous")]
+		public StairCustomTreadDefinitionCollection CustomTreadDefinitions
+		{
+			get
+			{
+				if (m_pTreadDefs == null)
+				{
+					m_pTreadDefs = new StairCustomTreadDefinitionCollection(this);
+				}
+				return m_pTreadDefs;
+			}
+		}
+
+		public unsafe StairErrorCode CreateComponents()
+		{
+			AecStairEnum.ErrorCode result = Module1.gbn((AecStairCreatorCustom*)(void*)GetImpObj());
+			GC.KeepAlive(this);
+			return (StairErrorCode)result;
+		}
+
+		public unsafe StairErrorCode UpdateComponents()
+		{
+			AecStairEnum.ErrorCode result = Module1.gbm((AecStairCreatorCustom*)(void*)GetImpObj());
+			GC.KeepAlive(this);
+			return (StairErrorCode)result;
+		}
+
+		public unsafe void RecordOutlineModified()
+		{
+			Module1.gbk((AecStairCreatorCustom*)(void*)GetImpObj());
+			GC.KeepAlive(this);
+		}
+	}
+}

@@ -1,0 +1,57 @@
+using System;
+using System.ComponentModel;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.Runtime;
+
+namespace Autodesk.Aec.Arch.DatabaseServices
+{
+	[Wrapper("AecStairCreatorMultiLanding")]
+	public class StairCreatorMultiLanding : StairCreator
+	{
+		internal unsafe new AecStairCreatorMultiLanding* GetImpObj()
+		{
+			return (AecStairCreatorMultiLanding*)base.GetImpObj();
+		}
+
+		protected internal StairCreatorMultiLanding(IntPtr unmanagedPointer, bool autoDelete)
+			: base(unmanagedPointer, autoDelete)
+		{
+		}
+
+		[Category("Dimensions")]
+		[UnitType(UnitType.Distance)]
+		public unsafe double TotalWidth
+		{
+			get
+			{
+				double result = Module1.gbz((AecStairCreatorMultiLanding*)(void*)GetImpObj());
+				GC.KeepAlive(this);
+				return result;
+			}
+			set
+			{
+				Module1.gby((AecStairCreatorMultiLanding*)(void*)GetImpObj(), value);
+				GC.KeepAlive(this);
+			}
+		}
+
+		public unsafe int GetStartVertexIndexForComponent(StairComponent component)
+		{
+			AecStairCreatorMultiLanding* impObj = GetImpObj();
+			IntPtr intPtr;
+			if (component != null)
+			{
+				intPtr = component.UnmanagedObject;
+				nint value = intPtr;
+				intPtr = (IntPtr)value.ToPointer();
+			}
+			else
+			{
+				intPtr = IntPtr.Zero;
+			}
+			int result = Module1.gbv(impObj, (AecStairComponent*)(void*)intPtr);
+			GC.KeepAlive(this);
+			return result;
+		}
+	}
+}

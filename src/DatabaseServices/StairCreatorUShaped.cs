@@ -1,0 +1,113 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.Runtime;
+
+namespace Autodesk.Aec.Arch.DatabaseServices
+{
+	[Wrapper("AecStairCreatorUShaped")]
+	public class StairCreatorUShaped : StairCreator
+	{
+		internal unsafe new AecStairCreatorUShaped* GetImpObj()
+		{
+			return (AecStairCreatorUShaped*)base.GetImpObj();
+		}
+
+		protected internal StairCreatorUShaped(IntPtr unmanagedPointer, bool autoDelete)
+			: base(unmanagedPointer, autoDelete)
+		{
+		}
+
+		[UnitType(UnitType.Distance)]
+		[Category("Dimensions")]
+		public unsafe double TotalWidth
+		{
+			get
+			{
+				double result = Module1.gds((AecStairCreatorUShaped*)(void*)GetImpObj());
+				GC.KeepAlive(this);
+				return result;
+			}
+			set
+			{
+				Module1.gdr((AecStairCreatorUShaped*)(void*)GetImpObj(), value);
+				GC.KeepAlive(this);
+			}
+		}
+
+		[Category("General")]
+		public unsafe bool Counterclockwise
+		{
+			[return: MarshalAs(UnmanagedType.I1)]
+			get
+			{
+				byte result = (byte)(Module1.gdm((AecStairCreatorUShaped*)(void*)GetImpObj()) ? 1 : 0);
+				GC.KeepAlive(this);
+				return (byte)result != 0;
+			}
+			[param: MarshalAs(UnmanagedType.I1)]
+			set
+			{
+				Module1.gdl((AecStairCreatorUShaped*)(void*)GetImpObj(), value, false);
+				GC.KeepAlive(this);
+			}
+		}
+
+		public unsafe void SetCounterclockwise(bool counterclockwise, bool swapSides)
+		{
+			Module1.gdl((AecStairCreatorUShaped*)(void*)GetImpObj(), counterclockwise, swapSides);
+			GC.KeepAlive(this);
+		}
+
+		[Category("Constraints")]
+		public unsafe StairUShapeAlignment Alignment
+		{
+			get
+			{
+				AecStairEnum.UShapeAlignment result = Module1.gdk((AecStairCreatorUShaped*)(void*)GetImpObj());
+				GC.KeepAlive(this);
+				return (StairUShapeAlignment)result;
+			}
+			set
+			{
+				Module1.gdj((AecStairCreatorUShaped*)(void*)GetImpObj(), (AecStairEnum.UShapeAlignment)value);
+				GC.KeepAlive(this);
+			}
+		}
+
+		[UnitType(UnitType.Distance)]
+		[Category("Constraints")]
+		public unsafe double AlignmentOffset
+		{
+			get
+			{
+				double result = Module1.gdi((AecStairCreatorUShaped*)(void*)GetImpObj());
+				GC.KeepAlive(this);
+				return result;
+			}
+			set
+			{
+				Module1.gdh((AecStairCreatorUShaped*)(void*)GetImpObj(), value);
+				GC.KeepAlive(this);
+			}
+		}
+
+		[Category("Miscellaneous")]
+		[UnitType(UnitType.Unitless)]
+		public unsafe double PathAsymmetry
+		{
+			get
+			{
+				double result = Module1.gdd((AecStairCreatorUShaped*)(void*)GetImpObj());
+				GC.KeepAlive(this);
+				return result;
+			}
+			set
+			{
+				Module1.gdc((AecStairCreatorUShaped*)(void*)GetImpObj(), value);
+				GC.KeepAlive(this);
+			}
+		}
+	}
+}

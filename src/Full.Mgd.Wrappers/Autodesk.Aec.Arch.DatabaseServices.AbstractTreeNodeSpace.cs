@@ -1,0 +1,95 @@
+using System;
+using Autodesk.AutoCAD.Runtime;
+using Autodesk.AutoCAD.Runtime.Interop;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.DatabaseServices.Interop;
+using Autodesk.AutoCAD.DatabaseServices.Filters;
+using Autodesk.AutoCAD.GraphicsInterface;
+using Autodesk.AutoCAD.Geometry;
+using Autodesk.AutoCAD.Geometry.Interop;
+using Autodesk.Aec.DatabaseServices;
+using Autodesk.Aec.PropertyData.DatabaseServices;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+namespace Autodesk.Aec.Arch.DatabaseServices
+{
+  [Wrapper("AecAbstractTreeNodeSpace")]
+  public class AbstractTreeNodeSpace : ImpObject
+  {
+    internal unsafe AecAbstractTreeNodeSpace* GetImpObj()
+    {
+      IntPtr pointer = this.UnmanagedObject;
+      void* pval = pointer.ToPointer();
+      GC.KeepAlive((object) this);
+      return (AecAbstractTreeNodeSpace*) pval;
+    }
+
+    protected internal AbstractTreeNodeSpace(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
+    }
+
+    [Category("Miscellaneous")]
+    public unsafe int NumChildren
+    {
+      get
+      {
+        int num = Module1.hso(this.GetImpObj());
+        GC.KeepAlive((object) this);
+        return num;
+      }
+    }
+
+    public unsafe AbstractTreeNodeSpace ChildAt(int position)
+    {
+      if (position >= 0 && position < Module1.hso(this.GetImpObj()))
+      {
+        AecAbstractTreeNodeSpace* pNode = Module1.hsn(this.GetImpObj(), position);
+        if (pNode == null)
+        {
+          GC.KeepAlive((object) this);
+          return (AbstractTreeNodeSpace) null;
+        }
+        IntPtr pointer = new IntPtr((void*) pNode);
+        AbstractTreeNodeSpace abstractTreeNodeSpace = (AbstractTreeNodeSpace) RXObject.Create(pointer, false);
+        GC.KeepAlive((object) this);
+        return abstractTreeNodeSpace;
+      }
+      throw new ArgumentOutOfRangeException(nameof (position));
+    }
+
+    public unsafe int IndexFor(AbstractTreeNodeSpace node)
+    {
+      AecAbstractTreeNodeSpace* impObj = this.GetImpObj();
+      AecAbstractTreeNodeSpace* pNode = node.GetImpObj();
+      int num = Module1.hsl(impObj, pNode);
+      GC.KeepAlive((object) this);
+      return num;
+    }
+
+    [Category("Miscellaneous")]
+    public unsafe AbstractTreeNodeSpace ParentNode
+    {
+      get
+      {
+        AecAbstractTreeNodeSpace* pNode = Module1.hsk(this.GetImpObj());
+        if (pNode == null)
+        {
+          GC.KeepAlive((object) this);
+          return (AbstractTreeNodeSpace) null;
+        }
+        IntPtr pointer = new IntPtr((void*) pNode);
+        AbstractTreeNodeSpace abstractTreeNodeSpace = (AbstractTreeNodeSpace) RXObject.Create(pointer, false);
+        GC.KeepAlive((object) this);
+        return abstractTreeNodeSpace;
+      }
+      set
+      {
+        AecAbstractTreeNodeSpace* impObj = this.GetImpObj();
+        AecAbstractTreeNodeSpace* pNewParent = value.GetImpObj();
+        Module1.hsj(impObj, pNewParent);
+        GC.KeepAlive((object) this);
+      }
+    }
+  }
+}

@@ -1,0 +1,31 @@
+using System;
+using Autodesk.AutoCAD.Runtime;
+using Autodesk.AutoCAD.Runtime.Interop;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.DatabaseServices.Interop;
+using Autodesk.AutoCAD.DatabaseServices.Filters;
+using Autodesk.AutoCAD.GraphicsInterface;
+using Autodesk.AutoCAD.Geometry;
+using Autodesk.AutoCAD.Geometry.Interop;
+using Autodesk.Aec.DatabaseServices;
+using Autodesk.Aec.PropertyData.DatabaseServices;
+using System.Runtime.InteropServices;
+namespace Autodesk.Aec.Arch.DatabaseServices
+{
+  [Wrapper("AecDictSpaceModifiers")]
+  public class DictionarySpaceModifiers : Dictionary
+  {
+    internal unsafe AecDictSpaceModifiers* GetImpObj()
+    {
+      IntPtr pointer = this.UnmanagedObject;
+      void* pval = pointer.ToPointer();
+      GC.KeepAlive((object) this);
+      return (AecDictSpaceModifiers*) pval;
+    }
+
+    protected internal DictionarySpaceModifiers(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
+    }
+  }
+}

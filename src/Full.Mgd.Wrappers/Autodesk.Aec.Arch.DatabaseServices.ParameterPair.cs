@@ -1,0 +1,37 @@
+using Autodesk.AutoCAD.Runtime;
+using Autodesk.AutoCAD.Runtime.Interop;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.DatabaseServices.Interop;
+using Autodesk.AutoCAD.DatabaseServices.Filters;
+using Autodesk.AutoCAD.GraphicsInterface;
+using Autodesk.AutoCAD.Geometry;
+using Autodesk.AutoCAD.Geometry.Interop;
+using Autodesk.Aec.DatabaseServices;
+using Autodesk.Aec.PropertyData.DatabaseServices;
+using System.ComponentModel;
+namespace Autodesk.Aec.Arch.DatabaseServices
+{
+  public class ParameterPair
+  {
+    internal string m_name;
+    internal double m_value;
+
+    [Category("Miscellaneous")]
+    public string Name
+    {
+      get
+      {
+        return this.m_name;
+      }
+    }
+
+    [Category("Miscellaneous")]
+    public double Value
+    {
+      get
+      {
+        return this.m_value;
+      }
+    }
+  }
+}

@@ -1,0 +1,73 @@
+using System;
+using Autodesk.AutoCAD.Runtime;
+using Autodesk.AutoCAD.Runtime.Interop;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.DatabaseServices.Interop;
+using Autodesk.AutoCAD.DatabaseServices.Filters;
+using Autodesk.AutoCAD.GraphicsInterface;
+using Autodesk.AutoCAD.Geometry;
+using Autodesk.AutoCAD.Geometry.Interop;
+using Autodesk.Aec.DatabaseServices;
+using Autodesk.Aec.PropertyData.DatabaseServices;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+namespace Autodesk.Aec.Arch.DatabaseServices
+{
+  [Wrapper("AecDbSpaceModifier")]
+  public class SpaceModifier : DictionaryRecord
+  {
+    internal unsafe AecDbSpaceModifier* GetImpObj()
+    {
+      IntPtr pointer = this.UnmanagedObject;
+      void* pval = pointer.ToPointer();
+      GC.KeepAlive((object) this);
+      return (AecDbSpaceModifier*) pval;
+    }
+
+    protected internal SpaceModifier(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
+    }
+
+    [Category("Miscellaneous")]
+    public unsafe string Expression
+    {
+      get
+      {
+        string str = new string(Module1.eag((ATL.AtlString*) Module1.hsd(this.GetImpObj())));
+        GC.KeepAlive((object) this);
+        return str;
+      }
+    }
+
+    public unsafe void AddAlgorithm(RXClass description)
+    {
+      AecDbSpaceModifier* impObj = this.GetImpObj();
+      AcRxClass* pDescription;
+      if ((object) description != null)
+      {
+        IntPtr unmanagedObject = ((DisposableWrapper) description).UnmanagedObject;
+        pDescription = (AcRxClass*) unmanagedObject.ToPointer();
+      }
+      else
+        pDescription = (AcRxClass*) null;
+      Interop.Check(Module1.hrv(impObj, pDescription));
+      GC.KeepAlive((object) this);
+    }
+
+    public unsafe void RemoveAlgorithm(RXClass description)
+    {
+      AecDbSpaceModifier* impObj = this.GetImpObj();
+      AcRxClass* pDescription;
+      if ((object) description != null)
+      {
+        IntPtr unmanagedObject = ((DisposableWrapper) description).UnmanagedObject;
+        pDescription = (AcRxClass*) unmanagedObject.ToPointer();
+      }
+      else
+        pDescription = (AcRxClass*) null;
+      Interop.Check(Module1.hru(impObj, pDescription));
+      GC.KeepAlive((object) this);
+    }
+  }
+}

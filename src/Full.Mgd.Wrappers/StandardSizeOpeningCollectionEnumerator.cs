@@ -1,0 +1,67 @@
+using System;
+using Autodesk.AutoCAD.Runtime;
+using Autodesk.AutoCAD.Runtime.Interop;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.DatabaseServices.Interop;
+using Autodesk.AutoCAD.DatabaseServices.Filters;
+using Autodesk.AutoCAD.GraphicsInterface;
+using Autodesk.AutoCAD.Geometry;
+using Autodesk.AutoCAD.Geometry.Interop;
+using Autodesk.Aec.DatabaseServices;
+using Autodesk.Aec.PropertyData.DatabaseServices;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+using System.Collections;
+using Autodesk.Aec.Arch.DatabaseServices;
+internal class StandardSizeOpeningCollectionEnumerator : IEnumerator
+{
+  private StandardSizeOpeningCollection m_col;
+  private int m_i;
+
+  object IEnumerator.Current
+  {
+    get
+    {
+      return (object) this.Current;
+    }
+  }
+
+  public StandardSizeOpeningCollectionEnumerator(StandardSizeOpeningCollection col)
+  {
+    this.m_col = col;
+    this.m_i = -1;
+  }
+
+  [Category("Miscellaneous")]
+  public StandardSizeOpening Current
+  {
+    get
+    {
+      if (this.m_i >= 0)
+      {
+        int num = this.m_i;
+        if (num < this.m_col.Count)
+        {
+          StandardSizeOpening standardSizeOpening = ((IList) this.m_col)[num] as StandardSizeOpening;
+          GC.KeepAlive((object) this);
+          return standardSizeOpening;
+        }
+      }
+      throw new InvalidOperationException();
+    }
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  public virtual bool MoveNext()
+  {
+    this.m_i = this.m_i + 1;
+    bool flag = this.m_i < this.m_col.Count;
+    GC.KeepAlive((object) this);
+    return flag;
+  }
+
+  public virtual void Reset()
+  {
+    this.m_i = -1;
+  }
+}

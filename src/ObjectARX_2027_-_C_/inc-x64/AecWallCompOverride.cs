@@ -1,0 +1,251 @@
+using Autodesk.Aec.DatabaseServices;
+using Autodesk.AutoCAD.Runtime;
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Aec.Arch.DatabaseServices
+{
+  [Wrapper("AecWallCompOverride")]
+  public class WallComponentOverride : Autodesk.Aec.DatabaseServices.ImpObject
+  {
+    internal unsafe global::AecWallCompOverride* GetImpObj()
+    {
+      nint nint = this.UnmanagedObject;
+      void* pv = nint.ToPointer();
+      GC.KeepAlive((object) this);
+      global::AecWallCompOverride* obj = (global::AecWallCompOverride*) pv;
+      return obj;
+    }
+
+    protected internal WallComponentOverride(nint unmanagedPointer, bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
+    }
+
+    [Category("Miscellaneous")]
+    public unsafe short ComponentId
+    {
+      get
+      {
+        global::AecWallCompOverride* impObj = this.GetImpObj();
+        short num = (short) global::Module1.gso(impObj);
+        GC.KeepAlive((object) this);
+        return num;
+      }
+      set
+      {
+        global::AecWallCompOverride* impObj = this.GetImpObj();
+        Interop.Check((int) Module1.gsn(impObj, (ushort) value));
+        GC.KeepAlive((object) this);
+      }
+    }
+
+    public unsafe int ComponentIndex(Wall wall)
+    {
+      global::AecWallCompOverride* impObj = this.GetImpObj();
+      global::AecDbWall* impObj1 = wall.GetImpObj();
+      int num = global::Module1.gsm(impObj, impObj1);
+      GC.KeepAlive((object) this);
+      return num;
+    }
+
+    [Category("Miscellaneous")]
+    public unsafe WallComponentOverrideFaceType AppliesToFaces
+    {
+      get
+      {
+        global::AecWallCompOverride* impObj = this.GetImpObj();
+        AecWallCompOverride.FaceType faceType = global::Module1.gsl(impObj);
+        GC.KeepAlive((object) this);
+        return (WallComponentOverrideFaceType) faceType;
+      }
+      set
+      {
+        global::AecWallCompOverride* impObj = this.GetImpObj();
+        Interop.Check((int) global::Module1.gsk(impObj, (AecWallCompOverride.FaceType) value));
+        GC.KeepAlive((object) this);
+      }
+    }
+
+    public unsafe bool ExistsAtElevation(Wall wall, double elevation)
+    {
+      global::AecWallCompOverride* impObj1 = this.GetImpObj();
+      global::AecDbWall* impObj2 = wall.GetImpObj();
+      bool flag = global::Module1.gsj(impObj1, impObj2, elevation);
+      GC.KeepAlive((object) this);
+      return flag;
+    }
+
+    [Category("Miscellaneous")]
+    public unsafe AnchorToCurveX XPosition
+    {
+      get
+      {
+        global::AecWallCompOverride* impObj = this.GetImpObj();
+        AnchorToCurveX anchorToCurveX = (AnchorToCurveX) RXObject.Create(new nint((void*) global::Module1.gsi(impObj)), false);
+        GC.KeepAlive((object) this);
+        return anchorToCurveX;
+      }
+    }
+
+    [Category("Miscellaneous")]
+    public unsafe AnchorToCurveY YPosition
+    {
+      get
+      {
+        global::AecWallCompOverride* impObj = this.GetImpObj();
+        AnchorToCurveY anchorToCurveY = (AnchorToCurveY) RXObject.Create(new nint((void*) global::Module1.gsh(impObj)), false);
+        GC.KeepAlive((object) this);
+        return anchorToCurveY;
+      }
+    }
+
+    [Category("Miscellaneous")]
+    public unsafe WallElevation StartElevation
+    {
+      get
+      {
+        global::AecWallCompOverride* impObj = this.GetImpObj();
+        WallElevation wallElevation = (WallElevation) RXObject.Create(new nint((void*) global::Module1.gsg(impObj)), false);
+        GC.KeepAlive((object) this);
+        return wallElevation;
+      }
+    }
+
+    [Category("Miscellaneous")]
+    public unsafe WallElevation EndElevation
+    {
+      get
+      {
+        global::AecWallCompOverride* impObj = this.GetImpObj();
+        WallElevation wallElevation = (WallElevation) RXObject.Create(new nint((void*) global::Module1.gsf(impObj)), false);
+        GC.KeepAlive((object) this);
+        return wallElevation;
+      }
+    }
+
+    public unsafe void ReverseParameters()
+    {
+      global::AecWallCompOverride* impObj = this.GetImpObj();
+      global::Module1.gse(impObj);
+      GC.KeepAlive((object) this);
+    }
+
+    public unsafe void MirrorParameters()
+    {
+      global::AecWallCompOverride* impObj = this.GetImpObj();
+      global::Module1.gsd(impObj);
+      GC.KeepAlive((object) this);
+    }
+
+    public unsafe void SetPolyline(Wall wall, Geometry.Polyline2d pline)
+    {
+      global::AecWallCompOverride* impObj1 = this.GetImpObj();
+      global::AecGePolyline2d* pv;
+      if (pline != null)
+      {
+        nint nint = ((DisposableWrapper) pline).UnmanagedObject;
+        pv = (global::AecGePolyline2d*) nint.ToPointer();
+      }
+      else
+        pv = (global::AecGePolyline2d*) 0;
+      global::AecGePolyline2d* impObj2 = pv;
+      global::AecDbWall* impObj3 = wall.GetImpObj();
+      Interop.Check((int) global::Module1.gsc(impObj1, impObj3, impObj2));
+      GC.KeepAlive((object) this);
+    }
+
+    public unsafe Geometry.Polyline2d GetPolyline(Wall wall, int gsMarker)
+    {
+      global::AecWallCompOverride* impObj1 = this.GetImpObj();
+      global::AecDbWall* impObj2 = wall.GetImpObj();
+      nint i = new nint((void*) global::Module1.gsb(impObj1, impObj2, gsMarker));
+      Geometry.Polyline2d polyline2d = (Geometry.Polyline2d) RXObject.Create(i, false);
+      GC.KeepAlive((object) this);
+      return polyline2d;
+    }
+
+    public unsafe Geometry.Polyline2d GetPolylineAnchoredToCenterCurve(Wall wall, int gsMarker)
+    {
+      global::AecWallCompOverride* impObj1 = this.GetImpObj();
+      global::AecDbWall* impObj2 = wall.GetImpObj();
+      nint i = new nint((void*) global::Module1.gsa(impObj1, impObj2, gsMarker));
+      Geometry.Polyline2d polyline2d = (Geometry.Polyline2d) RXObject.Create(i, false);
+      GC.KeepAlive((object) this);
+      return polyline2d;
+    }
+
+    public unsafe bool GetHasOverridePriority(bool atStart)
+    {
+      global::AecWallCompOverride* impObj = this.GetImpObj();
+      int num = global::Module1.grx(impObj, atStart) ? 1 : 0;
+      GC.KeepAlive((object) this);
+      return num != 0;
+    }
+
+    public unsafe void SetHasOverridePriority(bool hasPriority, bool atStart)
+    {
+      global::AecWallCompOverride* impObj = this.GetImpObj();
+      global::Module1.grw(impObj, hasPriority, atStart);
+      GC.KeepAlive((object) this);
+    }
+
+    public unsafe void SetOverridePriority(int newPriority, bool atStart)
+    {
+      global::AecWallCompOverride* impObj = this.GetImpObj();
+      global::Module1.gru(impObj, newPriority, atStart);
+      GC.KeepAlive((object) this);
+    }
+
+    [Category("Miscellaneous")]
+    public unsafe bool EditedAtStart
+    {
+      set
+      {
+        global::AecWallCompOverride* impObj = this.GetImpObj();
+        global::Module1.grt(impObj, value);
+        GC.KeepAlive((object) this);
+      }
+      get
+      {
+        global::AecWallCompOverride* impObj = this.GetImpObj();
+        int num = global::Module1.grs(impObj) ? 1 : 0;
+        GC.KeepAlive((object) this);
+        return num != 0;
+      }
+    }
+
+    [Category("Miscellaneous")]
+    public unsafe bool EditedAtEnd
+    {
+      set
+      {
+        global::AecWallCompOverride* impObj = this.GetImpObj();
+        global::Module1.grr(impObj, value);
+        GC.KeepAlive((object) this);
+      }
+      get
+      {
+        global::AecWallCompOverride* impObj = this.GetImpObj();
+        int num = global::Module1.grq(impObj) ? 1 : 0;
+        GC.KeepAlive((object) this);
+        return num != 0;
+      }
+    }
+
+    public unsafe bool GetNoCleanupAt(bool atStart)
+    {
+      global::AecWallCompOverride* impObj = this.GetImpObj();
+      int num = global::Module1.gro(impObj, atStart) ? 1 : 0;
+      GC.KeepAlive((object) this);
+      return num != 0;
+    }
+
+    public unsafe void SetNoCleanupAt(bool noCleanup, bool atStart)
+    {
+      global::AecWallCompOverride* impObj = this.GetImpObj();
+      global::Module1.grp(impObj, noCleanup, atStart);
+      GC.KeepAlive((object) this);
+    }
+  }
+}

@@ -1,0 +1,93 @@
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.Runtime;
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Aec.Arch.DatabaseServices
+{
+  [Wrapper("AecWallCutLineAnchor")]
+  public class WallCutLineAnchor : Autodesk.Aec.DatabaseServices.ImpObject
+  {
+    internal unsafe global::AecWallCutLineAnchor* GetImpObj()
+    {
+      nint nint = this.UnmanagedObject;
+      void* pv = nint.ToPointer();
+      GC.KeepAlive((object) this);
+      global::AecWallCutLineAnchor* obj = (global::AecWallCutLineAnchor*) pv;
+      return obj;
+    }
+
+    protected internal WallCutLineAnchor(nint unmanagedPointer, bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
+    }
+
+    [UnitType(UnitType.Distance)]
+    [Category("Dimensions")]
+    public unsafe double DistanceOffset
+    {
+      get
+      {
+        global::AecWallCutLineAnchor* impObj = this.GetImpObj();
+        double num = global::Module1.gpr(impObj);
+        GC.KeepAlive((object) this);
+        return num;
+      }
+    }
+
+    [UnitType(UnitType.Distance)]
+    [Category("Dimensions")]
+    public unsafe double HeightOffset
+    {
+      get
+      {
+        global::AecWallCutLineAnchor* impObj = this.GetImpObj();
+        double num = global::Module1.gpq(impObj);
+        GC.KeepAlive((object) this);
+        return num;
+      }
+    }
+
+    [Category("Dimensions")]
+    public unsafe WallCutLineAnchorOffsetType DistanceOffsetType
+    {
+      get
+      {
+        global::AecWallCutLineAnchor* impObj = this.GetImpObj();
+        AecWallCutLineAnchor.OffsetType offsetType = global::Module1.gpp(impObj);
+        GC.KeepAlive((object) this);
+        return (WallCutLineAnchorOffsetType) offsetType;
+      }
+    }
+
+    [Category("Dimensions")]
+    public unsafe WallCutLineAnchorOffsetType HeightOffsetType
+    {
+      get
+      {
+        global::AecWallCutLineAnchor* impObj = this.GetImpObj();
+        AecWallCutLineAnchor.OffsetType offsetType = global::Module1.gpo(impObj);
+        GC.KeepAlive((object) this);
+        return (WallCutLineAnchorOffsetType) offsetType;
+      }
+    }
+
+    public unsafe void Set(
+      double dist,
+      WallCutLineAnchorOffsetType distanceOffsetType,
+      double height,
+      WallCutLineAnchorOffsetType heightOffsetType)
+    {
+      global::AecWallCutLineAnchor* impObj = this.GetImpObj();
+      global::Module1.gpn(impObj, dist, (AecWallCutLineAnchor.OffsetType) distanceOffsetType, height, (AecWallCutLineAnchor.OffsetType) heightOffsetType);
+      GC.KeepAlive((object) this);
+    }
+
+    public unsafe void Reverse()
+    {
+      global::AecWallCutLineAnchor* impObj = this.GetImpObj();
+      global::Module1.gpm(impObj);
+      GC.KeepAlive((object) this);
+    }
+  }
+}

@@ -1,0 +1,79 @@
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.Runtime;
+using System;
+using System.ComponentModel;
+
+namespace Autodesk.Aec.Arch.DatabaseServices
+{
+  [Wrapper("AecWallElev")]
+  public class WallElevation : Autodesk.Aec.DatabaseServices.ImpObject
+  {
+    internal unsafe global::AecWallElev* GetImpObj()
+    {
+      nint nint = this.UnmanagedObject;
+      void* pv = nint.ToPointer();
+      GC.KeepAlive((object) this);
+      global::AecWallElev* obj = (global::AecWallElev*) pv;
+      return obj;
+    }
+
+    protected internal WallElevation(nint unmanagedPointer, bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
+    }
+
+    [Category("Dimensions")]
+    public unsafe WallElevationType ElevationType
+    {
+      get
+      {
+        global::AecWallElev* impObj = this.GetImpObj();
+        AecWallElev.ElevationType elevationType = global::Module1.gqc(impObj);
+        GC.KeepAlive((object) this);
+        return (WallElevationType) elevationType;
+      }
+      set
+      {
+        global::AecWallElev* impObj = this.GetImpObj();
+        Interop.Check((int) global::Module1.gqb(impObj, (AecWallElev.ElevationType) value));
+        GC.KeepAlive((object) this);
+      }
+    }
+
+    [Category("Dimensions")]
+    [UnitType(UnitType.Distance)]
+    public unsafe double ElevationOffset
+    {
+      get
+      {
+        global::AecWallElev* impObj = this.GetImpObj();
+        double num = global::Module1.gqa(impObj);
+        GC.KeepAlive((object) this);
+        return num;
+      }
+      set
+      {
+        global::AecWallElev* impObj = this.GetImpObj();
+        Interop.Check((int) global::Module1.gpz(impObj, value));
+        GC.KeepAlive((object) this);
+      }
+    }
+
+    public unsafe double ActualHeight(double baseHeight, double minY, double maxY)
+    {
+      global::AecWallElev* impObj = this.GetImpObj();
+      double num = global::Module1.gpy(impObj, baseHeight, minY, maxY);
+      GC.KeepAlive((object) this);
+      return num;
+    }
+
+    public unsafe double ActualHeight(Wall wall)
+    {
+      global::AecWallElev* impObj1 = this.GetImpObj();
+      global::AecDbWall* impObj2 = wall.GetImpObj();
+      double num = global::Module1.gpy(impObj1, impObj2);
+      GC.KeepAlive((object) this);
+      return num;
+    }
+  }
+}

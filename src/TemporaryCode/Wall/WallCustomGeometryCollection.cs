@@ -1,0 +1,168 @@
+using Autodesk.AutoCAD.Runtime;
+using System;
+using System.Collections;
+using System.ComponentModel;
+
+namespace Autodesk.Aec.Arch.DatabaseServices
+{
+    public sealed class WallCustomGeometryCollection : IList
+    {
+        private Wall m_pWall;
+        internal WallCustomGeometryCollection(Wall pWall)
+        {
+            m_pWall = pWall;
+        }
+        public void CopyTo(Autodesk.Aec.Arch.DatabaseServices.WallCustomGeometry[] array, int index) => ((ICollection)this).CopyTo((Array)array, index);
+        unsafe void ICollection.CopyTo(Array array, int index)
+        {
+            if (null == array)
+                throw new ArgumentNullException(nameof(array));
+            int length = array.Length;
+            if (array.Rank != 1)
+                throw new ArgumentException(null, nameof(array));
+            if (index < 0 || index >= length)
+                throw new ArgumentOutOfRangeException(nameof(index));
+            if (Count + index > length)
+                throw new ArgumentException();
+            int num = 0;
+            if (0 < Count)
+            {
+                do
+                {
+                    array.SetValue(this[num], num + index);
+                    ++num;
+                }
+                while (num < Count);
+            }
+            GC.KeepAlive(this);
+        }
+        object ICollection.SyncRoot => (object)null;
+        bool ICollection.IsSynchronized => false;
+        bool IList.IsFixedSize => false;
+        bool IList.IsReadOnly => false;
+        public unsafe int Add(Autodesk.Aec.Arch.DatabaseServices.WallCustomGeometry value)
+        {
+            unsafe
+            {
+                global::AecDbWall* wallPtr = this.m_pWall.GetImpObj();
+                void* wallCustomGeometryPtr;
+                {
+                    IntPtr m = value.UnmanagedObject;
+                     wallCustomGeometryPtr = m.ToPointer();
+                }
+                Interop.Check((int)Module1.gtf(wallPtr, (global::AecWallCustomGeometry*)wallCustomGeometryPtr));
+            }
+            Interop.SetAutoDelete((DisposableWrapper)value, false);
+            GC.KeepAlive(this);
+            return this.Count - 1;
+        }
+        int IList.Add(object value) => Add((Autodesk.Aec.Arch.DatabaseServices.WallCustomGeometry)value);
+        public bool Contains(Autodesk.Aec.Arch.DatabaseServices.WallCustomGeometry value)
+        {
+            throw new InvalidOperationException();
+        }
+        bool IList.Contains(object value)
+        {
+            Autodesk.Aec.Arch.DatabaseServices.WallCustomGeometry customGeo = (Autodesk.Aec.Arch.DatabaseServices.WallCustomGeometry)value;
+            throw new InvalidOperationException();
+        }
+        public int IndexOf(Autodesk.Aec.Arch.DatabaseServices.WallCustomGeometry value)
+        {
+            throw new InvalidOperationException();
+        }
+        int IList.IndexOf(object value)
+        {
+            Autodesk.Aec.Arch.DatabaseServices.WallCustomGeometry customGeo = (Autodesk.Aec.Arch.DatabaseServices.WallCustomGeometry)value;
+            throw new InvalidOperationException();
+        }
+        public void Insert(int index, Autodesk.Aec.Arch.DatabaseServices.WallCustomGeometry value)
+        {
+            throw new InvalidOperationException();
+
+        }
+        void IList.Insert(int index, object value)
+        {
+            Autodesk.Aec.Arch.DatabaseServices.WallCustomGeometry customGeo = (Autodesk.Aec.Arch.DatabaseServices.WallCustomGeometry)value;
+            throw new InvalidOperationException();
+        }
+        public void Remove(Autodesk.Aec.Arch.DatabaseServices.WallCustomGeometry value)
+        {
+            throw new InvalidOperationException();
+        }
+        void IList.Remove(object value)
+        {
+            Autodesk.Aec.Arch.DatabaseServices.WallCustomGeometry customGeo = (Autodesk.Aec.Arch.DatabaseServices.WallCustomGeometry)value;
+            throw new InvalidOperationException();
+        }
+        object IList.this[int index]
+        {
+            get => (object)this[index];
+            set
+            {
+                Autodesk.Aec.Arch.DatabaseServices.WallCustomGeometry customGeo = (Autodesk.Aec.Arch.DatabaseServices.WallCustomGeometry)value;
+                throw new InvalidOperationException();
+            }
+        }
+       public IEnumerator GetEnumerator() => (IEnumerator)new WallCustomGeometryCollectionEnumerator(this);
+        [Category("Miscellaneous")]
+        public unsafe int Count
+        {
+            get
+            {
+                unsafe
+                {
+                    int num = Module1.gml(this.m_pWall.GetImpObj());
+                    GC.KeepAlive(this);
+                    return num;
+                }
+            }
+        }
+        [Category("Miscellaneous")]
+        public unsafe Autodesk.Aec.Arch.DatabaseServices.WallCustomGeometry this[int index]
+        {
+            get
+            {
+                if (index < 0 || index >= Module1.gml(this.m_pWall.GetImpObj()))
+                    throw new ArgumentOutOfRangeException(nameof(index));
+                unsafe
+                {
+                    global::AecWallCustomGeometry* geom = Module1.gmk(this.m_pWall.GetImpObj(), index);
+                    Autodesk.Aec.Arch.DatabaseServices.WallCustomGeometry customGeometry;
+                    if (geom == null)
+                    {
+                        customGeometry = (Autodesk.Aec.Arch.DatabaseServices.WallCustomGeometry)null;
+                    }
+                    else
+                    {
+                        IntPtr geomPtr = new IntPtr((void*)geom);
+                        customGeometry = (Autodesk.Aec.Arch.DatabaseServices.WallCustomGeometry)RXObject.Create(geomPtr, false);
+                    }
+                    GC.KeepAlive(this);
+                    return customGeometry;
+                }
+            }
+            set
+            {
+                throw new InvalidOperationException();
+
+            }
+        }
+        public unsafe void RemoveAt(int index)
+        {
+            unsafe
+            {
+                Module1.gte(this.m_pWall.GetImpObj(), index);
+                GC.KeepAlive(this);
+            }
+        }
+        public unsafe void Clear()
+        {
+            unsafe
+            {
+                for (int num = Module1.gml(this.m_pWall.GetImpObj()) - 1; num >= 0; --num)
+                    Module1.gte(this.m_pWall.GetImpObj(), num);
+                GC.KeepAlive(this);
+            }
+        }
+    }
+}

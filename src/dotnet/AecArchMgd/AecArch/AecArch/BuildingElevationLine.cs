@@ -1,0 +1,41 @@
+using System;
+using Autodesk.AutoCAD.Runtime;
+using Autodesk.Aec.Geometry;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.Aec.Geometry.MeshOperations;
+using Autodesk.AutoCAD.Interop;
+using Autodesk.AutoCAD.Interop.Common;
+
+namespace Autodesk.Aec.Arch.DatabaseServices
+{
+    /// <summary>
+    /// This class represents building elevation lins within a building model.
+    /// </summary>
+    [Wrapper("AecDbBdgElevLine")]
+
+    public class BuildingElevationLine : Autodesk.Aec.DatabaseServices.ClipVolume
+    {
+        internal unsafe global::AecDbBdgElevLine* GetImpObj()
+        {
+            IntPtr p = UnmanagedObject;
+            void* pp = (void*)p;
+            GC.KeepAlive(this);
+            return (global::AecDbBdgElevLine*)pp;
+        }
+
+        protected internal BuildingElevationLine(IntPtr unmanagedPointer, bool autoDelete)
+            : base(unmanagedPointer, autoDelete)
+        {
+        }
+
+        /// <summary>
+        /// Create a BuildingElevationLine. This method can be used to bring another clip volume in ac2023 (or earlier) 
+        /// to act as a building elevation line in ac2024 (or later).
+        /// </summary>
+        public unsafe void ConvertFrom(Autodesk.Aec.DatabaseServices.ClipVolume volume)
+        {
+            Interop.Check(Module1.hhm(GetImpObj(), volume != null ? (global::AecDbClipVol*)volume.UnmanagedObject.ToPointer() : null));
+            GC.KeepAlive(this);
+        }
+    }
+}

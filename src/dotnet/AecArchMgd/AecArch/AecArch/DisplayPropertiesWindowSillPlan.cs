@@ -1,0 +1,325 @@
+using System;
+using System.ComponentModel;
+
+using Autodesk.AutoCAD.Runtime;
+using Autodesk.Aec.Geometry;
+using Autodesk.AutoCAD.ApplicationServices;
+using Autodesk.AutoCAD.Colors;
+using Autodesk.AutoCAD.DatabaseServices;
+using System.ComponentModel.Design.Serialization;
+using System.Windows.Media.Media3D;
+using Autodesk.AutoCAD.Geometry;
+using Autodesk.AutoCAD.Internal;
+using Autodesk.AutoCAD.Interop;
+using Autodesk.AutoCAD.Interop.Common;
+using Autodesk.AutoCAD.Runtime;
+using Autodesk.AutoCAD.Windows;
+using Autodesk.Aec.DatabaseServices;
+using System.IO;
+using Autodesk.AutoCAD.Publishing;
+
+namespace Autodesk.Aec.Arch.DatabaseServices
+{
+    [Wrapper("AecDbDispPropsWindowSillPlan")]
+    public class DisplayPropertiesWindowSillPlan : DisplayProperties
+    {
+        internal unsafe global::AecDbDispPropsWindowSillPlan* GetImpObj()
+        {
+	        IntPtr p = UnmanagedObject;
+            void* pp = (void*)p;
+            GC.KeepAlive(this);
+            return (global::AecDbDispPropsWindowSillPlan*)pp;
+        }
+
+        protected internal DisplayPropertiesWindowSillPlan(IntPtr unmanagedPointer, bool autoDelete)
+            : base(unmanagedPointer, autoDelete)
+        {
+        }
+
+        [Category("Miscellaneous")]
+	
+	
+        public unsafe Autodesk.Aec.DatabaseServices.DisplayComponentEntity SillPropertiesA
+        {
+            
+	        get 
+	        {
+                IntPtr ret_val = (System.IntPtr)Module1.hel(GetImpObj());
+                Autodesk.Aec.DatabaseServices.DisplayComponentEntity _ret_val = 
+			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(ret_val, false);
+                GC.KeepAlive(this);
+		        return _ret_val; 
+	        }
+	    
+        }
+
+        [Category("Miscellaneous")]
+	
+	
+        public unsafe Autodesk.Aec.DatabaseServices.DisplayComponentEntity SillPropertiesB
+        {
+            
+	        get 
+	        {
+                IntPtr ret_val = (System.IntPtr)Module1.hek(GetImpObj());
+                Autodesk.Aec.DatabaseServices.DisplayComponentEntity _ret_val = 
+			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(ret_val, false);
+                GC.KeepAlive(this);
+		        return _ret_val; 
+	        }
+	    
+        }
+
+        [Category("Miscellaneous")]
+	
+	
+	    public static unsafe string SillPropertiesADisplayComponentName
+        {
+            
+	        get 
+	        {
+                string ret_val = (string)new string(Module1.eag(Module1.hej()));
+                return ret_val; 
+	        }
+	    
+        }
+
+        [Category("Miscellaneous")]
+	
+	
+	    public static unsafe string SillPropertiesBDisplayComponentName
+        {
+            
+	        get 
+	        {
+                string ret_val = (string)new string(Module1.eag(Module1.hei()));
+                return ret_val; 
+	        }
+	    
+        }
+
+        [Category("Miscellaneous")]
+	
+	
+        public unsafe Autodesk.Aec.DatabaseServices.DisplayComponentEntity SillPropertiesAAboveCutPlane
+        {
+            
+	        get 
+	        {
+                IntPtr ret_val = (System.IntPtr)Module1.heh(GetImpObj());
+                Autodesk.Aec.DatabaseServices.DisplayComponentEntity _ret_val = 
+			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(ret_val, false);
+                GC.KeepAlive(this);
+		        return _ret_val; 
+	        }
+	    
+        }
+
+        [Category("Miscellaneous")]
+	
+	
+        public unsafe Autodesk.Aec.DatabaseServices.DisplayComponentEntity SillPropertiesBAboveCutPlane
+        {
+            
+	        get 
+	        {
+                IntPtr ret_val = (System.IntPtr)Module1.heg(GetImpObj());
+                Autodesk.Aec.DatabaseServices.DisplayComponentEntity _ret_val = 
+			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(ret_val, false);
+                GC.KeepAlive(this);
+		        return _ret_val; 
+	        }
+	    
+        }
+
+        [Category("Miscellaneous")]
+	
+	
+	    public static unsafe string SillPropertiesAAboveCutPlaneDisplayComponentName
+        {
+            
+	        get 
+	        {
+                string ret_val = (string)new string(Module1.eag(Module1.hef()));
+                return ret_val; 
+	        }
+	    
+        }
+
+        [Category("Miscellaneous")]
+	
+	
+	    public static unsafe string SillPropertiesBAboveCutPlaneDisplayComponentName
+        {
+            
+	        get 
+	        {
+                string ret_val = (string)new string(Module1.eag(Module1.hee()));
+                return ret_val; 
+	        }
+	    
+        }
+
+        [Category("Miscellaneous")]
+	
+	
+        public unsafe Autodesk.Aec.DatabaseServices.DisplayComponentEntity SillPropertiesABelowCutPlane
+        {
+            
+	        get 
+	        {
+                IntPtr ret_val = (System.IntPtr)Module1.hed(GetImpObj());
+                Autodesk.Aec.DatabaseServices.DisplayComponentEntity _ret_val = 
+			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(ret_val, false);
+                GC.KeepAlive(this);
+		        return _ret_val; 
+	        }
+	    
+        }
+
+        [Category("Miscellaneous")]
+	
+	
+        public unsafe Autodesk.Aec.DatabaseServices.DisplayComponentEntity SillPropertiesBBelowCutPlane
+        {
+            
+	        get 
+	        {
+                IntPtr ret_val = (System.IntPtr)Module1.hec(GetImpObj());
+                Autodesk.Aec.DatabaseServices.DisplayComponentEntity _ret_val = 
+			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(ret_val, false);
+                GC.KeepAlive(this);
+		        return _ret_val; 
+	        }
+	    
+        }
+
+        [Category("Miscellaneous")]
+	
+	
+	    public static unsafe string SillPropertiesABelowCutPlaneDisplayComponentName
+        {
+            
+	        get 
+	        {
+                string ret_val = (string)new string(Module1.eag(Module1.heb()));
+                return ret_val; 
+	        }
+	    
+        }
+
+        [Category("Miscellaneous")]
+	
+	
+	    public static unsafe string SillPropertiesBBelowCutPlaneDisplayComponentName
+        {
+            
+	        get 
+	        {
+                string ret_val = (string)new string(Module1.eag(Module1.hea()));
+                return ret_val; 
+	        }
+	    
+        }
+
+        [Category("Miscellaneous")]
+	
+	
+	    public unsafe double SillExtensionA
+        {
+            
+	        get 
+	        {
+                double ret_val = Module1.hdz(GetImpObj());
+                GC.KeepAlive(this);
+		        return ret_val; 
+	        }
+	    
+            set
+            {
+                Interop.Check(Module1.hdy(GetImpObj(), value));
+                GC.KeepAlive(this);
+            }
+        }
+
+        [Category("Miscellaneous")]
+	
+	
+	    public unsafe double SillDepthA
+        {
+            
+	        get 
+	        {
+                double ret_val = Module1.hdx(GetImpObj());
+                GC.KeepAlive(this);
+		        return ret_val; 
+	        }
+	    
+            set
+            {
+                Interop.Check(Module1.hdw(GetImpObj(), value));
+                GC.KeepAlive(this);
+            }
+        }
+
+        [Category("Miscellaneous")]
+	
+	
+	    public unsafe double SillExtensionB
+        {
+            
+	        get 
+	        {
+                double ret_val = Module1.hdv(GetImpObj());
+                GC.KeepAlive(this);
+		        return ret_val; 
+	        }
+	    
+            set
+            {
+                Interop.Check(Module1.hdu(GetImpObj(), value));
+                GC.KeepAlive(this);
+            }
+        }
+
+        [Category("Miscellaneous")]
+	
+	
+	    public unsafe double SillDepthB
+        {
+            
+	        get 
+	        {
+                double ret_val = Module1.hdt(GetImpObj());
+                GC.KeepAlive(this);
+		        return ret_val; 
+	        }
+	    
+            set
+            {
+                Interop.Check(Module1.hds(GetImpObj(), value));
+                GC.KeepAlive(this);
+            }
+        }
+
+        [Category("Miscellaneous")]
+	
+	
+	    public unsafe bool RespectContainerCutPlane
+        {
+            
+	        get 
+	        {
+                Byte ret_val = Module1.hdr(GetImpObj()) ? (byte)1 : (byte)0;
+                GC.KeepAlive(this);
+		        return ret_val != 0; 
+	        }
+	    
+            set
+            {
+                Interop.Check(Module1.hdq(GetImpObj(), value));
+                GC.KeepAlive(this);
+            }
+        }
+    }
+}

@@ -1,0 +1,222 @@
+using System;
+using System.ComponentModel;
+
+using Autodesk.AutoCAD.Runtime;
+using Autodesk.AutoCAD.Geometry;
+using Autodesk.AutoCAD.ApplicationServices;
+using Autodesk.AutoCAD.Colors;
+using Autodesk.AutoCAD.DatabaseServices;
+using System.ComponentModel.Design.Serialization;
+using Autodesk.AutoCAD.Internal;
+using Autodesk.AutoCAD.Interop;
+using Autodesk.AutoCAD.Interop.Common;
+using Autodesk.AutoCAD.Runtime;
+using Autodesk.AutoCAD.Windows;
+using Autodesk.Aec.DatabaseServices;
+using Autodesk.AutoCAD.Publishing;
+
+namespace Autodesk.Aec.Arch.DatabaseServices
+{
+    [Wrapper("AecDbWindowStyle")]
+    public sealed class WindowStyle : DictionaryRecord
+    {
+        internal unsafe global::AecDbWindowStyle* GetImpObj()
+        {
+	        IntPtr p = UnmanagedObject;
+            void* pp = (void*)p;
+            GC.KeepAlive(this);
+            return (global::AecDbWindowStyle*)pp;
+        }
+
+        protected internal WindowStyle(IntPtr unmanagedPointer, bool autoDelete)
+            : base(unmanagedPointer, autoDelete)
+        {
+        }
+
+        [UnitType(UnitType.Distance)]
+        [Category("Dimensions")]
+	
+	
+	    public unsafe double SashWidth
+        {
+            
+	        get 
+	        {
+                double ret_val = Module1.hfz(GetImpObj());
+                GC.KeepAlive(this);
+		        return ret_val; 
+	        }
+	    
+            set
+            {
+                Interop.Check(Module1.hfy(GetImpObj(), value));
+                GC.KeepAlive(this);
+            }
+        }
+
+        [Category("Dimensions")]
+        [UnitType(UnitType.Distance)]
+	
+	
+	    public unsafe double SashDepth
+        {
+            
+	        get 
+	        {
+                double ret_val = Module1.hfx(GetImpObj());
+                GC.KeepAlive(this);
+		        return ret_val; 
+	        }
+	    
+            set
+            {
+                Interop.Check(Module1.hfw(GetImpObj(), value));
+                GC.KeepAlive(this);
+            }
+        }
+
+        [Category("Dimensions")]
+        [UnitType(UnitType.Distance)]
+	
+	
+	    public unsafe double FrameWidth
+        {
+            
+	        get 
+	        {
+                double ret_val = Module1.hfv(GetImpObj());
+                GC.KeepAlive(this);
+		        return ret_val; 
+	        }
+	    
+            set
+            {
+                Interop.Check(Module1.hfu(GetImpObj(), value));
+                GC.KeepAlive(this);
+            }
+        }
+
+        [Category("Dimensions")]
+        [UnitType(UnitType.Distance)]
+	
+	    public unsafe double FrameDepth
+        {
+            
+	        get 
+	        {
+                double ret_val = Module1.hft(GetImpObj());
+                GC.KeepAlive(this);
+		        return ret_val; 
+	        }
+	    
+            set
+            {
+                Interop.Check(Module1.hfs(GetImpObj(), value));
+                GC.KeepAlive(this);
+            }
+        }
+
+        [Category("Dimensions")]
+	
+	
+	    public unsafe bool UseDepthOfWall
+        {
+            
+	        get 
+	        {
+                Byte ret_val = Module1.hfr(GetImpObj()) ? (byte)1 : (byte)0;
+                GC.KeepAlive(this);
+		        return ret_val != 0; 
+	        }
+	    
+            set
+            {
+                Interop.Check(Module1.hfq(GetImpObj(), value));
+                GC.KeepAlive(this);
+            }
+        }
+        
+        [Category("Dimensions")]
+	    [UnitType(UnitType.Distance)]
+	
+	
+	    public unsafe double GlassThickness
+        {
+            
+	        get 
+	        {
+                double ret_val = Module1.hfp(GetImpObj());
+                GC.KeepAlive(this);
+		        return ret_val; 
+	        }
+	    
+            set
+            {
+                Interop.Check(Module1.hfo(GetImpObj(), value));
+                GC.KeepAlive(this);
+            }
+        }
+
+        [Category("Design Rules")]
+	
+	
+	    public unsafe WindowType WindowType
+        {
+            
+	        get 
+	        {
+                WindowType ret_val = (WindowType)(int)Module1.hfn(GetImpObj());
+                GC.KeepAlive(this);
+		        return ret_val; 
+	        }
+	    
+            set
+            {
+                Interop.Check(Module1.hfm(GetImpObj(), (global::AecArch.WindowType)value));
+                GC.KeepAlive(this);
+            }
+        }
+
+        [Category("Design Rules")]
+	
+	
+	    public unsafe OpenShapeType WindowShape
+        {
+            
+	        get 
+	        {
+                OpenShapeType ret_val = (OpenShapeType)(int)Module1.hey(GetImpObj());
+                GC.KeepAlive(this);
+		        return ret_val; 
+	        }
+	    
+            set
+            {
+                Interop.Check(Module1.hfl(GetImpObj(), (global::AecOpenShape.ShapeType)value));
+                GC.KeepAlive(this);
+            }
+        }
+
+        public static unsafe bool WorksWith(WindowType windowType,
+                                            OpenShapeType shapeType)
+        {
+            Byte ret_val = Module1.hfh((global::AecArch.WindowType)windowType, (global::AecOpenShape.ShapeType)shapeType) ? (byte)1 : (byte)0;
+                
+            return ret_val != 0;
+        }
+
+        public static unsafe bool HasLeaf(WindowType windowType)
+        {
+            Byte ret_val = Module1.hfg((global::AecArch.WindowType)windowType) ? (byte)1 : (byte)0;
+                
+            return ret_val != 0;
+        }
+
+        public static unsafe bool HasUnevenSash(WindowType windowType)
+        {
+            Byte ret_val = Module1.hff((global::AecArch.WindowType)windowType) ? (byte)1 : (byte)0;
+                
+            return ret_val != 0;
+        }
+    }
+}

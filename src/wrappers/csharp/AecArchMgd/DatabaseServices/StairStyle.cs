@@ -1,0 +1,1406 @@
+namespace Autodesk.Aec.Arch.DatabaseServices
+{
+    using System;
+    using System.ComponentModel;
+    using System.Runtime.InteropServices;
+
+    using Autodesk.AutoCAD.DatabaseServices;
+    using Autodesk.AutoCAD.Geometry;
+    using Autodesk.AutoCAD.Runtime;
+
+    #region StairStyle class
+    [Wrapper("AecDbStairStyle")]
+    /// <summary>
+    /// Represents a stair style.
+    /// </summary>
+    public partial class StairStyle : Autodesk.Aec.DatabaseServices.DictionaryRecord
+    {
+        internal StairComponentDefinitionCollection m_pCompDefs = null;
+
+        internal unsafe AecDbStairStyle* GetImpObj()
+        {
+            System.IntPtr thisobj = this.UnmanagedObject;
+            void* lobj = thisobj.ToPointer();
+            GC.KeepAlive(this);
+            return (AecDbStairStyle*)lobj;
+        }
+
+        /// <summary>
+        /// Creates a managed instance for the unmanaged object
+        /// </summary>
+        protected internal StairStyle(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
+        {
+        }
+
+        #region Public managed properties
+
+        /// <summary>
+        /// Gets or sets the Riser Type.
+        /// </summary>
+        [Category("Miscellaneous")]
+        public StairRiserType RiserType
+        {
+            get
+            {
+                unsafe
+                {
+                    AecStairEnum.RiserType ret;
+                    ret = StairStyle.GetRiserType(GetImpObj());
+                    GC.KeepAlive(this);
+                    return ((StairRiserType)(ret));
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    Interop.Check(StairStyle.SetRiserType(GetImpObj(),((AecStairEnum.RiserType)(value))));
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the Flags. Flags is a bit-coded variable.
+        /// </summary>
+        [Category("Miscellaneous")]
+        public StairStyleFlags Flags
+        {
+            get
+            {
+                unsafe
+                {
+                    uint ret;
+                    ret = StairStyle.GetFlags(GetImpObj());
+                    GC.KeepAlive(this);
+                    return ((StairStyleFlags)(ret));
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    Interop.Check(StairStyle.SetFlags(GetImpObj(),((uint)(value))));
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the flag determining whether the stringer should be extended on landings or not.
+        /// </summary>
+        [Category("Landing Extensions")]
+        public bool ExtendLandingForStringer
+        {
+            get
+            {
+                unsafe
+                {
+                    
+                    bool ret;
+                    uint flags;
+                    flags = StairStyle.GetFlags(GetImpObj());
+                    GC.KeepAlive(this);
+                    ret = ((((flags >> 10) & 1u) != 0u));
+                    return ret;
+                }
+            }
+            
+            set
+            {
+                unsafe
+                {
+                   int flags = (int)StairStyle.GetFlags(GetImpObj());
+
+                    if (value)
+                    {
+                        Interop.Check(StairStyle.SetFlags(GetImpObj(),
+                            (uint)(flags | 1024)));
+                    }
+                    else if ((flags & 1024) != 0)
+                    {
+                        Interop.Check(StairStyle.SetFlags(GetImpObj(),
+                            (uint)(flags ^ 1024)));
+                    }
+
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the flag determining whether to generate risers in landing area or not.
+        /// </summary>
+        [Category("Miscellaneous")]
+        public bool AllowRisersInLandingArea
+        {
+            get
+            {
+                unsafe
+                {
+                    
+                    bool ret;
+                    uint flags;
+                    flags = StairStyle.GetFlags(GetImpObj());
+                    GC.KeepAlive(this);
+                    ret = ((((flags >> 11) & 1u) != 0u));
+                    return ret;
+                }
+            }
+
+            set
+            {
+                unsafe
+                {
+                    int flags = (int)StairStyle.GetFlags(GetImpObj());
+
+                    if (value)
+                    {
+                        Interop.Check(StairStyle.SetFlags(GetImpObj(),
+                            (uint)(flags | 2048)));
+                    }
+                    else if ((flags & 2048) != 0)
+                    {
+                        Interop.Check(StairStyle.SetFlags(GetImpObj(),
+                            (uint)(flags ^ 2048)));
+                    }
+
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets the flag determining whether the stair has slab or not.
+        /// </summary>
+        [Category("Miscellaneous")]
+        public bool Slab
+        {
+            get
+            {
+                unsafe
+                {
+                    System.Byte ret;
+                    if (!StairStyle.GetSlab(GetImpObj()))
+                        ret = (System.Byte)(System.Byte)0;
+                    else
+                        ret = (System.Byte)(System.Byte)1;
+                    GC.KeepAlive(this);
+                    return ret != 0;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the nosing.
+        /// </summary>
+        [Autodesk.AutoCAD.DatabaseServices.UnitType(Autodesk.AutoCAD.DatabaseServices.UnitType.Distance)]
+        [Category("Flight Dimensions")]
+        public double Nosing
+        {
+            get
+            {
+                unsafe
+                {
+                    double ret;
+                    ret = StairStyle.GetNosing(GetImpObj());
+                    GC.KeepAlive(this);
+                    return ret;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    StairStyle.SetNosing(GetImpObj(),value);
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the tread thickness.
+        /// </summary>
+        [Autodesk.AutoCAD.DatabaseServices.UnitType(Autodesk.AutoCAD.DatabaseServices.UnitType.Distance)]
+        [Category("Flight Dimensions")]
+        public double TreadThickness
+        {
+            get
+            {
+                unsafe
+                {
+                    double ret;
+                    ret = StairStyle.GetTreadThickness(GetImpObj());
+                    GC.KeepAlive(this);
+                    return ret;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    Interop.Check(StairStyle.SetTreadThickness(GetImpObj(),value));
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the riser thickness.
+        /// </summary>
+        [Autodesk.AutoCAD.DatabaseServices.UnitType(Autodesk.AutoCAD.DatabaseServices.UnitType.Distance)]
+        [Category("Flight Dimensions")]
+        public double RiserThickness
+        {
+            get
+            {
+                unsafe
+                {
+                    double ret;
+                    ret = StairStyle.GetRiserThickness(GetImpObj());
+                    GC.KeepAlive(this);
+                    return ret;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    Interop.Check(StairStyle.SetRiserThickness(GetImpObj(),value));
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets landing thickness.
+        /// </summary>
+        [Autodesk.AutoCAD.DatabaseServices.UnitType(Autodesk.AutoCAD.DatabaseServices.UnitType.Distance)]
+        [Category("Landing Dimensions")]
+        public double LandingThickness
+        {
+            get
+            {
+                unsafe
+                {
+                    double ret;
+                    ret = StairStyle.GetLandingThickness(GetImpObj());
+                    GC.KeepAlive(this);
+                    return ret;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    Interop.Check(StairStyle.SetLandingThickness(GetImpObj(),value));
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets additinal width for treads, risers and landings.
+        /// </summary>
+        [Autodesk.AutoCAD.DatabaseServices.UnitType(Autodesk.AutoCAD.DatabaseServices.UnitType.Distance)]
+        [Category("Landing Dimensions")]
+        public double AdditionalWidth
+        {
+            get
+            {
+                unsafe
+                {
+                    double ret;
+                    ret = StairStyle.GetAdditionalWidth(GetImpObj());
+                    GC.KeepAlive(this);
+                    return ret;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    Interop.Check(StairStyle.SetAdditionalWidth(GetImpObj(),value));
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the minimum down extension.
+        /// </summary>
+        [Autodesk.AutoCAD.DatabaseServices.UnitType(Autodesk.AutoCAD.DatabaseServices.UnitType.Distance)]
+        [Category("Landing Extensions")]
+        public double MinimumLandingExtensionDown
+        {
+            get
+            {
+                unsafe
+                {
+                    double ret;
+                    ret = StairStyle.GetMinimumLandingExtensionDown(GetImpObj());
+                    GC.KeepAlive(this);
+                    return ret;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    Interop.Check(StairStyle.SetMinimumLandingExtensionDown(GetImpObj(),value));
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets MinimumLandingExtensionDownAddTread.
+        /// </summary>
+        [Category("Landing Extensions")]
+        public bool MinimumLandingExtensionDownAddTread
+        {
+            get
+            {
+                unsafe
+                {
+                    System.Byte ret;
+                    if (!StairStyle.GetMinimumLandingExtensionDownAddTread(GetImpObj()))
+                        ret = (System.Byte)(System.Byte)0;
+                    else
+                        ret = (System.Byte)(System.Byte)1;
+                    GC.KeepAlive(this);
+                    return ret != 0;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    Interop.Check(StairStyle.SetMinimumLandingExtensionDownAddTread(GetImpObj(),value));
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the minimum up extension.
+        /// </summary>
+        [Autodesk.AutoCAD.DatabaseServices.UnitType(Autodesk.AutoCAD.DatabaseServices.UnitType.Distance)]
+        [Category("Landing Extensions")]
+        public double MinimumLandingExtensionUp
+        {
+            get
+            {
+                unsafe
+                {
+                    double ret;
+                    ret = StairStyle.GetMinimumLandingExtensionUp(GetImpObj());
+                    GC.KeepAlive(this);
+                    return ret;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    Interop.Check(StairStyle.SetMinimumLandingExtensionUp(GetImpObj(),value));
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets MinimumLandingExtensionUpAddTread.
+        /// </summary>
+        [Category("Landing Extensions")]
+        public bool MinimumLandingExtensionUpAddTread
+        {
+            get
+            {
+                unsafe
+                {
+                    System.Byte ret;
+                    if (!StairStyle.GetMinimumLandingExtensionUpAddTread(GetImpObj()))
+                        ret = (System.Byte)(System.Byte)0;
+                    else
+                        ret = (System.Byte)(System.Byte)1;
+                    GC.KeepAlive(this);
+                    return ret != 0;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    Interop.Check(StairStyle.SetMinimumLandingExtensionUpAddTread(GetImpObj(),value));
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets CurveCenterStringer
+        /// true if the center stringer in a circular stair style follows the arc.
+        /// false if it does not. In this case the center stringer creates a surface between landings and handicap line.
+        /// </summary>
+        [Category("Stringers")]
+        public bool CurveCenterStringer
+        {
+            get
+            {
+                unsafe
+                {
+                    System.Byte ret;
+                    if (!StairStyle.GetCurveCenterStringer(GetImpObj()))
+                        ret = (System.Byte)(System.Byte)0;
+                    else
+                        ret = (System.Byte)(System.Byte)1;
+                    GC.KeepAlive(this);
+                    return ret != 0;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    Interop.Check(StairStyle.SetCurveCenterStringer(GetImpObj(),value));
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets OverrideCalculator
+        /// True if the calculator is overridden by setting a value.
+        /// </summary>
+        [Category("Design Rules")]
+        public bool OverrideCalculator
+        {
+            get
+            {
+                unsafe
+                {
+                    System.Byte ret;
+                    if (!StairStyle.GetOverrideCalculator(GetImpObj()))
+                        ret = (System.Byte)(System.Byte)0;
+                    else
+                        ret = (System.Byte)(System.Byte)1;
+                    GC.KeepAlive(this);
+                    return ret != 0;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    Interop.Check(StairStyle.SetOverrideCalculator(GetImpObj(),value));
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the lower rule limit.
+        /// </summary>
+        [Autodesk.AutoCAD.DatabaseServices.UnitType(Autodesk.AutoCAD.DatabaseServices.UnitType.Distance)]
+        [Category("Design Rules")]
+        public double LowerRuleLimit
+        {
+            get
+            {
+                unsafe
+                {
+                    double ret;
+                    ret = StairStyle.GetLowerRuleLimit(GetImpObj());
+                    GC.KeepAlive(this);
+                    return ret;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    Interop.Check(StairStyle.SetRuleLimits(GetImpObj(),value,
+                            StairStyle.GetUpperRuleLimit(GetImpObj())));
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the upper rule limit.
+        /// </summary>
+        [Autodesk.AutoCAD.DatabaseServices.UnitType(Autodesk.AutoCAD.DatabaseServices.UnitType.Distance)]
+        [Category("Design Rules")]
+        public double UpperRuleLimit
+        {
+            get
+            {
+                unsafe
+                {
+                    double ret;
+                    ret = StairStyle.GetUpperRuleLimit(GetImpObj());
+                    GC.KeepAlive(this);
+                    return ret;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    Interop.Check(StairStyle.SetRuleLimits(GetImpObj(),
+                            StairStyle.GetLowerRuleLimit(GetImpObj()), value));
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the rise factor.
+        /// </summary>
+        [Autodesk.AutoCAD.DatabaseServices.UnitType(Autodesk.AutoCAD.DatabaseServices.UnitType.Unitless)]
+        [Category("Design Rules")]
+        public double RiseFactor
+        {
+            get
+            {
+                unsafe
+                {
+                    double ret;
+                    ret = StairStyle.GetRiseFactor(GetImpObj());
+                    GC.KeepAlive(this);
+                    return ret;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    Interop.Check(StairStyle.SetRiseFactor(GetImpObj(),value));
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the tread factor.
+        /// </summary>
+        [Autodesk.AutoCAD.DatabaseServices.UnitType(Autodesk.AutoCAD.DatabaseServices.UnitType.Unitless)]
+        [Category("Design Rules")]
+        public double TreadFactor
+        {
+            get
+            {
+                unsafe
+                {
+                    double ret;
+                    ret = StairStyle.GetTreadFactor(GetImpObj());
+                    GC.KeepAlive(this);
+                    return ret;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    Interop.Check(StairStyle.SetTreadFactor(GetImpObj(),value));
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the minimum rise.
+        /// </summary>
+        [Autodesk.AutoCAD.DatabaseServices.UnitType(Autodesk.AutoCAD.DatabaseServices.UnitType.Distance)]
+        [Category("Design Rules")]
+        public double MinimumRise
+        {
+            get
+            {
+                unsafe
+                {
+                    double ret;
+                    ret = StairStyle.GetMinimumRise(GetImpObj());
+                    GC.KeepAlive(this);
+                    return ret;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    Interop.Check(StairStyle.SetMinimumRise(GetImpObj(),value));
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the optimum rise.
+        /// </summary>
+        [Autodesk.AutoCAD.DatabaseServices.UnitType(Autodesk.AutoCAD.DatabaseServices.UnitType.Distance)]
+        [Category("Design Rules")]
+        public double OptimumRise
+        {
+            get
+            {
+                unsafe
+                {
+                    double ret;
+                    ret = StairStyle.GetOptimumRise(GetImpObj());
+                    GC.KeepAlive(this);
+                    return ret;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    Interop.Check(StairStyle.SetOptimumRise(GetImpObj(),value));
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the maximum rise.
+        /// </summary>
+        [Autodesk.AutoCAD.DatabaseServices.UnitType(Autodesk.AutoCAD.DatabaseServices.UnitType.Distance)]
+        [Category("Design Rules")]
+        public double MaximumRise
+        {
+            get
+            {
+                unsafe
+                {
+                    double ret;
+                    ret = StairStyle.GetMaximumRise(GetImpObj());
+                    GC.KeepAlive(this);
+                    return ret;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    Interop.Check(StairStyle.SetMaximumRise(GetImpObj(),value));
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the minimum tread.
+        /// </summary>
+        [Autodesk.AutoCAD.DatabaseServices.UnitType(Autodesk.AutoCAD.DatabaseServices.UnitType.Unitless)]
+        [Category("Design Rules")]
+        public double MinimumTread
+        {
+            get
+            {
+                unsafe
+                {
+                    double ret;
+                    ret = StairStyle.GetMinimumTread(GetImpObj());
+                    GC.KeepAlive(this);
+                    return ret;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    Interop.Check(StairStyle.SetMinimumTread(GetImpObj(),value));
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the optimum tread.
+        /// </summary>
+        [Autodesk.AutoCAD.DatabaseServices.UnitType(Autodesk.AutoCAD.DatabaseServices.UnitType.Unitless)]
+        [Category("Design Rules")]
+        public double OptimumTread
+        {
+            get
+            {
+                unsafe
+                {
+                    double ret;
+                    ret = StairStyle.GetOptimumTread(GetImpObj());
+                    GC.KeepAlive(this);
+                    return ret;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    Interop.Check(StairStyle.SetOptimumTread(GetImpObj(),value));
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the maximum tread.
+        /// </summary>
+        [Autodesk.AutoCAD.DatabaseServices.UnitType(Autodesk.AutoCAD.DatabaseServices.UnitType.Distance)]
+        [Category("Design Rules")]
+        public double MaximumTread
+        {
+            get
+            {
+                unsafe
+                {
+                    double ret;
+                    ret = StairStyle.GetMaximumTread(GetImpObj());
+                    GC.KeepAlive(this);
+                    return ret;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    Interop.Check(StairStyle.SetMaximumTread(GetImpObj(),value));
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the landing length.
+        /// </summary>
+        [Autodesk.AutoCAD.DatabaseServices.UnitType(Autodesk.AutoCAD.DatabaseServices.UnitType.Distance)]
+        [Category("Landing Extensions")]
+        public double LandingLength
+        {
+            get
+            {
+                unsafe
+                {
+                    double ret;
+                    ret = StairStyle.GetLandingLength(GetImpObj());
+                    GC.KeepAlive(this);
+                    return ret;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    Interop.Check(StairStyle.SetLandingLength(GetImpObj(),value));
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the LandingLocation.
+        /// </summary>
+        [Category("Landing Extensions")]
+        public StairLandingLocationType LandingLocation
+        {
+            get
+            {
+                unsafe
+                {
+                    AecStairEnum.LandingLocationType ret;
+                    ret = StairStyle.GetLandingLocation(GetImpObj());
+                    GC.KeepAlive(this);
+                    return ((StairLandingLocationType)(ret));
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    Interop.Check(StairStyle.SetLandingLocation(GetImpObj(),((AecStairEnum.LandingLocationType)(value))));
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+        #endregion
+
+        #region Public managed methods
+
+        /// <summary>
+        /// Sets the style.
+        /// </summary>
+        /// <param name="style">The style.</param>
+        public void SetFromStyle(Autodesk.Aec.Arch.DatabaseServices.StairStyle style)
+        {
+            unsafe
+            {
+                AecDbStairStyle* thisPtr = GetImpObj();
+                AecDbStairStyle* stylePtr = style.GetImpObj();
+                StairStyle.SetFromStyle(thisPtr, stylePtr);
+                GC.KeepAlive(this);
+            }
+        }
+        #endregion
+
+        #region Public managed collections accessors
+        
+        /// <summary>
+        /// Gets the StairComponentDefinition collection.
+        /// </summary>
+        [Category("Stringers")]
+        public Autodesk.Aec.Arch.DatabaseServices.StairComponentDefinitionCollection ComponentDefinitions
+        {
+            get
+            {
+                if (m_pCompDefs == null)
+                    m_pCompDefs = new StairComponentDefinitionCollection(this);
+                return m_pCompDefs;
+            }
+        }
+
+        #endregion
+    }
+
+    #endregion
+
+    #region StairComponentDefinitionCollection class
+
+    /// <summary>
+    /// StairComponentDefinitionCollection.
+    /// </summary>
+    public sealed partial class StairComponentDefinitionCollection : System.Collections.IList
+    {
+        private StairStyle m_pStyle = null;
+        internal StairComponentDefinitionCollection(StairStyle pStyle)
+        {
+            m_pStyle = pStyle;
+        }
+
+        /// <summary>
+        /// Copies the elements of the collection to an Array, starting at a particular Array index.
+        /// </summary>
+        /// <param name="array">The array.</param>
+        /// <param name="index">The index.</param>
+        public void CopyTo(StairComponentDefinition[] array, int index)
+        {
+            ((System.Collections.ICollection)(this)).CopyTo((System.Array)(array), index);
+        }
+
+        object System.Collections.ICollection.SyncRoot
+        {
+            get { return (null);	}
+        }
+        bool System.Collections.ICollection.IsSynchronized
+        {
+            get { return (false); }
+        }
+
+        bool System.Collections.IList.IsFixedSize
+        {
+            get { return (false); }
+        }
+        bool System.Collections.IList.IsReadOnly
+        {
+            get { return (false); }
+        }
+
+        object System.Collections.IList.this[int index]
+        {
+            get { return (this[index]); }
+            set
+            {
+                StairComponentDefinition arg = (StairComponentDefinition)value;
+                throw new System.InvalidOperationException();
+            }
+        }
+
+        /// <summary>
+        /// Adds StairComponentDefinition.
+        /// </summary>
+        /// <param name="value">A new StairComponentDefinition.</param>
+	    /// <returns> Index where the StairComponentDefinition was successfully added.</returns>
+        public int Add(StairComponentDefinition value)
+        {
+            unsafe
+            {
+                AecDbStairStyle* thisobj = m_pStyle.GetImpObj();
+                AecStairCompDef* argvalue = value.GetImpObj();
+                Interop.Check(StairStyleWrapper.Add(thisobj,argvalue));
+                Interop.SetAutoDelete(value, false);
+            }
+            GC.KeepAlive(this);
+            return(Count - 1);
+        }
+
+        int System.Collections.IList.Add(object value)
+        {
+            return(Add((StairComponentDefinition)value));
+        }
+
+        /// <summary>
+        /// Determines whether the collection contains StairComponentDefinition.
+        /// </summary>
+        /// <param name="value">A new StairComponentDefinition.</param>
+        /// <returns> True if collection contains StairComponentDefinition.</returns>
+        public bool Contains(StairComponentDefinition value)
+        {
+            throw new System.InvalidOperationException();
+        }
+
+        bool System.Collections.IList.Contains(object value)
+        {
+            StairComponentDefinition arg = (StairComponentDefinition) value;
+            throw new System.InvalidOperationException();
+        }
+
+        /// <summary>
+        ///  Determines the index of a specific StairComponentDefinition in the collection.
+        /// </summary>
+        /// <param name="value">A new StairComponentDefinition.</param>
+	    /// <returns> The index of the StairComponentDefinition.</returns>
+        public int IndexOf(StairComponentDefinition value)
+        {
+            unsafe
+            {
+                AecDbStairStyle* thisobj = m_pStyle.GetImpObj();
+                int index = StairCompDefWrapper.GetId(value.GetImpObj());
+                int ret = StairStyleWrapper.Find(thisobj,index);
+                GC.KeepAlive(this);
+                return ret;
+            }
+        }
+
+        int System.Collections.IList.IndexOf(object value)
+        {
+            return(IndexOf((StairComponentDefinition) value));
+        }
+
+        /// <summary>
+        /// Inserts StairComponentDefinition into this collection.
+        /// </summary>
+        /// <param name="index">Position for inserting StairComponentDefinition.</param>
+        /// <param name="value">A new StairComponentDefinition to insert.</param>
+        public void Insert(int index, StairComponentDefinition value)
+        {
+            throw new System.InvalidOperationException();
+        }
+        void System.Collections.IList.Insert(int index, object value)
+        {
+            StairComponentDefinition arg = (StairComponentDefinition) value;
+            throw new System.InvalidOperationException();
+        }
+
+        /// <summary>
+        /// Removes StairComponentDefinition from the collection.
+        /// </summary>
+        /// <param name="value">StairComponentDefinition.</param>
+        public void Remove(StairComponentDefinition value)
+        {
+            int index = IndexOf(value);
+            if (index == -1)
+                throw new System.ArgumentException(null, @"value");
+            else
+            {
+                unsafe
+                {
+                    StairStyleWrapper.EraseAt(m_pStyle.GetImpObj(),index);
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        void System.Collections.IList.Remove(object value)
+        {
+            Remove((StairComponentDefinition) value);
+        }
+
+        /// <summary>
+        /// Returns an enumerator that can iterate through the collection.
+        /// </summary>
+        /// <returns>IEnumerator for the collection.</returns>
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return new StairComponentDefinitionCollectionEnumerator(this);
+        }
+        
+
+        /// <summary>
+        /// Gets the number of elements actually contained in the collection.
+        /// </summary>
+        [Category("Miscellaneous")]
+        public int Count
+        {
+              get
+              {
+                  unsafe
+                  {
+                      int ret = StairStyleWrapper.GetNumElements(m_pStyle.GetImpObj());
+                      GC.KeepAlive(this);
+                      return(ret);
+                  }
+              }
+        }
+
+        /// <summary>
+        /// Gets or sets StairComponentDefinition at the specified index.
+        /// </summary>
+        [Category("Miscellaneous")]
+        public unsafe StairComponentDefinition this[int index]
+        {
+            get
+            {
+                AecStairCompDef* retPtr;
+                int numElements = Count;
+                if ((index >= 0) && (index < numElements))
+                {
+                    unsafe
+                    {
+                        retPtr = StairStyleWrapper.Retrieve(m_pStyle.GetImpObj(),index);
+                    }
+                    if (retPtr != null)
+                    {
+                        StairComponentDefinition ret =
+                            (StairComponentDefinition)Autodesk.AutoCAD.Runtime.RXObject.Create((IntPtr)retPtr, false);
+                        GC.KeepAlive(this);
+                        return ret;
+                    }
+                    GC.KeepAlive(this);
+                    return null;
+                }
+                else
+                    throw new System.ArgumentOutOfRangeException("index");
+            }
+            set
+            {
+                throw new System.InvalidOperationException();
+            }
+        }
+
+        /// <summary>
+        /// Removes StairComponentDefinition at a specified index.
+        /// </summary>
+        /// <param name="index">StairComponentDefinition index</param>
+        public void RemoveAt(int index)
+        {
+            int numElements = Count;
+            if ((index >= 0) && (index < numElements))
+            {
+                unsafe
+                {
+                    StairStyleWrapper.EraseAt(m_pStyle.GetImpObj(),index);
+                    GC.KeepAlive(this);
+                }
+            }
+            else
+                throw new System.ArgumentOutOfRangeException(@"index");
+        }
+
+        /// <summary>
+        /// Removes all elements from this collection.
+        /// </summary>
+        public void Clear()
+        {
+            int i = Count - 1;
+            if(i > -1)
+            {
+                do
+                {
+                    unsafe
+                    {
+                        StairStyleWrapper.EraseAt(m_pStyle.GetImpObj(),i);
+                    }
+                    i--;
+                }while (i > -1);
+            }
+            GC.KeepAlive(this);
+        }
+    }
+    #endregion
+
+    #region StairWinderStyle class
+
+    [Wrapper("AecDbStairWinderStyle")]
+    /// <summary>
+    /// Represents a stair winder style.
+    /// </summary>
+    public partial class StairWinderStyle : Autodesk.Aec.DatabaseServices.DictionaryRecord
+    {
+        internal unsafe AecDbStairWinderStyle* GetImpObj()
+        {
+            System.IntPtr thisobj = this.UnmanagedObject;
+            void* lobj = thisobj.ToPointer();
+            GC.KeepAlive(this);
+            return ((AecDbStairWinderStyle*)lobj);
+        }
+
+        /// <summary>
+        /// Creates a managed instance for the unmanaged object
+        /// </summary>
+        protected internal StairWinderStyle(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
+        {
+
+        }
+        
+
+        /// <summary>
+        /// Gets or sets the whether a riser line should be used from the beginning of the winder to the end of the winder.
+        /// </summary>
+        [Category("Settings")]
+        public bool UseRiserLine
+        {
+            get
+            {
+                unsafe
+                {
+                    System.Byte ret;
+                    if (!StairWinderStyle.GetUseRiserLine(GetImpObj()))
+                        ret = (System.Byte)(System.Byte)0;
+                    else
+                        ret = (System.Byte)(System.Byte)1;
+                    GC.KeepAlive(this);
+                    return ret != 0;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    StairWinderStyle.SetUseRiserLine(GetImpObj(),value);
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets whether to use a fixed number of tread for the turn or not.
+        /// </summary>
+        [Category("Tread Settings In Turn Area")]
+        public bool SupportFixedNumberOfTreadsInTurn
+        {
+            get
+            {
+                unsafe
+                {
+                    System.Byte ret;
+                    if (!StairWinderStyle.GetSupportFixedNumberOfTreadsInTurn(GetImpObj()))
+                        ret = (System.Byte)(System.Byte)0;
+                    else
+                        ret = (System.Byte)(System.Byte)1;
+                    GC.KeepAlive(this);
+                    return ret != 0;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    Interop.Check(StairWinderStyle.SetSupportFixedNumberOfTreadsInTurn(GetImpObj(),value));
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets Winder number of tread.
+        /// </summary>
+        [Category("Tread Settings In Turn Area")]
+        public int NumberOfTreadsInTurn
+        {
+            get
+            {
+                unsafe
+                {
+                    int ret;
+                    ret = StairWinderStyle.GetNumberOfTreadsInTurn(GetImpObj());
+                    GC.KeepAlive(this);
+                    return ret;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    Interop.Check(StairWinderStyle.SetNumberOfTreadsInTurn(GetImpObj(),value));
+                    GC.KeepAlive(this);
+                }
+            }
+        }
+    }
+    #endregion
+
+    #region StairWinderType class
+
+    [Wrapper("AecDbStairWinderType")]
+    /// <summary>
+    /// Base class of stair winder type.
+    /// </summary>
+    public class StairWinderType : Autodesk.Aec.DatabaseServices.DictionaryRecord
+    {
+        internal unsafe AecDbStairWinderType* GetImpObj()
+        {
+            System.IntPtr thisobj = this.UnmanagedObject;
+            void* lobj = thisobj.ToPointer();
+            GC.KeepAlive(this);
+            return ((AecDbStairWinderType*)lobj);
+        }
+
+        /// <summary>
+        /// Creates a managed instance for the unmanaged object
+        /// </summary>
+        protected internal StairWinderType(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
+        {
+
+        }
+    }
+    #endregion
+
+    #region StairWinderTypeBalanced class
+
+    [Wrapper("AecDbStairWinderTypeBalanced")]
+    /// <summary>
+    /// Describes a balanced stair winder type.
+    /// </summary>
+    public class StairWinderTypeBalanced : StairWinderType
+    {
+        internal unsafe AecDbStairWinderTypeBalanced* GetImpObj()
+        {
+            return((AecDbStairWinderTypeBalanced*)base.GetImpObj());
+        }
+
+        /// <summary>
+        /// Creates a managed instance for the unmanaged object
+        /// </summary>
+        protected internal StairWinderTypeBalanced(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
+        {
+
+        }
+    }
+    #endregion
+
+    #region StairWinderTypeManual class
+
+    [Wrapper("AecDbStairWinderTypeManual")]
+    /// <summary>
+    /// Describes a manual stair winder type.
+    /// </summary>
+    public class StairWinderTypeManual : StairWinderType
+    {
+        internal unsafe AecDbStairWinderTypeManual* GetImpObj()
+        {
+            return((AecDbStairWinderTypeManual*)base.GetImpObj());
+        }
+
+        /// <summary>
+        /// Creates a managed instance for the unmanaged object
+        /// </summary>
+        protected internal StairWinderTypeManual(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
+        {
+
+        }
+    }
+    #endregion
+
+    #region StairWinderTypeSinglePoint class
+
+    [Wrapper("AecDbStairWinderTypeSinglePoint")]
+    /// <summary>
+    /// Describes a single point stair winder type.
+    /// </summary>
+    public class StairWinderTypeSinglePoint : StairWinderType
+    {
+        internal unsafe AecDbStairWinderTypeSinglePoint* GetImpObj()
+        {
+            return((AecDbStairWinderTypeSinglePoint*)base.GetImpObj());
+        }
+
+        /// <summary>
+        /// Creates a managed instance for the unmanaged object
+        /// </summary>
+        protected internal StairWinderTypeSinglePoint(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
+        {
+
+        }
+    }
+    #endregion
+
+    #region DictionaryStairStyle class
+
+    [Wrapper("AecDictStairStyle")]
+    /// <summary>
+    /// The dictionary containing all the stair styles.
+    /// </summary>
+    public class DictionaryStairStyle : Autodesk.Aec.DatabaseServices.Dictionary
+    {
+        internal unsafe AecDictStairStyle* GetImpObj()
+        {
+            System.IntPtr thisobj = this.UnmanagedObject;
+            void* lobj = thisobj.ToPointer();
+            GC.KeepAlive(this);
+            return ((AecDictStairStyle*)lobj);
+        }
+
+        /// <summary>
+        /// Creates a managed instance for the unmanaged object
+        /// </summary>
+        protected internal DictionaryStairStyle(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
+        {
+
+        }
+    }
+
+    #endregion
+
+    #region DictionaryStairWinderStyle class
+
+    [Wrapper("AecDictStairWinderStyle")]
+    /// <summary>
+    /// The dictionary containing all the stair winder styles.
+    /// </summary>
+    public class DictionaryStairWinderStyle : Autodesk.Aec.DatabaseServices.Dictionary
+    {
+        internal unsafe AecDictStairWinderStyle* GetImpObj()
+        {
+            System.IntPtr thisobj = this.UnmanagedObject;
+            void* lobj = thisobj.ToPointer();
+            GC.KeepAlive(this);
+            return ((AecDictStairWinderStyle*)lobj);
+        }
+
+        /// <summary>
+        /// Creates a managed instance for the unmanaged object
+        /// </summary>
+        protected internal DictionaryStairWinderStyle(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
+        {
+
+        }
+    }
+
+    #endregion
+
+    #region DictionaryStairWinderType class
+
+    [Wrapper("AecDictStairWinderType")]
+    /// <summary>
+    /// The dictionary containing all the stair winders types.
+    /// </summary>
+    public class DictionaryStairWinderType : Autodesk.Aec.DatabaseServices.Dictionary
+    {
+        internal unsafe AecDictStairWinderType* GetImpObj()
+        {
+            System.IntPtr thisobj = this.UnmanagedObject;
+            void* lobj = thisobj.ToPointer();
+            GC.KeepAlive(this);
+            return ((AecDictStairWinderType*)lobj);
+        }
+
+        /// <summary>
+        /// Creates a managed instance for the unmanaged object
+        /// </summary>
+        protected internal DictionaryStairWinderType(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
+        {
+
+        }
+    }
+    #endregion
+}
