@@ -1,0 +1,23 @@
+// Plays the host: makes native objects in the stand-in, hands them to the library as the host
+// does (RXObject.Create), and puts each part's main class to work on its own input.
+using System;
+using Autodesk.Aec.Arch.DatabaseServices;
+using Autodesk.AutoCAD.Runtime;
+
+static class Program
+{
+    static void Main()
+    {
+        Anchors();
+    }
+
+    static void Anchors()
+    {
+        var anchor = (AnchorRailingToStair)RXObject.Create(NativeHeap.New("AecDbAnchorRailingToStair"), true);
+        anchor.Offset = 0.25;
+        anchor.StartOffset = 0.1;
+        anchor.ComponentIndex = 2;
+        anchor.IsAutomaticPlaced = true;
+        Console.WriteLine($"railing anchored to stair: offset {anchor.Offset}, start offset {anchor.StartOffset}, component {anchor.ComponentIndex}, automatic {anchor.IsAutomaticPlaced}");
+    }
+}

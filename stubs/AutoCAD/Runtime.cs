@@ -1,0 +1,92 @@
+// Stand-in for the CAD platform's managed runtime (Autodesk.AutoCAD.Runtime): the wrapper base
+// classes, the wrapper registry and the status check that src calls. Called members only.
+using System;
+using System.Linq;
+using System.Reflection;
+
+namespace Autodesk.AutoCAD.Runtime
+{
+    public enum ErrorStatus
+    {
+        OK = 0,
+    }
+
+    public class Exception : System.Exception
+    {
+        public Exception(ErrorStatus errorStatus) : base("AutoCAD error status " + errorStatus)
+        {
+            ErrorStatus = errorStatus;
+        }
+
+        public ErrorStatus ErrorStatus { get; }
+    }
+
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class WrapperAttribute : Attribute
+    {
+        public WrapperAttribute(string wrappedClass)
+        {
+            WrappedClass = wrappedClass;
+        }
+
+        public string WrappedClass { get; }
+    }
+
+    public abstract class DisposableWrapper : IDisposable
+    {
+        IntPtr unmanagedObject;
+
+        protected DisposableWrapper(IntPtr unmanagedPointer, bool autoDelete)
+        {
+            unmanagedObject = unmanagedPointer;
+            AutoDelete = autoDelete;
+        }
+
+        public IntPtr UnmanagedObject => unmanagedObject;
+
+        public bool AutoDelete { get; internal set; }
+
+        public void Dispose()
+        {
+            if (AutoDelete && unmanagedObject != IntPtr.Zero)
+                NativeHeap.Free(unmanagedObject);
+            unmanagedObject = IntPtr.Zero;
+            GC.SuppressFinalize(this);
+        }
+    }
+
+    public abstract class RXObject : DisposableWrapper
+    {
+        protected internal RXObject(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
+        {
+        }
+
+        /// <summary>Builds the managed class whose [Wrapper] names the native object's class.</summary>
+        public static RXObject Create(IntPtr unmanagedPointer, bool autoDelete)
+        {
+            if (unmanagedPointer == IntPtr.Zero)
+                return null;
+            string nativeClass = NativeHeap.Class(unmanagedPointer);
+            Type type = typeof(RXObject).Assembly.GetTypes().FirstOrDefault(t =>
+                t.GetCustomAttribute<WrapperAttribute>(false)?.WrappedClass == nativeClass);
+            if (type == null)
+                throw new ArgumentException("no managed wrapper for the native class " + nativeClass);
+            return (RXObject)Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
+                null, new object[] { unmanagedPointer, autoDelete }, null);
+        }
+    }
+
+    public static class Interop
+    {
+        public static void Check(int errorStatus)
+        {
+            if (errorStatus != (int)ErrorStatus.OK)
+                throw new Exception((ErrorStatus)errorStatus);
+        }
+
+        public static void SetAutoDelete(DisposableWrapper wrapper, bool autoDelete)
+        {
+            wrapper.AutoDelete = autoDelete;
+        }
+    }
+}
