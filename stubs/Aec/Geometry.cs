@@ -29,4 +29,18 @@ namespace Autodesk.Aec.Geometry
             return new Profile(unmanagedPointer, autoDelete);
         }
     }
+
+    public class Segment2d : RXObject
+    {
+        protected internal Segment2d(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
+        {
+        }
+    }
+
+    public class Ring : RXObject
+    {
+        protected internal Ring(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
+        {
+        }
+    }
 }

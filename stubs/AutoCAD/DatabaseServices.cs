@@ -41,11 +41,21 @@ namespace Autodesk.AutoCAD.DatabaseServices
 
         public bool IsNull => NativeObject == IntPtr.Zero;
 
+        public RXClass ObjectClass => RXClass.Named(NativeHeap.Class(NativeObject));
+
         public bool Equals(ObjectId other) => NativeObject == other.NativeObject;
         public override bool Equals(object obj) => obj is ObjectId id && Equals(id);
         public override int GetHashCode() => NativeObject.GetHashCode();
         public static bool operator ==(ObjectId a, ObjectId b) => a.Equals(b);
         public static bool operator !=(ObjectId a, ObjectId b) => !a.Equals(b);
+    }
+
+    /// <summary>A drawing database: a plain native object in NativeHeap.</summary>
+    public class Database : DisposableWrapper
+    {
+        public Database() : base(NativeHeap.New("AcDbDatabase"), true)
+        {
+        }
     }
 
     /// <summary>A collection of ids over a native id array in NativeHeap.</summary>

@@ -41,4 +41,12 @@ namespace Autodesk.AutoCAD.Geometry
 
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
+
+    /// <summary>A plane: a plain native object in NativeHeap.</summary>
+    public class Plane : DisposableWrapper
+    {
+        public Plane() : base(NativeHeap.New("AcGePlane"), true)
+        {
+        }
+    }
 }

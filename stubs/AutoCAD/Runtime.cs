@@ -1,6 +1,7 @@
 // Stand-in for the CAD platform's managed runtime (Autodesk.AutoCAD.Runtime): the wrapper base
 // classes, the wrapper registry and the status check that src calls. Called members only.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 
@@ -61,6 +62,12 @@ namespace Autodesk.AutoCAD.Runtime
         {
         }
 
+        /// <summary>The run-time class of a managed wrapper class: the native class its [Wrapper] names.</summary>
+        public static RXClass GetClass(Type type)
+        {
+            return RXClass.Named(type.GetCustomAttribute<WrapperAttribute>(false)?.WrappedClass);
+        }
+
         /// <summary>Builds the managed class whose [Wrapper] names the native object's class.</summary>
         public static RXObject Create(IntPtr unmanagedPointer, bool autoDelete)
         {
@@ -73,6 +80,29 @@ namespace Autodesk.AutoCAD.Runtime
                 throw new ArgumentException("no managed wrapper for the native class " + nativeClass);
             return (RXObject)Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                 null, new object[] { unmanagedPointer, autoDelete }, null);
+        }
+    }
+
+    /// <summary>A native run-time class, one object a class name, with its name under "Name".</summary>
+    public unsafe class RXClass : RXObject
+    {
+        static readonly Dictionary<string, RXClass> classes = new Dictionary<string, RXClass>();
+
+        protected internal RXClass(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
+        {
+        }
+
+        public string Name => NativeHeap.Get<string>(UnmanagedObject.ToPointer(), "Name");
+
+        internal static RXClass Named(string name)
+        {
+            if (!classes.TryGetValue(name, out RXClass rxClass))
+            {
+                IntPtr native = NativeHeap.New("AcRxClass");
+                NativeHeap.Set((void*)native, "Name", name);
+                classes[name] = rxClass = new RXClass(native, false);
+            }
+            return rxClass;
         }
     }
 

@@ -1,5 +1,5 @@
-// Stand-in for the product's native object model: native geometry and id arrays shared by the
-// parts; plain objects in NativeHeap.
+// Stand-in for the product's native object model: native geometry, id arrays and database types
+// shared by the parts; plain objects in NativeHeap.
 
 namespace AModeler
 {
@@ -11,3 +11,9 @@ internal struct AecGePolyline2d { }
 internal struct NativeBodyCollection { }
 internal struct NativeObjectIdCollection { }
 internal struct NativePoint3dCollection { }
+internal struct AcGePlane { }
+internal struct AcGeCurve2d { }
+internal struct AcDbDatabase { }
+internal struct AcDbObject { }
+internal struct AcRxClass { }
+internal struct AecObjectId { }
