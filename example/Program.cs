@@ -2,6 +2,7 @@
 // does (RXObject.Create), and puts each part's main class to work on its own input.
 using System;
 using Autodesk.Aec.Arch.DatabaseServices;
+using Autodesk.Aec.DatabaseServices;
 using Autodesk.AutoCAD.Runtime;
 
 static class Program
@@ -9,6 +10,7 @@ static class Program
     static void Main()
     {
         Anchors();
+        Sections();
     }
 
     static void Anchors()
@@ -19,5 +21,14 @@ static class Program
         anchor.ComponentIndex = 2;
         anchor.IsAutomaticPlaced = true;
         Console.WriteLine($"railing anchored to stair: offset {anchor.Offset}, start offset {anchor.StartOffset}, component {anchor.ComponentIndex}, automatic {anchor.IsAutomaticPlaced}");
+    }
+
+    static unsafe void Sections()
+    {
+        IntPtr volume = NativeHeap.New("AecDbClipVol");
+        NativeHeap.Set((void*)volume, "Height", 3.0);
+        var line = (BuildingSectionLine)RXObject.Create(NativeHeap.New("AecDbBdgSectionLine"), true);
+        line.ConvertFrom((ClipVolume)RXObject.Create(volume, true));
+        Console.WriteLine($"building section line converted from a clip volume: height {NativeHeap.Get<double>(line.UnmanagedObject.ToPointer(), "Height")}");
     }
 }

@@ -10,6 +10,7 @@ namespace Autodesk.AutoCAD.Runtime
     public enum ErrorStatus
     {
         OK = 0,
+        NullObjectPointer,
     }
 
     public class Exception : System.Exception

@@ -5,4 +5,8 @@ internal static class AecStairEnum
     internal enum JustificationType
     {
     }
+
+    internal enum OSnapMode
+    {
+    }
 }

@@ -97,6 +97,19 @@ public static unsafe class NativeHeap
         return (char*)chars;
     }
 
+    /// <summary>Takes over every value of the source object, as converting a native object from another does.</summary>
+    internal static int TakeOver(void* p, void* source)
+    {
+        if (source == null)
+            return (int)Autodesk.AutoCAD.Runtime.ErrorStatus.NullObjectPointer;
+        Record r = Find((IntPtr)p);
+        if (r.Refusal != 0)
+            return r.Refusal;
+        foreach (KeyValuePair<string, object> value in Find((IntPtr)source).Values)
+            r.Values[value.Key] = value.Value;
+        return 0;
+    }
+
     static Record Find(IntPtr p)
     {
         if (!records.TryGetValue(p, out Record r))

@@ -1,17 +1,11 @@
 using System;
 using System.ComponentModel;
 using Autodesk.AutoCAD.Runtime;
-using Autodesk.AutoCAD.Interop;
-using Autodesk.AutoCAD.Interop.Common;
 using Autodesk.AutoCAD.DatabaseServices;
-using Autodesk.AutoCAD.ApplicationServices;
-using Autodesk.AutoCAD.EditorInput;
 using Autodesk.AutoCAD.Geometry;
 using Autodesk.Aec;
 using Autodesk.Aec.DatabaseServices;
 using Autodesk.Aec.Geometry;
-using Autodesk.Aec.Runtime;
-using Autodesk.Aec.PropertyData.DatabaseServices;
 using Autodesk.Aec.ApplicationServices;
 using Autodesk.Aec.Arch.DatabaseServices;
 

@@ -2,9 +2,6 @@ using System;
 using Autodesk.AutoCAD.Runtime;
 using Autodesk.Aec.Geometry;
 using Autodesk.AutoCAD.DatabaseServices;
-using Autodesk.Aec.Geometry.MeshOperations;
-using Autodesk.AutoCAD.Interop;
-using Autodesk.AutoCAD.Interop.Common;
 
 namespace Autodesk.Aec.Arch.DatabaseServices
 {

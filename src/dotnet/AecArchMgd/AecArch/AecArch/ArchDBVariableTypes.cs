@@ -1,0 +1,10 @@
+namespace Autodesk.Aec.Arch.ApplicationServices
+{
+    public enum WallDimensionToOpeningType
+    {
+    }
+
+    public enum StairOsnapMode
+    {
+    }
+}
