@@ -27,6 +27,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     : base( unmanagedPointer, autoDelete )
     {
     }
+    internal unsafe ZoneAttachResult()
+    : base( new IntPtr( AecArchMgd.AecZoneAttachResult_new() ), true )
+    {
+    }
 
     #region Methods
 
@@ -87,7 +91,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
           throw;
         }
-        catch (Exception)
+        catch (System.Exception)
         {
           throw;
         }

@@ -10,6 +10,7 @@ namespace Autodesk.AutoCAD.Runtime
     public enum ErrorStatus
     {
         OK = 0,
+        NullObjectId,
     }
 
     public class Exception : System.Exception
@@ -50,10 +51,13 @@ namespace Autodesk.AutoCAD.Runtime
         public void Dispose()
         {
             if (AutoDelete && unmanagedObject != IntPtr.Zero)
-                NativeHeap.Free(unmanagedObject);
+                DeleteUnmanagedObject();
             unmanagedObject = IntPtr.Zero;
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>Deletes the native object on Dispose of an auto-deleting wrapper; a wrapper overrides it with its native delete.</summary>
+        protected virtual void DeleteUnmanagedObject() => NativeHeap.Free(unmanagedObject);
     }
 
     public abstract class RXObject : DisposableWrapper

@@ -1,0 +1,8 @@
+namespace Autodesk.Aec.Arch.DatabaseServices
+{
+  public enum ZoneAddResults
+  {
+    Ok,
+    EditsXref,
+  }
+}
