@@ -9,6 +9,7 @@ static class Program
     static void Main()
     {
         Anchors();
+        Zones();
     }
 
     static void Anchors()
@@ -19,5 +20,16 @@ static class Program
         anchor.ComponentIndex = 2;
         anchor.IsAutomaticPlaced = true;
         Console.WriteLine($"railing anchored to stair: offset {anchor.Offset}, start offset {anchor.StartOffset}, component {anchor.ComponentIndex}, automatic {anchor.IsAutomaticPlaced}");
+    }
+
+    static unsafe void Zones()
+    {
+        IntPtr native = NativeHeap.New("AecDbZone"), space = NativeHeap.New("AecDbSpace");
+        var zone = (Zone)RXObject.Create(native, true);
+        var spaceId = new Autodesk.Aec.DatabaseServices.ObjectId(new Autodesk.AutoCAD.DatabaseServices.ObjectId(space));
+        NativeHeap.List<IntPtr>((void*)native, "ChildSpaces").Add(spaceId.UnmanagedObject);
+        NativeHeap.List<int>((void*)native, "AddSpaceResult").Add((int)ZoneAddResults.Ok);
+        zone.CanContainSpaces = true;
+        Console.WriteLine($"zone: {zone.SpaceCount} space(s), can contain spaces {zone.CanContainSpaces}, adding the space is ok {zone.AddSpaceResult(spaceId).IsOkOnly}");
     }
 }
