@@ -11,6 +11,7 @@ static class Program
     {
         Anchors();
         Sections();
+        Zones();
     }
 
     static void Anchors()
@@ -30,5 +31,16 @@ static class Program
         var line = (BuildingSectionLine)RXObject.Create(NativeHeap.New("AecDbBdgSectionLine"), true);
         line.ConvertFrom((ClipVolume)RXObject.Create(volume, true));
         Console.WriteLine($"building section line converted from a clip volume: height {NativeHeap.Get<double>(line.UnmanagedObject.ToPointer(), "Height")}");
+    }
+
+    static unsafe void Zones()
+    {
+        IntPtr native = NativeHeap.New("AecDbZone"), space = NativeHeap.New("AecDbSpace");
+        var zone = (Zone)RXObject.Create(native, true);
+        var spaceId = new Autodesk.Aec.DatabaseServices.ObjectId(new Autodesk.AutoCAD.DatabaseServices.ObjectId(space));
+        NativeHeap.List<IntPtr>((void*)native, "ChildSpaces").Add(spaceId.UnmanagedObject);
+        NativeHeap.List<int>((void*)native, "AddSpaceResult").Add((int)ZoneAddResults.Ok);
+        zone.CanContainSpaces = true;
+        Console.WriteLine($"zone: {zone.SpaceCount} space(s), can contain spaces {zone.CanContainSpaces}, adding the space is ok {zone.AddSpaceResult(spaceId).IsOkOnly}");
     }
 }
