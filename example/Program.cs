@@ -9,6 +9,7 @@ static class Program
     static void Main()
     {
         Anchors();
+        Railings();
     }
 
     static void Anchors()
@@ -19,5 +20,20 @@ static class Program
         anchor.ComponentIndex = 2;
         anchor.IsAutomaticPlaced = true;
         Console.WriteLine($"railing anchored to stair: offset {anchor.Offset}, start offset {anchor.StartOffset}, component {anchor.ComponentIndex}, automatic {anchor.IsAutomaticPlaced}");
+    }
+
+    static unsafe void Railings()
+    {
+        var style = (RailingStyle)RXObject.Create(NativeHeap.New("AecDbRailingStyle"), true);
+        style.GuardrailHeight = 1.07;
+        style.HandrailHeight = 0.9;
+        style.BalusterSpacing = 0.1;
+        IntPtr native = NativeHeap.New("AecDbRailing");
+        NativeHeap.Set((void*)native, "Style", style.UnmanagedObject);
+        var railing = (Railing)RXObject.Create(native, true);
+        railing.SetToStyleValues();
+        railing.AddPost(0.0, 0, false);
+        railing.AddPost(2.4, 0, false);
+        Console.WriteLine($"railing: guardrail {railing.GuardrailHeight}, handrail {railing.HandrailHeight}, baluster spacing {railing.BalusterSpacing}, explicit posts {railing.ExplicitPostCount}");
     }
 }

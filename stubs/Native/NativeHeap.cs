@@ -97,6 +97,18 @@ public static unsafe class NativeHeap
         return (char*)chars;
     }
 
+    /// <summary>Writes every value of one object onto another, as copying a native object's data does (lists are copied,
+    /// child objects shared); returns the host's status for the write.</summary>
+    public static int Copy(void* from, void* to)
+    {
+        Record r = Find((IntPtr)to);
+        if (r.Refusal != 0)
+            return r.Refusal;
+        foreach (KeyValuePair<string, object> value in Find((IntPtr)from).Values)
+            r.Values[value.Key] = value.Value is System.Collections.IList list ? Activator.CreateInstance(list.GetType(), list) : value.Value;
+        return 0;
+    }
+
     static Record Find(IntPtr p)
     {
         if (!records.TryGetValue(p, out Record r))

@@ -1,6 +1,4 @@
-using Autodesk.Aec.Arch.Runtime;
 using Autodesk.Aec.Geometry;
-using Autodesk.Aec.Runtime;
 using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.Geometry;
 using Autodesk.AutoCAD.Runtime;

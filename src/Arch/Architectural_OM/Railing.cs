@@ -2,12 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using Autodesk.AutoCAD.DatabaseServices;
-using Autodesk.AutoCAD.EditorInput;
 using Autodesk.AutoCAD.Geometry;
 using Autodesk.AutoCAD.Runtime;
-using Autodesk.AutoCAD.Colors;
-using Autodesk.Aec.Architecture.ImpObj;
-using Autodesk.Aec.Utility;
 namespace Autodesk.Aec.Arch.DatabaseServices
 {
 	[Wrapper("AecDbRailing")]
