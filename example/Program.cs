@@ -12,6 +12,7 @@ static class Program
         Anchors();
         Sections();
         Zones();
+        Railings();
     }
 
     static void Anchors()
@@ -42,5 +43,20 @@ static class Program
         NativeHeap.List<int>((void*)native, "AddSpaceResult").Add((int)ZoneAddResults.Ok);
         zone.CanContainSpaces = true;
         Console.WriteLine($"zone: {zone.SpaceCount} space(s), can contain spaces {zone.CanContainSpaces}, adding the space is ok {zone.AddSpaceResult(spaceId).IsOkOnly}");
+    }
+
+    static unsafe void Railings()
+    {
+        var style = (RailingStyle)RXObject.Create(NativeHeap.New("AecDbRailingStyle"), true);
+        style.GuardrailHeight = 1.07;
+        style.HandrailHeight = 0.9;
+        style.BalusterSpacing = 0.1;
+        IntPtr native = NativeHeap.New("AecDbRailing");
+        NativeHeap.Set((void*)native, "Style", style.UnmanagedObject);
+        var railing = (Railing)RXObject.Create(native, true);
+        railing.SetToStyleValues();
+        railing.AddPost(0.0, 0, false);
+        railing.AddPost(2.4, 0, false);
+        Console.WriteLine($"railing: guardrail {railing.GuardrailHeight}, handrail {railing.HandrailHeight}, baluster spacing {railing.BalusterSpacing}, explicit posts {railing.ExplicitPostCount}");
     }
 }

@@ -98,15 +98,18 @@ public static unsafe class NativeHeap
     }
 
     /// <summary>Takes over every value of the source object, as converting a native object from another does.</summary>
-    internal static int TakeOver(void* p, void* source)
+    internal static int TakeOver(void* p, void* source) =>
+        source == null ? (int)Autodesk.AutoCAD.Runtime.ErrorStatus.NullObjectPointer : Copy(source, p);
+
+    /// <summary>Writes every value of one object onto another, as copying a native object's data does (lists are copied,
+    /// child objects shared); returns the host's status for the write.</summary>
+    public static int Copy(void* from, void* to)
     {
-        if (source == null)
-            return (int)Autodesk.AutoCAD.Runtime.ErrorStatus.NullObjectPointer;
-        Record r = Find((IntPtr)p);
+        Record r = Find((IntPtr)to);
         if (r.Refusal != 0)
             return r.Refusal;
-        foreach (KeyValuePair<string, object> value in Find((IntPtr)source).Values)
-            r.Values[value.Key] = value.Value;
+        foreach (KeyValuePair<string, object> value in Find((IntPtr)from).Values)
+            r.Values[value.Key] = value.Value is System.Collections.IList list ? Activator.CreateInstance(list.GetType(), list) : value.Value;
         return 0;
     }
 
