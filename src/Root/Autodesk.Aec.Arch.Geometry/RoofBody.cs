@@ -12,7 +12,7 @@ namespace Autodesk.Aec.Arch.Geometry
 	{
 		internal unsafe AecGeRoofBody* GetImpObj()
 		{
-			nint unmanagedObject = base.UnmanagedObject;
+			IntPtr unmanagedObject = base.UnmanagedObject;
 			void* pointer = unmanagedObject.ToPointer();
 			GC.KeepAlive(this);
 			return (AecGeRoofBody*)pointer;

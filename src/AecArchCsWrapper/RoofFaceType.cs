@@ -1,0 +1,6 @@
+namespace Autodesk.Aec.Arch.Geometry
+{
+	public enum RoofFaceType
+	{
+	}
+}
