@@ -3,6 +3,7 @@
 using System;
 using Autodesk.Aec.Arch.DatabaseServices;
 using Autodesk.Aec.DatabaseServices;
+using Autodesk.Aec.Arch.Geometry;
 using Autodesk.AutoCAD.Runtime;
 
 static class Program
@@ -13,6 +14,7 @@ static class Program
         Sections();
         Zones();
         Railings();
+        Roofs();
     }
 
     static void Anchors()
@@ -58,5 +60,21 @@ static class Program
         railing.AddPost(0.0, 0, false);
         railing.AddPost(2.4, 0, false);
         Console.WriteLine($"railing: guardrail {railing.GuardrailHeight}, handrail {railing.HandrailHeight}, baluster spacing {railing.BalusterSpacing}, explicit posts {railing.ExplicitPostCount}");
+    }
+
+    static unsafe void Roofs()
+    {
+        IntPtr native = NativeHeap.New("AecDbRoof");
+        IntPtr profileNative = NativeHeap.New("AecGeRoofProfile");
+        NativeHeap.List<IntPtr>((void*)profileNative, "Segments").AddRange(new[] { NativeHeap.New("AecGeRoofSegment"), NativeHeap.New("AecGeRoofSegment") });
+        var roof = (Roof)RXObject.Create(native, true);
+        var profile = (RoofProfile)RXObject.Create(profileNative, true);
+        profile.SetEaves(3.0);
+        profile.SegmentAt(0).SetDoublePeaked(3.0, 0.5, 4.5, 0.9);
+        profile.SegmentAt(1).SetGable(3.0);
+        roof.RoofProfile = profile;
+        roof.SetThickness(0.25, (ThicknessDirection)0, 1e-6);
+        RoofSegment first = profile.Segments[0];
+        Console.WriteLine($"roof: thickness {roof.Thickness}, {profile.SegmentCount} segments, eaves {profile.MinEavesHeight}, gable {profile.IsGable}, first segment heights {string.Join("/", first.HeightFacets)} with {first.BendCount} bend");
     }
 }
