@@ -242,4 +242,10 @@ public unsafe partial class SpaceSurface : Segment2d, ISpaceSurfaceComponentOper
     internal virtual void SetAt(int index, SpaceSurfaceComponent value) => throw new InvalidOperationException();
 
     void ISpaceSurfaceComponentOperation.SetAt(int index, SpaceSurfaceComponent value) => SetAt(index, value);
+
+    int ISpaceSurfaceComponentOperation.GetCount() => Module1.SpaceSurfaceGetComponentCount(GetImpObj());
+
+    int ISpaceSurfaceComponentOperation.Add(SpaceSurfaceComponent value) => throw new InvalidOperationException();
+
+    void ISpaceSurfaceComponentOperation.RemoveAt(int index) => Interop.Check((int) Module1.SpaceSurfaceRemoveComponentAt(GetImpObj(), index));
 }

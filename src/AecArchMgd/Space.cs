@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
-using Autodesk.Aec.ApplicationServices;
 using Autodesk.Aec.Arch.DatabaseServices;
 using Autodesk.Aec.DatabaseServices;
 using Autodesk.Aec.Geometry;
@@ -180,6 +179,19 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 					m_surfaces = new SpaceSurfaceCollection(this);
 				}
 				return m_surfaces;
+			}
+		}
+
+		[global::System.ComponentModel.Category("Miscellaneous")]
+		public SpaceSurfaceFreeFormCollection SurfacesFreeForm
+		{
+			get
+			{
+				if (m_surfacesFreeForm == null)
+				{
+					m_surfacesFreeForm = new SpaceSurfaceFreeFormCollection(this);
+				}
+				return m_surfacesFreeForm;
 			}
 		}
 

@@ -32,6 +32,10 @@ public class SpaceSurfaceData
 		SpaceSurfaceComponent		ISpaceSurfaceComponentOperation.GetAt( int index ) { return this.GetAt( index ); }
 		internal	virtual	void		SetAt( int index, SpaceSurfaceComponent value ) { throw new System.InvalidOperationException(); }
 		void		ISpaceSurfaceComponentOperation.SetAt( int index, SpaceSurfaceComponent value ) { this.SetAt( index, value ); }
+		int			ISpaceSurfaceComponentOperation.GetCount() { unsafe { int result = Module1.fnw( this.GetImpObj() ); GC.KeepAlive( this ); return result; } }
+		int			ISpaceSurfaceComponentOperation.Add( SpaceSurfaceComponent value ) { int index = ((ISpaceSurfaceComponentOperation)this).GetCount(); this.Insert( index, value ); return index; }
+		int			ISpaceSurfaceComponentOperation.IndexOf( SpaceSurfaceComponent value ) { for ( int i = 0; i < ((ISpaceSurfaceComponentOperation)this).GetCount(); i++ ) if ( this.GetAt( i ).UnmanagedObject == value.UnmanagedObject ) return i; return -1; }
+		void		ISpaceSurfaceComponentOperation.RemoveAt( int index ) { unsafe {  Interop.Check( (int)Module1.fns( this.GetImpObj(), index ) ); } GC.KeepAlive( this ); }
 	}
 }
 internal class SpaceSurfaceComponentCollectionEnumerator : System.Collections.IEnumerator {

@@ -4,7 +4,7 @@ using Autodesk.AutoCAD.Geometry;
 using Autodesk.AutoCAD.Runtime;
 
 namespace Autodesk.Aec.Arch.DatabaseServices {
-  [ WrapperAttribute( "AecSpaceSurfaceFreeFormCylinder" ) ]
+  [ WrapperAttribute( "AecFreeformSpaceSurfaceCylinder" ) ]
 public class SpaceSurfaceFreeFormCylinder
     : SpaceSurfaceFreeFormCurved {
 		internal	unsafe	global::AecFreeformSpaceSurfaceCylinder *	GetImpObj()													{ return (global::AecFreeformSpaceSurfaceCylinder *)base.GetImpObj(); }
