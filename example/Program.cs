@@ -9,6 +9,7 @@ static class Program
     static void Main()
     {
         Anchors();
+        Spaces();
     }
 
     static void Anchors()
@@ -19,5 +20,17 @@ static class Program
         anchor.ComponentIndex = 2;
         anchor.IsAutomaticPlaced = true;
         Console.WriteLine($"railing anchored to stair: offset {anchor.Offset}, start offset {anchor.StartOffset}, component {anchor.ComponentIndex}, automatic {anchor.IsAutomaticPlaced}");
+    }
+
+    static unsafe void Spaces()
+    {
+        IntPtr native = NativeHeap.New("AecDbSpace");
+        NativeHeap.Set((void*)native, "Area", 24.0);
+        NativeHeap.List<IntPtr>((void*)native, "Surfaces").Add(NativeHeap.New("AecSpaceSurface"));
+        var space = (Space)RXObject.Create(native, true);
+        space.CalculationPlane1Height = 0.9;
+        space.Surfaces[0].HeightOverride = 2.4;
+        space.Surfaces[0].HeightIsOverridden = true;
+        Console.WriteLine($"space: area {space.Area}, calculation plane 1 at {space.CalculationPlane1Height}, {space.Surfaces.Count} surface(s), first surface height {space.Surfaces[0].Height}");
     }
 }
