@@ -15,6 +15,7 @@ static class Program
         Zones();
         Railings();
         Roofs();
+        Spaces();
     }
 
     static void Anchors()
@@ -76,5 +77,17 @@ static class Program
         roof.SetThickness(0.25, (ThicknessDirection)0, 1e-6);
         RoofSegment first = profile.Segments[0];
         Console.WriteLine($"roof: thickness {roof.Thickness}, {profile.SegmentCount} segments, eaves {profile.MinEavesHeight}, gable {profile.IsGable}, first segment heights {string.Join("/", first.HeightFacets)} with {first.BendCount} bend");
+    }
+
+    static unsafe void Spaces()
+    {
+        IntPtr native = NativeHeap.New("AecDbSpace");
+        NativeHeap.Set((void*)native, "Area", 24.0);
+        NativeHeap.List<IntPtr>((void*)native, "Surfaces").Add(NativeHeap.New("AecSpaceSurface"));
+        var space = (Space)RXObject.Create(native, true);
+        space.CalculationPlane1Height = 0.9;
+        space.Surfaces[0].HeightOverride = 2.4;
+        space.Surfaces[0].HeightIsOverridden = true;
+        Console.WriteLine($"space: area {space.Area}, calculation plane 1 at {space.CalculationPlane1Height}, {space.Surfaces.Count} surface(s), first surface height {space.Surfaces[0].Height}");
     }
 }

@@ -183,6 +183,19 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 		}
 
+		[global::System.ComponentModel.Category("Miscellaneous")]
+		public SpaceSurfaceFreeFormCollection SurfacesFreeForm
+		{
+			get
+			{
+				if (m_surfacesFreeForm == null)
+				{
+					m_surfacesFreeForm = new SpaceSurfaceFreeFormCollection(this);
+				}
+				return m_surfacesFreeForm;
+			}
+		}
+
 		[UnitType(UnitType.Distance)]
 		[global::System.ComponentModel.Category("Component Dimensions")]
 		public unsafe double SurfaceHeightDefault

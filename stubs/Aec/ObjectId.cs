@@ -6,7 +6,8 @@ using Autodesk.AutoCAD.Runtime;
 
 namespace Autodesk.Aec.DatabaseServices
 {
-    public unsafe class ObjectId : DisposableWrapper
+    [Wrapper("AecObjectId")]
+    public unsafe class ObjectId : RXObject
     {
         public ObjectId(Autodesk.AutoCAD.DatabaseServices.ObjectId id) : base(NativeHeap.New("AecObjectId"), true)
         {
