@@ -4,7 +4,6 @@ using System.ComponentModel;
 using Autodesk.AutoCAD.Runtime;
 using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.Geometry;
-using Autodesk.AutoCAD.ApplicationServices;
 using Autodesk.Aec.Geometry;
 
 namespace Autodesk.Aec.Arch.DatabaseServices

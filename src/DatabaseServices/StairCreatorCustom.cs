@@ -42,7 +42,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 				if (value != null)
 				{
 					intPtr = value.UnmanagedObject;
-					nint value2 = intPtr;
+					IntPtr value2 = intPtr;
 					intPtr = (IntPtr)value2.ToPointer();
 				}
 				else

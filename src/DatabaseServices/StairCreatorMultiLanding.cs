@@ -42,7 +42,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			if (component != null)
 			{
 				intPtr = component.UnmanagedObject;
-				nint value = intPtr;
+				IntPtr value = intPtr;
 				intPtr = (IntPtr)value.ToPointer();
 			}
 			else

@@ -10,6 +10,17 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		private StairComponent m_pComp;
 
 		[Category("Miscellaneous")]
+		public unsafe int Count
+		{
+			get
+			{
+				int result = Module1.ghg(m_pComp.GetImpObj());
+				GC.KeepAlive(this);
+				return result;
+			}
+		}
+
+		[Category("Miscellaneous")]
 		public unsafe StairTread this[int index]
 		{
 			get

@@ -1,14 +1,8 @@
 using System;
 using Autodesk.AutoCAD.Runtime;
-using Autodesk.AutoCAD.Runtime.Interop;
 using Autodesk.AutoCAD.DatabaseServices;
-using Autodesk.AutoCAD.DatabaseServices.Interop;
-using Autodesk.AutoCAD.DatabaseServices.Filters;
-using Autodesk.AutoCAD.GraphicsInterface;
 using Autodesk.AutoCAD.Geometry;
-using Autodesk.AutoCAD.Geometry.Interop;
 using Autodesk.Aec.DatabaseServices;
-using Autodesk.Aec.PropertyData.DatabaseServices;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Collections;

@@ -50,9 +50,15 @@ namespace Autodesk.AutoCAD.Runtime
         public void Dispose()
         {
             if (AutoDelete && unmanagedObject != IntPtr.Zero)
-                NativeHeap.Free(unmanagedObject);
+                DeleteUnmanagedObject();
             unmanagedObject = IntPtr.Zero;
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>Deletes the native object that this wrapper owns.</summary>
+        protected virtual void DeleteUnmanagedObject()
+        {
+            NativeHeap.Free(unmanagedObject);
         }
     }
 

@@ -1,5 +1,4 @@
 using Autodesk.Aec.Geometry;
-using Autodesk.Aec.Runtime;
 using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.Geometry;
 using Autodesk.AutoCAD.Runtime;

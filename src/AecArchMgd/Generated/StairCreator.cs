@@ -4,7 +4,6 @@ using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.Geometry;
 using Autodesk.AutoCAD.Runtime;
 
-using Autodesk.AutoCAD.Internal;
 namespace Autodesk.Aec.Arch.DatabaseServices
 {
     [Wrapper("AecStairCreator")]

@@ -5,7 +5,6 @@ using Autodesk.Aec.DatabaseServices;
 using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.Runtime;
 using Autodesk.AutoCAD.Geometry;
-using Autodesk.AutoCAD.Colors;
 using System.Collections;
 
 namespace Autodesk.Aec.Arch.DatabaseServices
@@ -104,6 +103,17 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                     return null;
                 }
             }
+        }
+
+        /// <summary>
+        /// Clone
+        /// </summary>
+        /// <returns>A new tread with the values of this one</returns>
+        public unsafe object Clone()
+        {
+            StairTread returnValue = new StairTread((IntPtr)GetImpObj()->clone(), true);
+            GC.KeepAlive(this);
+            return returnValue;
         }
 
         /// <summary>

@@ -1,0 +1,20 @@
+// Stand-in for the product's native object model: the native function that src calls on
+// StandardSizeOpeningList itself.
+using System;
+
+namespace Autodesk.Aec.Arch.DatabaseServices
+{
+    unsafe partial class StandardSizeOpeningList
+    {
+        // Orders the sizes by width, then by height.
+        internal static int sortBySize(AecDbStdSizeOpeningList* p)
+        {
+            int status = NativeHeap.Set(p, "Openings", NativeHeap.List<IntPtr>(p, "Openings"));
+            if (status == 0)
+                NativeHeap.List<IntPtr>(p, "Openings").Sort((a, b) => Module1.hrn((AecStdSizeOpening*)a) != Module1.hrn((AecStdSizeOpening*)b)
+                    ? Module1.hrn((AecStdSizeOpening*)a).CompareTo(Module1.hrn((AecStdSizeOpening*)b))
+                    : Module1.hrl((AecStdSizeOpening*)a).CompareTo(Module1.hrl((AecStdSizeOpening*)b)));
+            return status;
+        }
+    }
+}
