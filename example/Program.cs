@@ -16,6 +16,7 @@ static class Program
         Railings();
         Roofs();
         Spaces();
+        Stairs();
     }
 
     static void Anchors()
@@ -89,5 +90,20 @@ static class Program
         space.Surfaces[0].HeightOverride = 2.4;
         space.Surfaces[0].HeightIsOverridden = true;
         Console.WriteLine($"space: area {space.Area}, calculation plane 1 at {space.CalculationPlane1Height}, {space.Surfaces.Count} surface(s), first surface height {space.Surfaces[0].Height}");
+    }
+
+    static void Stairs()
+    {
+        var stair = (Stair)RXObject.Create(NativeHeap.New("AecDbStair"), true);
+        var spiral = (StairCreatorSpiral)RXObject.Create(NativeHeap.New("AecStairCreatorSpiral"), true);
+        spiral.SetRadius(1.8, (StairJustificationType)0);
+        stair.Creator = spiral;
+        stair.CalculatorData.StoreyHeight = 3.0;
+        stair.CalculatorData.RiserCount = 17;
+        stair.CalculatorData.Flags = (StairCalculatorFlags)17;
+        stair.Components.Add((StairFlight)RXObject.Create(NativeHeap.New("AecStairFlight"), true));
+        stair.Components.Add((StairTurn)RXObject.Create(NativeHeap.New("AecStairTurn"), true));
+        Console.WriteLine($"stair: spiral radius {((StairCreatorSpiral)stair.Creator).Radius}, storey height {stair.CalculatorData.StoreyHeight}, " +
+            $"{stair.CalculatorData.RiserCount} risers, rules {stair.CalculatorData.CalculationRules}, components {stair.Components[0].GetType().Name} and {stair.Components[1].GetType().Name}");
     }
 }
