@@ -210,5 +210,11 @@ namespace Autodesk.Aec.Arch.Geometry
             returnValue = AecModuleCalls.SlabLoopIsAbovePlane(impObj, ptr_plane);GC.KeepAlive(this);
             return returnValue;}
         }
+
+        private unsafe void indexOfEdgeWorkaround(short edgeId, string paramName)
+        {
+            if (AecModuleCalls.SlabLoopIndexOfEdge(GetImpObj(), (ushort)edgeId) == -1)
+                throw new ArgumentException(null, paramName);
+        }
     }
 }

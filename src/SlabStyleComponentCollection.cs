@@ -70,6 +70,25 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 return IndexOf((SlabStyleComponent)value);
         }
 
+        public bool Contains(SlabStyleComponent item)
+        {
+                return IndexOf(item) != -1;
+        }
+
+        public unsafe int IndexOf(SlabStyleComponent item)
+        {
+                {AecDbSlabStyle* impObj = m_pStyle.GetImpObj();
+                AecSlabStyleComp* impObj1 = item.GetImpObj();
+
+                int count = AecModuleCalls.SlabStyleComponentCount(impObj);
+                for (int i = 0; i < count; i++){
+                    if (AecModuleCalls.SlabStyleComponentAt(impObj, i) == impObj1){
+                        GC.KeepAlive(this);
+                        return i;}}
+                GC.KeepAlive(this);}
+                return -1;
+        }
+
         public unsafe void Insert(int index, SlabStyleComponent item)
         {
                 if (index >= 0 && index <= AecModuleCalls.SlabStyleComponentCount(m_pStyle.GetImpObj()))

@@ -10,6 +10,7 @@ namespace Autodesk.Aec.DatabaseServices
         protected internal Geo(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
         {
         }
+        public unsafe bool IsSurfaceHatchingOn => NativeHeap.Get<bool>(UnmanagedObject.ToPointer(), "IsSurfaceHatchingOn");
     }
 
     public class DictionaryRecord : RXObject

@@ -1,10 +1,7 @@
 using System;
 using System.Collections;
-using ACET = Autodesk.AutoCAD.EditorInput;
 using ACG = Autodesk.AutoCAD.Geometry;
 using ACDB = Autodesk.AutoCAD.DatabaseServices;
-using ACCUiBase = Autodesk.AutoCAD.Customization.Base;
-using ACUIWD = Autodesk.AutoCAD.Windows.Data;
 using AFM = Autodesk.Aec.Modeler;
 using ACRX = Autodesk.AutoCAD.Runtime;
 

@@ -9,7 +9,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 	{
 		internal unsafe AecDbRoofSlab* GetImpObj()
 		{
-			nint unmanagedObject = base.UnmanagedObject;
+			IntPtr unmanagedObject = base.UnmanagedObject;
 			void* ptr = unmanagedObject.ToPointer();
 			GC.KeepAlive(this);
 			return (AecDbRoofSlab*)ptr;

@@ -10,7 +10,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 	{
 		internal unsafe AecDbRoofSlabEdgeStyle* GetImpObj()
 		{
-			nint unmanagedObject = base.UnmanagedObject;
+			IntPtr unmanagedObject = base.UnmanagedObject;
 			void* ptr = unmanagedObject.ToPointer();
 			GC.KeepAlive(this);
 			return (AecDbRoofSlabEdgeStyle*)ptr;

@@ -13,7 +13,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
   {
 		internal unsafe AecDbSlabBase* GetImpObj()
 		{
-			nint unmanagedObject = base.UnmanagedObject;
+			IntPtr unmanagedObject = base.UnmanagedObject;
 			void* ptr = unmanagedObject.ToPointer();
 			GC.KeepAlive(this);
 			return (AecDbSlabBase*)ptr;

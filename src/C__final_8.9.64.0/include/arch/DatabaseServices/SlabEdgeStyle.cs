@@ -12,7 +12,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
   {
 		internal unsafe AecDbSlabEdgeStyle* GetImpObj()
 		{
-			nint unmanagedObject = base.UnmanagedObject;
+			IntPtr unmanagedObject = base.UnmanagedObject;
 			void* ptr = unmanagedObject.ToPointer();
 			GC.KeepAlive(this);
 			return (AecDbSlabEdgeStyle*)ptr;
