@@ -17,6 +17,7 @@ static class Program
         Roofs();
         Spaces();
         Stairs();
+        Slabs();
     }
 
     static void Anchors()
@@ -105,5 +106,19 @@ static class Program
         stair.Components.Add((StairTurn)RXObject.Create(NativeHeap.New("AecStairTurn"), true));
         Console.WriteLine($"stair: spiral radius {((StairCreatorSpiral)stair.Creator).Radius}, storey height {stair.CalculatorData.StoreyHeight}, " +
             $"{stair.CalculatorData.RiserCount} risers, rules {stair.CalculatorData.CalculationRules}, components {stair.Components[0].GetType().Name} and {stair.Components[1].GetType().Name}");
+    }
+
+    static void Slabs()
+    {
+        var slab = (Slab)RXObject.Create(NativeHeap.New("AecDbSlab"), true);
+        slab.BaseThickness = 0.2;
+        slab.Slope = 0.05;
+        var loop = (SlabLoop)RXObject.Create(NativeHeap.New("AecGeSlabLoop"), true);
+        for (int i = 0; i < 4; i++)
+            loop.AddEdge((SlabEdge)RXObject.Create(NativeHeap.New("AecGeSlabEdge"), true), true);
+        loop.ResetEdgeIds();
+        slab.Face.AddLoop(loop);
+        loop.SetEdgeOffset(2, 0.15);
+        Console.WriteLine($"slab: thickness {slab.BaseThickness}, slope {slab.Slope}, {slab.Face.EdgeCount} edges, edge 2 offset {slab.GetEdgeOffsetAt(2)}, edge after 3 is {loop.NextEdgeOf(3).Id}");
     }
 }

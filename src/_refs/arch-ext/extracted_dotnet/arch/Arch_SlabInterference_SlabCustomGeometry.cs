@@ -27,9 +27,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			: base(unmanagedPointer, autoDelete)
 		{
 		}
-		public unsafe ObjectIdCollection GetEntityBlockRefPath()
+		public unsafe Autodesk.AutoCAD.DatabaseServices.ObjectIdCollection GetEntityBlockRefPath()
 		{
-			ObjectIdCollection objectIdCollection = new ObjectIdCollection();
+			Autodesk.AutoCAD.DatabaseServices.ObjectIdCollection objectIdCollection = new Autodesk.AutoCAD.DatabaseServices.ObjectIdCollection();
 			AecSlabInterference* interference = GetImpObj();
 			NativeObjectIdCollection* value;
 			if (objectIdCollection != null)
