@@ -9,6 +9,7 @@ static class Program
     static void Main()
     {
         Anchors();
+        Openings();
     }
 
     static void Anchors()
@@ -19,5 +20,18 @@ static class Program
         anchor.ComponentIndex = 2;
         anchor.IsAutomaticPlaced = true;
         Console.WriteLine($"railing anchored to stair: offset {anchor.Offset}, start offset {anchor.StartOffset}, component {anchor.ComponentIndex}, automatic {anchor.IsAutomaticPlaced}");
+    }
+
+    static unsafe void Openings()
+    {
+        IntPtr native = NativeHeap.New("AecDbOpening");
+        var opening = (Opening)RXObject.Create(native, true);
+        opening.Width = 0.9;
+        opening.Height = 2.1;
+        NativeHeap.Set((void*)native, "AnchorId", new Autodesk.AutoCAD.DatabaseServices.ObjectId(NativeHeap.New("AecDbAnchorOpeningBaseToWall")));
+        SillHeadHeightUtility.SetSillHeight(opening, 0.8);
+        var props = (DisplayPropertiesOpeningBase)RXObject.Create(NativeHeap.New("AecDbDispPropsOpeningBase"), true);
+        props.MuntinsBlocks.Add((MuntinsBlock)RXObject.Create(NativeHeap.New("AecMuntinsBlock"), true));
+        Console.WriteLine($"opening: {opening.Width} x {opening.Height}, shape {opening.ShapeType}, anchored to a wall {opening.IsAnchoredToWall}, muntins blocks {props.MuntinsBlocks.Count}");
     }
 }

@@ -5,11 +5,17 @@ using Autodesk.AutoCAD.Runtime;
 
 namespace Autodesk.Aec.DatabaseServices
 {
-    public class Geo : RXObject
+    public unsafe class Geo : RXObject
     {
         protected internal Geo(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
         {
         }
+
+        /// <summary>The anchor that holds the object (to a wall ...), as the host set it.</summary>
+        public Autodesk.AutoCAD.DatabaseServices.ObjectId AnchorId => NativeHeap.Get<Autodesk.AutoCAD.DatabaseServices.ObjectId>(UnmanagedObject.ToPointer(), "AnchorId");
+
+        /// <summary>The profile of a custom shape, as the host set it.</summary>
+        public Autodesk.AutoCAD.DatabaseServices.ObjectId CustomShapeId => NativeHeap.Get<Autodesk.AutoCAD.DatabaseServices.ObjectId>(UnmanagedObject.ToPointer(), "CustomShapeId");
     }
 
     public class DictionaryRecord : RXObject

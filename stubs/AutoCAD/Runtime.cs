@@ -54,6 +54,12 @@ namespace Autodesk.AutoCAD.Runtime
             unmanagedObject = IntPtr.Zero;
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>Two wrappers are equal when they wrap the same native object.</summary>
+        public static bool operator ==(DisposableWrapper a, DisposableWrapper b) =>
+            ReferenceEquals(a, b) || (!(a is null) && !(b is null) && a.unmanagedObject == b.unmanagedObject);
+
+        public static bool operator !=(DisposableWrapper a, DisposableWrapper b) => !(a == b);
     }
 
     public abstract class RXObject : DisposableWrapper

@@ -1,0 +1,7 @@
+namespace Autodesk.Aec.Arch.DatabaseServices
+{
+	public enum OpenShapeType
+	{
+		Custom,
+	}
+}

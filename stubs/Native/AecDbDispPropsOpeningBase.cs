@@ -1,0 +1,109 @@
+// Stand-in for the product's native object model: the native display properties of openings and
+// doors, with their lists of custom opening blocks and muntins blocks and their display
+// components, and the native functions that read and write them, each over NativeHeap under the
+// managed member's name.
+using System;
+using System.Collections.Generic;
+
+internal unsafe struct AecDbDispPropsOpeningBase
+{
+    internal static class External
+    {
+        internal static int AecDbDispPropsOpeningBaseAddCustomOpeningBlock(AecDbDispPropsOpeningBase* p, AecCustomOpeningBlock* block) => Add(p, "CustomOpeningBlocks", block);
+        internal static int AecDbDispPropsOpeningBaseRemoveCustomOpeningBlock(AecDbDispPropsOpeningBase* p, int index) => RemoveAt(p, "CustomOpeningBlocks", index);
+        internal static int AecDbDispPropsOpeningBaseGetCustomOpeningBlockCount(AecDbDispPropsOpeningBase* p) => NativeHeap.List<IntPtr>(p, "CustomOpeningBlocks").Count;
+        internal static AecCustomOpeningBlock* AecDbDispPropsOpeningBaseGetCustomOpeningBlock(AecDbDispPropsOpeningBase* p, int index) => (AecCustomOpeningBlock*)NativeHeap.List<IntPtr>(p, "CustomOpeningBlocks")[index];
+    }
+
+    // A change of a native list: the host's status for a write to its owner first, then the change.
+    internal static int Add(void* owner, string key, void* item)
+    {
+        List<IntPtr> list = NativeHeap.List<IntPtr>(owner, key);
+        int status = NativeHeap.Set(owner, key, list);
+        if (status == 0)
+            list.Add((IntPtr)item);
+        return status;
+    }
+
+    internal static int RemoveAt(void* owner, string key, int index)
+    {
+        List<IntPtr> list = NativeHeap.List<IntPtr>(owner, key);
+        int status = NativeHeap.Set(owner, key, list);
+        if (status == 0)
+            list.RemoveAt(index);
+        return status;
+    }
+}
+
+internal struct AecDbDispPropsDoor { }
+
+// The names of the display components are the product's own: the stand-in holds one native
+// string for each, empty until a value is put there.
+internal static unsafe class DisplayComponentNames
+{
+    static readonly IntPtr names = NativeHeap.New("AecDisplayComponentNames");
+
+    internal static AtlString* Get(string name) => (AtlString*)NativeHeap.Child((void*)names, name, "AtlString");
+}
+
+internal unsafe partial class Module1
+{
+    internal static int eln(AecDbDispPropsOpeningBase* p, AecMuntinsBlock* block) => AecDbDispPropsOpeningBase.Add(p, "MuntinsBlocks", block);
+    internal static int elm(AecDbDispPropsOpeningBase* p, int index) => AecDbDispPropsOpeningBase.RemoveAt(p, "MuntinsBlocks", index);
+    internal static int elq(AecDbDispPropsOpeningBase* p) => NativeHeap.List<IntPtr>(p, "MuntinsBlocks").Count;
+    internal static AecMuntinsBlock* elp(AecDbDispPropsOpeningBase* p, int index) => (AecMuntinsBlock*)NativeHeap.List<IntPtr>(p, "MuntinsBlocks")[index];
+}
+
+internal static unsafe partial class NativeMethods
+{
+    internal static bool GetDisableCustomBlocks(AecDbDispPropsOpeningBase* p) => NativeHeap.Get<bool>(p, "DisableCustomBlocks");
+    internal static int SetDisableCustomBlocks(AecDbDispPropsOpeningBase* p, bool value) => NativeHeap.Set(p, "DisableCustomBlocks", value);
+    internal static bool GetRespectContainerCutPlane(AecDbDispPropsOpeningBase* p) => NativeHeap.Get<bool>(p, "RespectContainerCutPlane");
+    internal static int SetRespectContainerCutPlane(AecDbDispPropsOpeningBase* p, bool value) => NativeHeap.Set(p, "RespectContainerCutPlane", value);
+
+    internal static char* GetStringData(AtlString* p) => p->GetString();
+
+    internal static void* GetDoorProperties(AecDbDispPropsDoor* p) => NativeHeap.Child(p, "DoorProperties", "AecDisplayComponentEntity").ToPointer();
+    internal static void* GetFrameProperties(AecDbDispPropsDoor* p) => NativeHeap.Child(p, "FrameProperties", "AecDisplayComponentEntity").ToPointer();
+    internal static void* GetStopProperties(AecDbDispPropsDoor* p) => NativeHeap.Child(p, "StopProperties", "AecDisplayComponentEntity").ToPointer();
+    internal static void* GetSwingProperties(AecDbDispPropsDoor* p) => NativeHeap.Child(p, "SwingProperties", "AecDisplayComponentEntity").ToPointer();
+    internal static void* GetGlassProperties(AecDbDispPropsDoor* p) => NativeHeap.Child(p, "GlassProperties", "AecDisplayComponentEntity").ToPointer();
+    internal static void* GetDoorPropertiesAboveCutPlane(AecDbDispPropsDoor* p) => NativeHeap.Child(p, "DoorPropertiesAboveCutPlane", "AecDisplayComponentEntity").ToPointer();
+    internal static void* GetFramePropertiesAboveCutPlane(AecDbDispPropsDoor* p) => NativeHeap.Child(p, "FramePropertiesAboveCutPlane", "AecDisplayComponentEntity").ToPointer();
+    internal static void* GetStopPropertiesAboveCutPlane(AecDbDispPropsDoor* p) => NativeHeap.Child(p, "StopPropertiesAboveCutPlane", "AecDisplayComponentEntity").ToPointer();
+    internal static void* GetSwingPropertiesAboveCutPlane(AecDbDispPropsDoor* p) => NativeHeap.Child(p, "SwingPropertiesAboveCutPlane", "AecDisplayComponentEntity").ToPointer();
+    internal static void* GetDoorPropertiesBelowCutPlane(AecDbDispPropsDoor* p) => NativeHeap.Child(p, "DoorPropertiesBelowCutPlane", "AecDisplayComponentEntity").ToPointer();
+    internal static void* GetFramePropertiesBelowCutPlane(AecDbDispPropsDoor* p) => NativeHeap.Child(p, "FramePropertiesBelowCutPlane", "AecDisplayComponentEntity").ToPointer();
+    internal static void* GetStopPropertiesBelowCutPlane(AecDbDispPropsDoor* p) => NativeHeap.Child(p, "StopPropertiesBelowCutPlane", "AecDisplayComponentEntity").ToPointer();
+    internal static void* GetSwingPropertiesBelowCutPlane(AecDbDispPropsDoor* p) => NativeHeap.Child(p, "SwingPropertiesBelowCutPlane", "AecDisplayComponentEntity").ToPointer();
+
+    internal static AtlString* GetPanelDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesDoor.PanelDisplayComponentName");
+    internal static AtlString* GetFrameDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesDoor.FrameDisplayComponentName");
+    internal static AtlString* GetStopDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesDoor.StopDisplayComponentName");
+    internal static AtlString* GetSwingDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesDoor.SwingDisplayComponentName");
+    internal static AtlString* GetGlassDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesDoor.GlassDisplayComponentName");
+    internal static AtlString* GetDirectionDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesDoor.DirectionDisplayComponentName");
+    internal static AtlString* GetPanelAboveCutPlaneDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesDoor.PanelAboveCutPlaneDisplayComponentName");
+    internal static AtlString* GetFrameAboveCutPlaneDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesDoor.FrameAboveCutPlaneDisplayComponentName");
+    internal static AtlString* GetStopAboveCutPlaneDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesDoor.StopAboveCutPlaneDisplayComponentName");
+    internal static AtlString* GetSwingAboveCutPlaneDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesDoor.SwingAboveCutPlaneDisplayComponentName");
+    internal static AtlString* GetPanelBelowCutPlaneDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesDoor.PanelBelowCutPlaneDisplayComponentName");
+    internal static AtlString* GetFrameBelowCutPlaneDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesDoor.FrameBelowCutPlaneDisplayComponentName");
+    internal static AtlString* GetStopBelowCutPlaneDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesDoor.StopBelowCutPlaneDisplayComponentName");
+    internal static AtlString* GetSwingBelowCutPlaneDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesDoor.SwingBelowCutPlaneDisplayComponentName");
+
+    internal static bool GetDrawSwingAsLine(AecDbDispPropsDoor* p) => NativeHeap.Get<bool>(p, "DrawSwingAsLine");
+    internal static int SetDrawSwingAsLine(AecDbDispPropsDoor* p, bool value) => NativeHeap.Set(p, "DrawSwingAsLine", value);
+    internal static bool GetOverrideOpeningPercent(AecDbDispPropsDoor* p) => NativeHeap.Get<bool>(p, "OverrideOpeningPercent");
+    internal static int SetOverrideOpeningPercent(AecDbDispPropsDoor* p, bool value) => NativeHeap.Set(p, "OverrideOpeningPercent", value);
+    internal static bool GetReverseChevrons(AecDbDispPropsDoor* p) => NativeHeap.Get<bool>(p, "ReverseChevrons");
+    internal static int SetReverseChevrons(AecDbDispPropsDoor* p, bool value) => NativeHeap.Set(p, "ReverseChevrons", value);
+    internal static double GetOpeningPercentOverride(AecDbDispPropsDoor* p) => NativeHeap.Get<double>(p, "OpeningPercentOverride");
+    internal static int SetOpeningPercentOverride(AecDbDispPropsDoor* p, double value) => NativeHeap.Set(p, "OpeningPercentOverride", value);
+    // The display components above and below the cut plane are made on their first read.
+    internal static void ApplyAboveAndBelowCutPlaneDisplayComponents(AecDbDispPropsDoor* p) { }
+    internal static bool GetOwnedByModelDisplayRepresentation(AecDbDispPropsDoor* p) => NativeHeap.Get<bool>(p, "OwnedByModelDisplayRepresentation");
+    internal static int SetOwnedByModelDisplayRepresentation(AecDbDispPropsDoor* p, bool value) => NativeHeap.Set(p, "OwnedByModelDisplayRepresentation", value);
+    internal static double GetArrowHead(AecDbDispPropsDoor* p) => NativeHeap.Get<double>(p, "ArrowHead");
+    internal static double GetArrowOffset(AecDbDispPropsDoor* p) => NativeHeap.Get<double>(p, "ArrowOffset");
+}
