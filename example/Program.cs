@@ -33,5 +33,19 @@ static class Program
         var props = (DisplayPropertiesOpeningBase)RXObject.Create(NativeHeap.New("AecDbDispPropsOpeningBase"), true);
         props.MuntinsBlocks.Add((MuntinsBlock)RXObject.Create(NativeHeap.New("AecMuntinsBlock"), true));
         Console.WriteLine($"opening: {opening.Width} x {opening.Height}, shape {opening.ShapeType}, anchored to a wall {opening.IsAnchoredToWall}, muntins blocks {props.MuntinsBlocks.Count}");
+
+        var door = (Door)RXObject.Create(NativeHeap.New("AecDbDoor"), true);
+        door.Width = 0.8;
+        door.OpenPercent = 90;
+        var doorStyle = (DoorStyle)RXObject.Create(NativeHeap.New("AecDbDoorStyle"), true);
+        doorStyle.DoorThickness = 0.04;
+        Console.WriteLine($"door: width {door.Width}, open {door.OpenPercent}%, style thickness {doorStyle.DoorThickness}");
+
+        var window = (Window)RXObject.Create(NativeHeap.New("AecDbWindow"), true);
+        window.Width = 1.2;
+        window.CornerWindowFlag = true;
+        var windowStyle = (WindowStyle)RXObject.Create(NativeHeap.New("AecDbWindowStyle"), true);
+        windowStyle.SashWidth = 0.05;
+        Console.WriteLine($"window: width {window.Width}, corner window {window.CornerWindowFlag}, style sash width {windowStyle.SashWidth}");
     }
 }

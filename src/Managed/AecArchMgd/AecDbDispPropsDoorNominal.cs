@@ -4,9 +4,7 @@ using System.Diagnostics;
 using Autodesk.AutoCAD.Runtime;
 using Autodesk.AutoCAD.DatabaseServices;
 
-using Autodesk.Aec.Runtime;
 using Autodesk.Aec.DatabaseServices;
-using Autodesk.Aec.DatabaseServices.Serialization;
 using Acad = Autodesk.AutoCAD.Runtime;
 
 namespace Autodesk.Aec.Arch.DatabaseServices

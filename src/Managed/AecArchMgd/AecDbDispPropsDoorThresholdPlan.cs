@@ -4,7 +4,6 @@ using System.Diagnostics;
 using Autodesk.AutoCAD.Runtime;
 using Autodesk.AutoCAD.DatabaseServices;
 
-using Autodesk.Aec.Runtime;
 using Autodesk.Aec.DatabaseServices;
 using Acad = Autodesk.AutoCAD.Runtime;
 

@@ -3,9 +3,7 @@ using Autodesk.AutoCAD.Runtime;
 using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.Geometry;
 
-using Autodesk.Aec.Runtime;
 using Autodesk.Aec.DatabaseServices;
-using Autodesk.Aec.DatabaseServices.Serialization;
 
 namespace Autodesk.Aec.Arch.DatabaseServices
 {

@@ -3,19 +3,12 @@ using System.ComponentModel;
 
 using Autodesk.AutoCAD.Runtime;
 using Autodesk.Aec.Geometry;
-using Autodesk.AutoCAD.ApplicationServices;
-using Autodesk.AutoCAD.Colors;
 using Autodesk.AutoCAD.DatabaseServices;
 using System.ComponentModel.Design.Serialization;
 using System.Windows.Media.Media3D;
 using Autodesk.AutoCAD.Geometry;
-using Autodesk.AutoCAD.Internal;
-using Autodesk.AutoCAD.Interop;
-using Autodesk.AutoCAD.Interop.Common;
 using Autodesk.AutoCAD.Runtime;
-using Autodesk.AutoCAD.Windows;
 using Autodesk.Aec.DatabaseServices;
-using Autodesk.AutoCAD.Publishing;
 
 namespace Autodesk.Aec.Arch.DatabaseServices
 {

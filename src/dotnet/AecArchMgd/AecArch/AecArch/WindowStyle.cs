@@ -3,17 +3,10 @@ using System.ComponentModel;
 
 using Autodesk.AutoCAD.Runtime;
 using Autodesk.AutoCAD.Geometry;
-using Autodesk.AutoCAD.ApplicationServices;
-using Autodesk.AutoCAD.Colors;
 using Autodesk.AutoCAD.DatabaseServices;
 using System.ComponentModel.Design.Serialization;
-using Autodesk.AutoCAD.Internal;
-using Autodesk.AutoCAD.Interop;
-using Autodesk.AutoCAD.Interop.Common;
 using Autodesk.AutoCAD.Runtime;
-using Autodesk.AutoCAD.Windows;
 using Autodesk.Aec.DatabaseServices;
-using Autodesk.AutoCAD.Publishing;
 
 namespace Autodesk.Aec.Arch.DatabaseServices
 {
