@@ -18,6 +18,7 @@ static class Program
         Spaces();
         Stairs();
         Slabs();
+        Openings();
     }
 
     static void Anchors()
@@ -120,5 +121,32 @@ static class Program
         slab.Face.AddLoop(loop);
         loop.SetEdgeOffset(2, 0.15);
         Console.WriteLine($"slab: thickness {slab.BaseThickness}, slope {slab.Slope}, {slab.Face.EdgeCount} edges, edge 2 offset {slab.GetEdgeOffsetAt(2)}, edge after 3 is {loop.NextEdgeOf(3).Id}");
+    }
+
+    static unsafe void Openings()
+    {
+        IntPtr native = NativeHeap.New("AecDbOpening");
+        var opening = (Opening)RXObject.Create(native, true);
+        opening.Width = 0.9;
+        opening.Height = 2.1;
+        NativeHeap.Set((void*)native, "AnchorId", new Autodesk.AutoCAD.DatabaseServices.ObjectId(NativeHeap.New("AecDbAnchorOpeningBaseToWall")));
+        SillHeadHeightUtility.SetSillHeight(opening, 0.8);
+        var props = (DisplayPropertiesOpeningBase)RXObject.Create(NativeHeap.New("AecDbDispPropsOpeningBase"), true);
+        props.MuntinsBlocks.Add((MuntinsBlock)RXObject.Create(NativeHeap.New("AecMuntinsBlock"), true));
+        Console.WriteLine($"opening: {opening.Width} x {opening.Height}, shape {opening.ShapeType}, anchored to a wall {opening.IsAnchoredToWall}, muntins blocks {props.MuntinsBlocks.Count}");
+
+        var door = (Door)RXObject.Create(NativeHeap.New("AecDbDoor"), true);
+        door.Width = 0.8;
+        door.OpenPercent = 90;
+        var doorStyle = (DoorStyle)RXObject.Create(NativeHeap.New("AecDbDoorStyle"), true);
+        doorStyle.DoorThickness = 0.04;
+        Console.WriteLine($"door: width {door.Width}, open {door.OpenPercent}%, style thickness {doorStyle.DoorThickness}");
+
+        var window = (Window)RXObject.Create(NativeHeap.New("AecDbWindow"), true);
+        window.Width = 1.2;
+        window.CornerWindowFlag = true;
+        var windowStyle = (WindowStyle)RXObject.Create(NativeHeap.New("AecDbWindowStyle"), true);
+        windowStyle.SashWidth = 0.05;
+        Console.WriteLine($"window: width {window.Width}, corner window {window.CornerWindowFlag}, style sash width {windowStyle.SashWidth}");
     }
 }

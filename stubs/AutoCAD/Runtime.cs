@@ -59,6 +59,11 @@ namespace Autodesk.AutoCAD.Runtime
 
         /// <summary>Deletes the native object on Dispose of an auto-deleting wrapper; a wrapper overrides it with its native delete.</summary>
         protected virtual void DeleteUnmanagedObject() => NativeHeap.Free(unmanagedObject);
+        /// <summary>Two wrappers are equal when they wrap the same native object.</summary>
+        public static bool operator ==(DisposableWrapper a, DisposableWrapper b) =>
+            ReferenceEquals(a, b) || (!(a is null) && !(b is null) && a.unmanagedObject == b.unmanagedObject);
+
+        public static bool operator !=(DisposableWrapper a, DisposableWrapper b) => !(a == b);
     }
 
     public abstract class RXObject : DisposableWrapper

@@ -4,9 +4,7 @@ using System.Diagnostics;
 using Autodesk.AutoCAD.Runtime;
 using Autodesk.AutoCAD.DatabaseServices;
 
-using Autodesk.Aec.Runtime;
 using Autodesk.Aec.DatabaseServices;
-using Autodesk.Aec.DatabaseServices.Serialization;
 using Autodesk.AutoCAD.Geometry;
 using Acad = Autodesk.AutoCAD.Runtime;
 
@@ -163,7 +161,7 @@ public class OpeningBase : Geo {
     [DebuggerStepThrough]
     get {
       Boolean retVal = false;
-      if (this.AnchorId != ObjectId.Null) {
+      if (this.AnchorId != Autodesk.AutoCAD.DatabaseServices.ObjectId.Null) {
         RXClass cl = RXObject.GetClass(typeof(AnchorOpeningBaseToWall));
         if (this.AnchorId.ObjectClass == (Autodesk.AutoCAD.Runtime.RXClass) cl)
           retVal = true;
