@@ -19,6 +19,7 @@ static class Program
         Stairs();
         Slabs();
         Openings();
+        Walls();
     }
 
     static void Anchors()
@@ -148,5 +149,18 @@ static class Program
         var windowStyle = (WindowStyle)RXObject.Create(NativeHeap.New("AecDbWindowStyle"), true);
         windowStyle.SashWidth = 0.05;
         Console.WriteLine($"window: width {window.Width}, corner window {window.CornerWindowFlag}, style sash width {windowStyle.SashWidth}");
+    }
+
+    static unsafe void Walls()
+    {
+        IntPtr native = NativeHeap.New("AecDbWall");
+        NativeHeap.Set((void*)native, "IsWriteEnabled", true);
+        var wall = (Wall)RXObject.Create(native, true);
+        wall.BaseHeight = 3.0;
+        wall.Radius = 6.0;
+        var modifier = (WallModifier)RXObject.Create(NativeHeap.New("AecWallModifier"), true);
+        modifier.Width = 0.6;
+        wall.WallModifiers.Add(modifier);
+        Console.WriteLine($"wall: {wall.WallGeometryType}, base height {wall.BaseHeight}, radius {wall.Radius}, modifiers {wall.WallModifierCount} ({wall.WallModifiers[0].Width} wide)");
     }
 }

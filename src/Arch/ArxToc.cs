@@ -4,12 +4,8 @@ using Autodesk.AutoCAD.Geometry;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Autodesk.AutoCAD.Interop.Common;
-using Autodesk.AutoCAD.Interop;
-using Autodesk.Aec.Styles.DatabaseServices;
 using Autodesk.Aec.Arch.DatabaseServices;
 using Autodesk.Aec.DatabaseServices;
-using Autodesk.AutoCAD.Colors;
 
 namespace Autodesk
 {
@@ -314,6 +310,27 @@ namespace Autodesk
 						var setComponentTypeByComponentId = Module1.gxx(m_pStyle.GetImpObj(),componentId,(AecWallStyleComp.ComponentType)newType);
 						Interop.Check((int)setComponentTypeByComponentId);
 						GC.KeepAlive(this);
+					}
+					public bool Contains(WallStyleComponent item)
+					{
+						return IndexOf(item) != -1;
+					}
+					public int IndexOf(WallStyleComponent item)
+					{
+						var pStyle = m_pStyle.GetImpObj();
+						var item_pImpObj = item.GetImpObj();
+						int iMaxCnt;
+						iMaxCnt = Count;
+						for (int i = 0; i < iMaxCnt; i++)
+						{
+							if (Module1.gye(pStyle,i) == item_pImpObj)
+							{
+								GC.KeepAlive(this);
+								return i;
+							}
+						}
+						GC.KeepAlive(this);
+						return -1;
 					}
 				}
 

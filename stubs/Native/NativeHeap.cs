@@ -72,6 +72,19 @@ public static unsafe class NativeHeap
         return (List<T>)list;
     }
 
+    /// <summary>Appends a native object to the collection under a key; returns the host's status.</summary>
+    public static int Add(void* p, string key, void* item) => Insert(p, key, List<IntPtr>(p, key).Count, item);
+
+    /// <summary>Inserts a native object into the collection under a key; returns the host's status.</summary>
+    public static int Insert(void* p, string key, int index, void* item)
+    {
+        Record r = Find((IntPtr)p);
+        if (r.Refusal != 0)
+            return r.Refusal;
+        List<IntPtr>(p, key).Insert(index, (IntPtr)item);
+        return 0;
+    }
+
     /// <summary>The native child object under a key, made on first read; Set replaces it.</summary>
     public static IntPtr Child(void* p, string key, string nativeClass)
     {

@@ -10,7 +10,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
   {
     internal unsafe global::AecWallCompOverride* GetImpObj()
     {
-      nint nint = this.UnmanagedObject;
+      IntPtr nint = this.UnmanagedObject;
       void* pv = nint.ToPointer();
       GC.KeepAlive((object) this);
       global::AecWallCompOverride* obj = (global::AecWallCompOverride*) pv;
@@ -82,7 +82,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       get
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
-        AnchorToCurveX anchorToCurveX = (AnchorToCurveX) RXObject.Create(new nint((void*) global::Module1.gsi(impObj)), false);
+        AnchorToCurveX anchorToCurveX = (AnchorToCurveX) RXObject.Create(new IntPtr((void*) global::Module1.gsi(impObj)), false);
         GC.KeepAlive((object) this);
         return anchorToCurveX;
       }
@@ -94,7 +94,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       get
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
-        AnchorToCurveY anchorToCurveY = (AnchorToCurveY) RXObject.Create(new nint((void*) global::Module1.gsh(impObj)), false);
+        AnchorToCurveY anchorToCurveY = (AnchorToCurveY) RXObject.Create(new IntPtr((void*) global::Module1.gsh(impObj)), false);
         GC.KeepAlive((object) this);
         return anchorToCurveY;
       }
@@ -106,7 +106,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       get
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
-        WallElevation wallElevation = (WallElevation) RXObject.Create(new nint((void*) global::Module1.gsg(impObj)), false);
+        WallElevation wallElevation = (WallElevation) RXObject.Create(new IntPtr((void*) global::Module1.gsg(impObj)), false);
         GC.KeepAlive((object) this);
         return wallElevation;
       }
@@ -118,7 +118,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       get
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
-        WallElevation wallElevation = (WallElevation) RXObject.Create(new nint((void*) global::Module1.gsf(impObj)), false);
+        WallElevation wallElevation = (WallElevation) RXObject.Create(new IntPtr((void*) global::Module1.gsf(impObj)), false);
         GC.KeepAlive((object) this);
         return wallElevation;
       }
@@ -138,13 +138,13 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       GC.KeepAlive((object) this);
     }
 
-    public unsafe void SetPolyline(Wall wall, Geometry.Polyline2d pline)
+    public unsafe void SetPolyline(Wall wall, Autodesk.Aec.Geometry.Polyline2d pline)
     {
       global::AecWallCompOverride* impObj1 = this.GetImpObj();
       global::AecGePolyline2d* pv;
       if (pline != null)
       {
-        nint nint = ((DisposableWrapper) pline).UnmanagedObject;
+        IntPtr nint = ((DisposableWrapper) pline).UnmanagedObject;
         pv = (global::AecGePolyline2d*) nint.ToPointer();
       }
       else
@@ -155,22 +155,22 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       GC.KeepAlive((object) this);
     }
 
-    public unsafe Geometry.Polyline2d GetPolyline(Wall wall, int gsMarker)
+    public unsafe Autodesk.Aec.Geometry.Polyline2d GetPolyline(Wall wall, int gsMarker)
     {
       global::AecWallCompOverride* impObj1 = this.GetImpObj();
       global::AecDbWall* impObj2 = wall.GetImpObj();
-      nint i = new nint((void*) global::Module1.gsb(impObj1, impObj2, gsMarker));
-      Geometry.Polyline2d polyline2d = (Geometry.Polyline2d) RXObject.Create(i, false);
+      IntPtr i = new IntPtr((void*) global::Module1.gsb(impObj1, impObj2, gsMarker));
+      Autodesk.Aec.Geometry.Polyline2d polyline2d = (Autodesk.Aec.Geometry.Polyline2d) RXObject.Create(i, false);
       GC.KeepAlive((object) this);
       return polyline2d;
     }
 
-    public unsafe Geometry.Polyline2d GetPolylineAnchoredToCenterCurve(Wall wall, int gsMarker)
+    public unsafe Autodesk.Aec.Geometry.Polyline2d GetPolylineAnchoredToCenterCurve(Wall wall, int gsMarker)
     {
       global::AecWallCompOverride* impObj1 = this.GetImpObj();
       global::AecDbWall* impObj2 = wall.GetImpObj();
-      nint i = new nint((void*) global::Module1.gsa(impObj1, impObj2, gsMarker));
-      Geometry.Polyline2d polyline2d = (Geometry.Polyline2d) RXObject.Create(i, false);
+      IntPtr i = new IntPtr((void*) global::Module1.gsa(impObj1, impObj2, gsMarker));
+      Autodesk.Aec.Geometry.Polyline2d polyline2d = (Autodesk.Aec.Geometry.Polyline2d) RXObject.Create(i, false);
       GC.KeepAlive((object) this);
       return polyline2d;
     }

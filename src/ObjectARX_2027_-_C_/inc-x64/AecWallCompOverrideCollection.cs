@@ -127,7 +127,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
           throw new ArgumentOutOfRangeException(nameof (index));
         global::AecDbWall* impObj = this.m_wall.GetImpObj();
         global::AecWallCompOverride* wallCompOverridePtr = global::Module1.gss(impObj, index);
-        nint i = new nint((void*) wallCompOverridePtr);
+        IntPtr i = new IntPtr((void*) wallCompOverridePtr);
         WallComponentOverride componentOverride = (WallComponentOverride) RXObject.Create(i, false);
         GC.KeepAlive((object) this);
         return componentOverride;

@@ -126,7 +126,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         global::AecWallCutLineAnchor* cutLineAnchorPtr = global::Module1.gpw(impObj, index);
         if (cutLineAnchorPtr != null)
         {
-          nint i = new nint((void*) cutLineAnchorPtr);
+          IntPtr i = new IntPtr((void*) cutLineAnchorPtr);
           WallCutLineAnchor cutLineAnchor = (WallCutLineAnchor) RXObject.Create(i, false);
           GC.KeepAlive((object) this);
           return cutLineAnchor;

@@ -10,7 +10,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
   {
     internal unsafe global::AecWallElev* GetImpObj()
     {
-      nint nint = this.UnmanagedObject;
+      IntPtr nint = this.UnmanagedObject;
       void* pv = nint.ToPointer();
       GC.KeepAlive((object) this);
       global::AecWallElev* obj = (global::AecWallElev*) pv;

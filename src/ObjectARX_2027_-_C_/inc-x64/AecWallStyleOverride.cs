@@ -8,7 +8,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
   {
     internal unsafe global::AecWallStyleOverride* GetImpObj()
     {
-      nint nint = this.UnmanagedObject;
+      IntPtr nint = this.UnmanagedObject;
       void* pv = nint.ToPointer();
       GC.KeepAlive((object) this);
       global::AecWallStyleOverride* obj = (global::AecWallStyleOverride*) pv;

@@ -182,6 +182,18 @@ public partial class SectionComponentSet : DisposableWrapper, ISectionComponentO
 	{
 		return IndexOfComponent(value);
 	}
+
+	internal virtual unsafe SectionComponent ComponentAt(int index)
+	{
+		AecWallSectionComp * pComp = SectionComponentSet_GetAt(GetImpObj(), index);
+		GC.KeepAlive(this);
+		return pComp != null ? SectionComponent.Create(new IntPtr(pComp), false) : null;
+	}
+
+	SectionComponent ISectionComponentOperation.GetAt(int index)
+	{
+		return ComponentAt(index);
+	}
 	
 	protected internal SectionComponentSet(
 		IntPtr unmanagedPointer, bool autoDelete)

@@ -1,0 +1,10 @@
+namespace Autodesk.Aec.Arch.DatabaseServices
+{
+	public enum WallStyleComponentType
+	{
+	}
+
+	public enum WallCustomGeometryOperationType
+	{
+	}
+}

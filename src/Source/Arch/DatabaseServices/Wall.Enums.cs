@@ -1,0 +1,11 @@
+namespace Autodesk.Aec.Arch.DatabaseServices
+{
+  public enum WallType
+  {
+    kArc,
+  }
+
+  public enum WallJustificationType
+  {
+  }
+}
