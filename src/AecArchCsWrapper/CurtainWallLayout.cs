@@ -3,13 +3,9 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Media.Media3D;
 using Autodesk.AutoCAD.Runtime;
-using Autodesk.AutoCAD.DynamicBlockExtension;
 using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.Geometry;
-using Autodesk.AutoCAD.Mal;
 
-using Autodesk.Aec.Runtime;
-using AutodeskProperties = Autodesk.AutoCAD.DatabaseServices.Properties;
 
 namespace Autodesk.Aec.Arch.DatabaseServices
 {

@@ -4,7 +4,6 @@ using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.Geometry;
 using AcGe = Autodesk.AutoCAD.Geometry;
 using Autodesk.Aec.DatabaseServices;
-using Autodesk.AutoCAD.Internal;
 using System.ComponentModel;
 
 namespace Autodesk.Aec.Arch.DatabaseServices

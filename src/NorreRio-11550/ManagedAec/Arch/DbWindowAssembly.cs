@@ -4,9 +4,7 @@ using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.Geometry;
 using AcGe = Autodesk.AutoCAD.Geometry;
 using Autodesk.Aec.DatabaseServices;
-using Autodesk.AutoCAD.Internal;
 using Ge = Autodesk.Aec.Geometry;
-using Autodesk.AutoCAD.Colors;
 using Md = Autodesk.Aec.Modeler;
 using System.ComponentModel;
 
@@ -105,7 +103,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			get
 			{
 				bool anchored = false;
-				if (this.AnchorId != ObjectId.Null)
+				if (this.AnchorId != Autodesk.AutoCAD.DatabaseServices.ObjectId.Null)
 				{
 					RXClass asmClass = RXObject.GetClass(typeof(AnchorWindowAssemblyToWall));
 					if (this.AnchorId.ObjectClass == asmClass)

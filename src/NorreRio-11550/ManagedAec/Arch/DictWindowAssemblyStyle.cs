@@ -4,7 +4,6 @@ using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.Geometry;
 using AcGe = Autodesk.AutoCAD.Geometry;
 using Autodesk.Aec.DatabaseServices;
-using Autodesk.AutoCAD.Internal;
 
 namespace Autodesk.Aec.Arch.DatabaseServices
 {					

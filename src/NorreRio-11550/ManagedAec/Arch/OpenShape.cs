@@ -3,7 +3,6 @@ using Autodesk.AutoCAD.Runtime;
 using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.Geometry;
 using AcGe = Autodesk.AutoCAD.Geometry;
-using Autodesk.AutoCAD.Internal;
 using Ge = Autodesk.Aec.Geometry;
 
 namespace Autodesk.Aec.Arch.DatabaseServices

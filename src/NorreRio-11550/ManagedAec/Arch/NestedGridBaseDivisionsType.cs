@@ -1,0 +1,6 @@
+namespace Autodesk.Aec.Arch.DatabaseServices
+{
+	public enum NestedGridBaseDivisionsType
+	{
+	}
+}
