@@ -19,6 +19,7 @@ static class Program
         Stairs();
         Slabs();
         Openings();
+        CurtainWalls();
     }
 
     static void Anchors()
@@ -148,5 +149,22 @@ static class Program
         var windowStyle = (WindowStyle)RXObject.Create(NativeHeap.New("AecDbWindowStyle"), true);
         windowStyle.SashWidth = 0.05;
         Console.WriteLine($"window: width {window.Width}, corner window {window.CornerWindowFlag}, style sash width {windowStyle.SashWidth}");
+    }
+
+    static unsafe void CurtainWalls()
+    {
+        var layout = (CurtainWallLayout)RXObject.Create(NativeHeap.New("AecDbCurtainWallLayout"), true);
+        layout.BaseHeight = 0.3;
+        layout.Length = 8.0;
+        layout.FloorLine = (WallCutLine)RXObject.Create(NativeHeap.New("AecWallCutLine"), true);
+        Console.WriteLine($"curtain wall layout: base height {layout.BaseHeight}, length {layout.Length}, floor line {layout.FloorLine != null}, roof line {layout.RoofLine != null}");
+
+        IntPtr native = NativeHeap.New("AecDbWindowAssembly");
+        var assembly = (WindowAssembly)RXObject.Create(native, true);
+        assembly.Length = 1.8;
+        assembly.Height = 2.4;
+        NativeHeap.Set((void*)native, "OpenShape", OpenShape.CreateShapeObject(OpenShapeType.Custom, 1.8, 2.4, 0.0, 0.05, 0.1, false).UnmanagedObject);
+        NativeHeap.Set((void*)native, "AnchorId", new Autodesk.AutoCAD.DatabaseServices.ObjectId(NativeHeap.New("AecDbAnchorWinAssemblyToWall")));
+        Console.WriteLine($"window assembly: {assembly.Length} x {assembly.Height}, open shape frame width {NativeHeap.Get<double>(assembly.OpenShape.UnmanagedObject.ToPointer(), "FrameWidth")}, anchored to a wall {assembly.IsAnchoredToWall}");
     }
 }
