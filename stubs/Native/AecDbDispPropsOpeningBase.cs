@@ -9,29 +9,10 @@ internal unsafe struct AecDbDispPropsOpeningBase
 {
     internal static class External
     {
-        internal static int AecDbDispPropsOpeningBaseAddCustomOpeningBlock(AecDbDispPropsOpeningBase* p, AecCustomOpeningBlock* block) => Add(p, "CustomOpeningBlocks", block);
-        internal static int AecDbDispPropsOpeningBaseRemoveCustomOpeningBlock(AecDbDispPropsOpeningBase* p, int index) => RemoveAt(p, "CustomOpeningBlocks", index);
+        internal static int AecDbDispPropsOpeningBaseAddCustomOpeningBlock(AecDbDispPropsOpeningBase* p, AecCustomOpeningBlock* block) => NativeHeap.Add(p, "CustomOpeningBlocks", block);
+        internal static int AecDbDispPropsOpeningBaseRemoveCustomOpeningBlock(AecDbDispPropsOpeningBase* p, int index) => NativeHeap.RemoveAt(p, "CustomOpeningBlocks", index);
         internal static int AecDbDispPropsOpeningBaseGetCustomOpeningBlockCount(AecDbDispPropsOpeningBase* p) => NativeHeap.List<IntPtr>(p, "CustomOpeningBlocks").Count;
         internal static AecCustomOpeningBlock* AecDbDispPropsOpeningBaseGetCustomOpeningBlock(AecDbDispPropsOpeningBase* p, int index) => (AecCustomOpeningBlock*)NativeHeap.List<IntPtr>(p, "CustomOpeningBlocks")[index];
-    }
-
-    // A change of a native list: the host's status for a write to its owner first, then the change.
-    internal static int Add(void* owner, string key, void* item)
-    {
-        List<IntPtr> list = NativeHeap.List<IntPtr>(owner, key);
-        int status = NativeHeap.Set(owner, key, list);
-        if (status == 0)
-            list.Add((IntPtr)item);
-        return status;
-    }
-
-    internal static int RemoveAt(void* owner, string key, int index)
-    {
-        List<IntPtr> list = NativeHeap.List<IntPtr>(owner, key);
-        int status = NativeHeap.Set(owner, key, list);
-        if (status == 0)
-            list.RemoveAt(index);
-        return status;
     }
 }
 
@@ -48,8 +29,8 @@ internal static unsafe class DisplayComponentNames
 
 internal unsafe partial class Module1
 {
-    internal static int eln(AecDbDispPropsOpeningBase* p, AecMuntinsBlock* block) => AecDbDispPropsOpeningBase.Add(p, "MuntinsBlocks", block);
-    internal static int elm(AecDbDispPropsOpeningBase* p, int index) => AecDbDispPropsOpeningBase.RemoveAt(p, "MuntinsBlocks", index);
+    internal static int eln(AecDbDispPropsOpeningBase* p, AecMuntinsBlock* block) => NativeHeap.Add(p, "MuntinsBlocks", block);
+    internal static int elm(AecDbDispPropsOpeningBase* p, int index) => NativeHeap.RemoveAt(p, "MuntinsBlocks", index);
     internal static int elq(AecDbDispPropsOpeningBase* p) => NativeHeap.List<IntPtr>(p, "MuntinsBlocks").Count;
     internal static AecMuntinsBlock* elp(AecDbDispPropsOpeningBase* p, int index) => (AecMuntinsBlock*)NativeHeap.List<IntPtr>(p, "MuntinsBlocks")[index];
 }

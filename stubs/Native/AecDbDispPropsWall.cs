@@ -5,13 +5,11 @@ using System;
 
 internal unsafe struct AecDbDispPropsWall
 {
-    static readonly IntPtr names = NativeHeap.New("AecDisplayComponentNames");
-
     internal void* GetWarningComponentProperties() { fixed (AecDbDispPropsWall* self = &this) return NativeHeap.Child(self, "WarningComponentProperties", "AecDisplayComponentEntity").ToPointer(); }
     internal void* GetComponentBoundaryPropertiesAt(int index) { fixed (AecDbDispPropsWall* self = &this) return NativeHeap.Child(self, "ComponentBoundaryProperties " + index, "AecDisplayComponentEntity").ToPointer(); }
     internal void* GetShrinkWrapBodyProperties() { fixed (AecDbDispPropsWall* self = &this) return NativeHeap.Child(self, "ShrinkWrapBodyProperties", "AecDisplayComponentEntity").ToPointer(); }
     internal int GetFixedComponentCount() { fixed (AecDbDispPropsWall* self = &this) return NativeHeap.Get<int>(self, "FixedComponentCount"); }
 
-    internal static AtlString* GetDefectWarningDisplayComponentName() => (AtlString*)NativeHeap.Child((void*)names, "DefectWarningDisplayComponentName", "AtlString");
-    internal static AtlString* GetShrinkwrapBodyDisplayComponentName() => (AtlString*)NativeHeap.Child((void*)names, "ShrinkwrapBodyDisplayComponentName", "AtlString");
+    internal static AtlString* GetDefectWarningDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesWall.DefectWarningDisplayComponentName");
+    internal static AtlString* GetShrinkwrapBodyDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesWall.ShrinkwrapBodyDisplayComponentName");
 }

@@ -43,18 +43,18 @@ internal struct AecInstanceBasedValue
 
 internal unsafe partial class Module1
 {
-    internal static int fet(AecDbSlabBase* p, AecSlabInterference* interference) => SlabStore.Add(p, "Interferences", interference);
+    internal static int fet(AecDbSlabBase* p, AecSlabInterference* interference) => NativeHeap.Add(p, "Interferences", interference);
     internal static int exw(AecDbSlabBase* p) => SlabStore.Count(p, "Interferences");
     internal static AecSlabInterference* feu(AecDbSlabBase* p, int index) => (AecSlabInterference*)SlabStore.At(p, "Interferences", index);
-    internal static int fes(AecDbSlabBase* p, int index) => SlabStore.RemoveAt(p, "Interferences", index);
+    internal static int fes(AecDbSlabBase* p, int index) => NativeHeap.RemoveAt(p, "Interferences", index);
     internal static void feo(AecSlabInterference* p, NativeObjectIdCollection* ids) => NativeHeap.List<Autodesk.AutoCAD.DatabaseServices.ObjectId>(ids, "Ids").AddRange(NativeHeap.List<Autodesk.AutoCAD.DatabaseServices.ObjectId>(p, "EntityBlockRefPath"));
     internal static AecSlabInterference.InterferenceOption fem(AecSlabInterference* p) => NativeHeap.Get<AecSlabInterference.InterferenceOption>(p, "Option");
     internal static int fel(AecSlabInterference* p, AecSlabInterference.InterferenceOption value) => NativeHeap.Set(p, "Option", value);
 
-    internal static int fea(AecDbSlabBase* p, AecSlabCustomGeometry* geometry) => SlabStore.Add(p, "CustomGeometries", geometry);
+    internal static int fea(AecDbSlabBase* p, AecSlabCustomGeometry* geometry) => NativeHeap.Add(p, "CustomGeometries", geometry);
     internal static int exv(AecDbSlabBase* p) => SlabStore.Count(p, "CustomGeometries");
     internal static AecSlabCustomGeometry* exu(AecDbSlabBase* p, int index) => (AecSlabCustomGeometry*)SlabStore.At(p, "CustomGeometries", index);
-    internal static int fdz(AecDbSlabBase* p, int index) => SlabStore.RemoveAt(p, "CustomGeometries", index);
+    internal static int fdz(AecDbSlabBase* p, int index) => NativeHeap.RemoveAt(p, "CustomGeometries", index);
     internal static ushort fee(AecSlabCustomGeometry* p) => NativeHeap.Get<ushort>(p, "ComponentId");
     internal static int fed(AecSlabCustomGeometry* p, ushort value) => NativeHeap.Set(p, "ComponentId", value);
     internal static AecSlabCustomGeometry.OperationType fec(AecSlabCustomGeometry* p) => NativeHeap.Get<AecSlabCustomGeometry.OperationType>(p, "OperationType");
@@ -89,11 +89,11 @@ internal unsafe partial class Module1
 
 internal static unsafe partial class AecModuleCalls
 {
-    internal static int SlabStyleAddComponent(AecDbSlabStyle* style, AecSlabStyleComp* component) => SlabStore.Add(style, "Components", component);
-    internal static int SlabStyleInsertComponent(AecDbSlabStyle* style, int index, AecSlabStyleComp* component) => SlabStore.Insert(style, "Components", index, component);
+    internal static int SlabStyleAddComponent(AecDbSlabStyle* style, AecSlabStyleComp* component) => NativeHeap.Add(style, "Components", component);
+    internal static int SlabStyleInsertComponent(AecDbSlabStyle* style, int index, AecSlabStyleComp* component) => NativeHeap.Insert(style, "Components", index, component);
     internal static int SlabStyleComponentCount(AecDbSlabStyle* style) => SlabStore.Count(style, "Components");
     internal static AecSlabStyleComp* SlabStyleComponentAt(AecDbSlabStyle* style, int index) => (AecSlabStyleComp*)SlabStore.At(style, "Components", index);
-    internal static int SlabStyleRemoveComponent(AecDbSlabStyle* style, int index) => SlabStore.RemoveAt(style, "Components", index);
+    internal static int SlabStyleRemoveComponent(AecDbSlabStyle* style, int index) => NativeHeap.RemoveAt(style, "Components", index);
     internal static char* SlabStyleComponentGetName(AecSlabStyleComp* component) => NativeHeap.Chars(component, "Name");
     internal static ushort SlabStyleComponentGetId(AecSlabStyleComp* component) => NativeHeap.Get<ushort>(component, "Id");
     internal static int SlabCustomGeometryBodySetBody(AecSlabCustomGeometryBody* geometry, AModeler.Body* body) => NativeHeap.Set(geometry, "Body", (System.IntPtr)body);

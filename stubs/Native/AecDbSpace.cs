@@ -17,19 +17,6 @@ internal struct AecDbSpace
 internal struct AecInterferenceEntityData { }
 internal struct AecDbObjectIdNotificationData { }
 
-/// <summary>Changes a native array of a space object, unless the host refuses writes to the object.</summary>
-internal static unsafe class AecDbSpaceArrays
-{
-    internal static int Change<T>(void* p, string key, Action<List<T>> change)
-    {
-        List<T> list = NativeHeap.List<T>(p, key);
-        int status = NativeHeap.Set(p, key, list);
-        if (status == 0)
-            change(list);
-        return status;
-    }
-}
-
 internal unsafe partial class Module1
 {
     internal static void fmb(AecDbObjectIdNotificationData* p, NativeObjectIdCollection* ids) => NativeHeap.List<Autodesk.AutoCAD.DatabaseServices.ObjectId>(ids, "Ids").AddRange(NativeHeap.List<Autodesk.AutoCAD.DatabaseServices.ObjectId>(p, "EntityBlockRefPath"));

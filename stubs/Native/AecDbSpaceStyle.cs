@@ -46,6 +46,6 @@ internal unsafe partial class Module1
     internal static int fop(AecDbSpaceStyle* p, double value) => NativeHeap.Set(p, "CeilingHeight", value);
 
     internal static ATL.AtlString* hsd(AecDbSpaceModifier* p) => (ATL.AtlString*)NativeHeap.Child(p, "Expression", "ATL.AtlString");
-    internal static int hrv(AecDbSpaceModifier* p, AcRxClass* description) => AecDbSpaceArrays.Change<IntPtr>(p, "Algorithms", list => list.Add((IntPtr)description));
-    internal static int hru(AecDbSpaceModifier* p, AcRxClass* description) => AecDbSpaceArrays.Change<IntPtr>(p, "Algorithms", list => list.Remove((IntPtr)description));
+    internal static int hrv(AecDbSpaceModifier* p, AcRxClass* description) => NativeHeap.Change<IntPtr>(p, "Algorithms", list => list.Add((IntPtr)description));
+    internal static int hru(AecDbSpaceModifier* p, AcRxClass* description) => NativeHeap.Change<IntPtr>(p, "Algorithms", list => list.Remove((IntPtr)description));
 }

@@ -12,40 +12,11 @@ internal struct AecGeSlabEdge { }
 internal struct AecGeSlabEdgeElement { }
 internal struct AecBodies { }
 
-/// <summary>The lists of the slab's native objects in NativeHeap; a write asks the host first.</summary>
+/// <summary>Reads of the lists of the slab's native objects in NativeHeap.</summary>
 internal static unsafe class SlabStore
 {
-    // the host's answer to a write of the object (NativeHeap.Set of the list itself, which changes nothing)
-    static int Status(void* p, string key) => NativeHeap.Set(p, key, NativeHeap.List<IntPtr>(p, key));
-
     internal static int Count(void* p, string key) => NativeHeap.List<IntPtr>(p, key).Count;
     internal static IntPtr At(void* p, string key, int index) => NativeHeap.List<IntPtr>(p, key)[index];
-    internal static int Add(void* p, string key, void* item) => Insert(p, key, Count(p, key), item);
-
-    internal static int Insert(void* p, string key, int index, void* item)
-    {
-        int status = Status(p, key);
-        if (status == 0)
-            NativeHeap.List<IntPtr>(p, key).Insert(index, (IntPtr)item);
-        return status;
-    }
-
-    internal static int RemoveAt(void* p, string key, int index)
-    {
-        int status = Status(p, key);
-        if (status == 0)
-            NativeHeap.List<IntPtr>(p, key).RemoveAt(index);
-        return status;
-    }
-
-    internal static int Clear(void* p, string key)
-    {
-        int status = Status(p, key);
-        if (status == 0)
-            NativeHeap.List<IntPtr>(p, key).Clear();
-        return status;
-    }
-
     internal static List<IntPtr> FaceEdges(void* face) =>
         NativeHeap.List<IntPtr>(face, "Loops").SelectMany(loop => NativeHeap.List<IntPtr>(loop.ToPointer(), "Edges")).ToList();
 
@@ -93,22 +64,22 @@ internal unsafe partial class Module1
 internal static unsafe partial class NativeMethods
 {
     internal static int SlabLoopAddEdge(AecGeSlabLoop* loop, AecGeSlabEdge* edge, int appendAtEnd) => AecModuleCalls.SlabLoopAddEdge(loop, edge, appendAtEnd != 0);
-    internal static int SlabLoopInsertEdge(AecGeSlabLoop* loop, int index, AecGeSlabEdge* edge) => SlabStore.Insert(loop, "Edges", index, edge);
+    internal static int SlabLoopInsertEdge(AecGeSlabLoop* loop, int index, AecGeSlabEdge* edge) => NativeHeap.Insert(loop, "Edges", index, edge);
     internal static int SlabLoopGetEdgeCount(AecGeSlabLoop* loop) => SlabStore.Count(loop, "Edges");
     internal static AecGeSlabEdge* SlabLoopGetEdgeAt(AecGeSlabLoop* loop, int index) => (AecGeSlabEdge*)SlabStore.At(loop, "Edges", index);
-    internal static int SlabLoopClearEdges(AecGeSlabLoop* loop) => SlabStore.Clear(loop, "Edges");
+    internal static int SlabLoopClearEdges(AecGeSlabLoop* loop) => NativeHeap.Clear(loop, "Edges");
 
-    internal static int SlabFaceAddLoop(AecGeSlabFace* face, AecGeSlabLoop* loop) => SlabStore.Add(face, "Loops", loop);
+    internal static int SlabFaceAddLoop(AecGeSlabFace* face, AecGeSlabLoop* loop) => NativeHeap.Add(face, "Loops", loop);
     internal static int SlabFaceGetLoopCount(AecGeSlabFace* face) => SlabStore.Count(face, "Loops");
     internal static AecGeSlabLoop* SlabFaceGetLoopAt(AecGeSlabFace* face, int index) => (AecGeSlabLoop*)SlabStore.At(face, "Loops", index);
-    internal static int SlabFaceRemoveLoopAt(AecGeSlabFace* face, int index) => SlabStore.RemoveAt(face, "Loops", index);
-    internal static int SlabFaceClearLoops(AecGeSlabFace* face) => SlabStore.Clear(face, "Loops");
+    internal static int SlabFaceRemoveLoopAt(AecGeSlabFace* face, int index) => NativeHeap.RemoveAt(face, "Loops", index);
+    internal static int SlabFaceClearLoops(AecGeSlabFace* face) => NativeHeap.Clear(face, "Loops");
 }
 
 internal static unsafe partial class AecModuleCalls
 {
-    internal static int SlabLoopAddEdge(AecGeSlabLoop* loop, AecGeSlabEdge* edge, bool appendAtEnd) => SlabStore.Insert(loop, "Edges", appendAtEnd ? SlabStore.Count(loop, "Edges") : 0, edge);
-    internal static int SlabLoopRemoveAllSegments(AecGeSlabLoop* loop) => SlabStore.Clear(loop, "Edges");
+    internal static int SlabLoopAddEdge(AecGeSlabLoop* loop, AecGeSlabEdge* edge, bool appendAtEnd) => NativeHeap.Insert(loop, "Edges", appendAtEnd ? SlabStore.Count(loop, "Edges") : 0, edge);
+    internal static int SlabLoopRemoveAllSegments(AecGeSlabLoop* loop) => NativeHeap.Clear(loop, "Edges");
     internal static int SlabLoopIndexOfEdge(AecGeSlabLoop* loop, ushort edgeId) => SlabStore.IndexOfId(NativeHeap.List<IntPtr>(loop, "Edges"), edgeId);
     internal static AecGeSlabEdge* SlabLoopEdge(AecGeSlabLoop* loop, ushort edgeId) => (AecGeSlabEdge*)SlabStore.ById(NativeHeap.List<IntPtr>(loop, "Edges"), edgeId);
     internal static AecGeSlabEdge* SlabLoopNextEdgeOf(AecGeSlabLoop* loop, ushort edgeId) => (AecGeSlabEdge*)SlabStore.At(loop, "Edges", (SlabLoopIndexOfEdge(loop, edgeId) + 1) % SlabStore.Count(loop, "Edges"));

@@ -50,8 +50,8 @@ internal unsafe partial class Module1
     static int SurfaceTypeCategory(AecSpaceEnums.SurfaceType type) => SpaceSurfaceData.IsWall((SpaceSurfaceType)type) ? 0 : SpaceSurfaceData.IsCeiling((SpaceSurfaceType)type) ? 1 : SpaceSurfaceData.IsFloor((SpaceSurfaceType)type) ? 2 : 3;
     internal static int SpaceSurfaceGetComponentCount(AecSpaceSurface* p) => NativeHeap.List<IntPtr>(p, "Components").Count;
     internal static AecSpaceSurfaceComponent* SpaceSurfaceGetComponentAt(AecSpaceSurface* p, int index) => (AecSpaceSurfaceComponent*)NativeHeap.List<IntPtr>(p, "Components")[index];
-    internal static int SpaceSurfaceRemoveComponentAt(AecSpaceSurface* p, int index) => AecDbSpaceArrays.Change<IntPtr>(p, "Components", list => list.RemoveAt(index));
-    internal static int SpaceSurfaceRemoveAllComponents(AecSpaceSurface* p) => AecDbSpaceArrays.Change<IntPtr>(p, "Components", list => list.Clear());
+    internal static int SpaceSurfaceRemoveComponentAt(AecSpaceSurface* p, int index) => NativeHeap.Change<IntPtr>(p, "Components", list => list.RemoveAt(index));
+    internal static int SpaceSurfaceRemoveAllComponents(AecSpaceSurface* p) => NativeHeap.Change<IntPtr>(p, "Components", list => list.Clear());
 
     internal static int com(AecSpaceSurfaceData* p, AecSpaceEnums.SurfaceType value, bool notify) => NativeHeap.Set(p, "SurfaceType", value);
     internal static int cny(AecSpaceSurfaceData* p, double value, bool notify) => NativeHeap.Set(p, "Thickness", value);
@@ -59,18 +59,18 @@ internal unsafe partial class Module1
     internal static int foa(AecSpaceSurfaceData* p) => NativeHeap.Set<object>(p, "PropertySet", null);
     internal static int fnw(AecSpaceSurfaceData* p) => NativeHeap.List<IntPtr>(p, "Components").Count;
     internal static AecSpaceSurfaceComponent* fnu(AecSpaceSurfaceData* p, int index) => (AecSpaceSurfaceComponent*)NativeHeap.List<IntPtr>(p, "Components")[index];
-    internal static int fnv(AecSpaceSurfaceData* p, int index, AecSpaceSurfaceComponent* component, bool notify) => AecDbSpaceArrays.Change<IntPtr>(p, "Components", list => list.Insert(index, (IntPtr)component));
-    internal static int fns(AecSpaceSurfaceData* p, int index) => AecDbSpaceArrays.Change<IntPtr>(p, "Components", list => list.RemoveAt(index));
-    internal static int fnt(AecSpaceSurfaceData* p) => AecDbSpaceArrays.Change<IntPtr>(p, "Components", list => list.Clear());
+    internal static int fnv(AecSpaceSurfaceData* p, int index, AecSpaceSurfaceComponent* component, bool notify) => NativeHeap.Change<IntPtr>(p, "Components", list => list.Insert(index, (IntPtr)component));
+    internal static int fns(AecSpaceSurfaceData* p, int index) => NativeHeap.Change<IntPtr>(p, "Components", list => list.RemoveAt(index));
+    internal static int fnt(AecSpaceSurfaceData* p) => NativeHeap.Change<IntPtr>(p, "Components", list => list.Clear());
 
     internal static bool cok(AecSpaceSurfaceComponent* p) => SpaceSurfaceComponent.SpaceOpeningTypeIsWindow(NativeHeap.Get<SpaceOpeningType>(p, "OpeningType"));
     internal static bool coj(AecSpaceSurfaceComponent* p) => SpaceSurfaceComponent.SpaceOpeningTypeIsDoor(NativeHeap.Get<SpaceOpeningType>(p, "OpeningType"));
 
     internal static int fok(AecFreeformSpaceSurface* p) => NativeHeap.List<IntPtr>(p, "Components").Count;
     internal static AecFreeformSpaceSurfaceComponent* foj(AecFreeformSpaceSurface* p, int index) => (AecFreeformSpaceSurfaceComponent*)NativeHeap.List<IntPtr>(p, "Components")[index];
-    internal static int foi(AecFreeformSpaceSurface* p, AecFreeformSpaceSurfaceComponent* component) => AecDbSpaceArrays.Change<IntPtr>(p, "Components", list => list.Add((IntPtr)component));
-    internal static int foh(AecFreeformSpaceSurface* p, int index) => AecDbSpaceArrays.Change<IntPtr>(p, "Components", list => list.RemoveAt(index));
-    internal static int fog(AecFreeformSpaceSurface* p) => AecDbSpaceArrays.Change<IntPtr>(p, "Components", list => list.Clear());
+    internal static int foi(AecFreeformSpaceSurface* p, AecFreeformSpaceSurfaceComponent* component) => NativeHeap.Change<IntPtr>(p, "Components", list => list.Add((IntPtr)component));
+    internal static int foh(AecFreeformSpaceSurface* p, int index) => NativeHeap.Change<IntPtr>(p, "Components", list => list.RemoveAt(index));
+    internal static int fog(AecFreeformSpaceSurface* p) => NativeHeap.Change<IntPtr>(p, "Components", list => list.Clear());
 
     internal static double flw(AecFreeformSpaceSurfaceCylinder* p) => NativeHeap.Get<double>(p, "Radius");
     internal static bool flv(AecFreeformSpaceSurfaceCylinder* p) => NativeHeap.Get<bool>(p, "IsCounterClockwiseDirection");

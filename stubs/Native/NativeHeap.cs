@@ -72,18 +72,24 @@ public static unsafe class NativeHeap
         return (List<T>)list;
     }
 
-    /// <summary>Appends a native object to the collection under a key; returns the host's status.</summary>
-    public static int Add(void* p, string key, void* item) => Insert(p, key, List<IntPtr>(p, key).Count, item);
-
-    /// <summary>Inserts a native object into the collection under a key; returns the host's status.</summary>
-    public static int Insert(void* p, string key, int index, void* item)
+    /// <summary>Changes the native array or collection under a key unless the host refuses writes to
+    /// the object; returns the host's status.</summary>
+    public static int Change<T>(void* p, string key, Action<List<T>> change)
     {
         Record r = Find((IntPtr)p);
         if (r.Refusal != 0)
             return r.Refusal;
-        List<IntPtr>(p, key).Insert(index, (IntPtr)item);
+        change(List<T>(p, key));
         return 0;
     }
+
+    public static int Add(void* p, string key, void* item) { IntPtr i = (IntPtr)item; return Change<IntPtr>(p, key, l => l.Add(i)); }
+
+    public static int Insert(void* p, string key, int index, void* item) { IntPtr i = (IntPtr)item; return Change<IntPtr>(p, key, l => l.Insert(index, i)); }
+
+    public static int RemoveAt(void* p, string key, int index) => Change<IntPtr>(p, key, l => l.RemoveAt(index));
+
+    public static int Clear(void* p, string key) => Change<IntPtr>(p, key, l => l.Clear());
 
     /// <summary>The native child object under a key, made on first read; Set replaces it.</summary>
     public static IntPtr Child(void* p, string key, string nativeClass)

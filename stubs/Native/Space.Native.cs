@@ -19,13 +19,13 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         internal static int NativeSetCalculationPlane2Height(AecDbSpace* p, double value) => NativeHeap.Set(p, "CalculationPlane2Height", value);
         internal static double NativeGetSurfaceHeightDefault(AecDbSpace* p) => NativeHeap.Get<double>(p, "SurfaceHeightDefault");
         internal static int NativeSetSurfaceHeightDefault(AecDbSpace* p, double value) => NativeHeap.Set(p, "SurfaceHeightDefault", value);
-        internal static int NativeSetDefect(AecDbSpace* p, AecDbSpace.DefectType defect, bool add) => AecDbSpaceArrays.Change<int>(p, "Defects", defects => { defects.Remove((int)defect); if (add) defects.Add((int)defect); });
+        internal static int NativeSetDefect(AecDbSpace* p, AecDbSpace.DefectType defect, bool add) => NativeHeap.Change<int>(p, "Defects", defects => { defects.Remove((int)defect); if (add) defects.Add((int)defect); });
         internal static bool NativeIsBoundingObject(AecDbSpace* p, AecObjectId* id) => NativeHeap.List<IntPtr>(p, "BoundingObjects").Contains((IntPtr)id);
 
         internal static int NativeGetInterferencesCount(AecDbSpace* p) => NativeHeap.List<IntPtr>(p, "Interferences").Count;
         internal static AecInterferenceEntityData* NativeGetInterference(AecDbSpace* p, int index) => (AecInterferenceEntityData*)NativeHeap.List<IntPtr>(p, "Interferences")[index];
-        internal static int NativeAddInterference(AecDbSpace* p, AecInterferenceEntityData* data) => AecDbSpaceArrays.Change<IntPtr>(p, "Interferences", list => list.Add((IntPtr)data));
-        internal static int NativeRemoveInterference(AecDbSpace* p, int index) => AecDbSpaceArrays.Change<IntPtr>(p, "Interferences", list => list.RemoveAt(index));
+        internal static int NativeAddInterference(AecDbSpace* p, AecInterferenceEntityData* data) => NativeHeap.Change<IntPtr>(p, "Interferences", list => list.Add((IntPtr)data));
+        internal static int NativeRemoveInterference(AecDbSpace* p, int index) => NativeHeap.Change<IntPtr>(p, "Interferences", list => list.RemoveAt(index));
 
         internal static int NativeGetSurfaceCount(AecDbSpace* p) => NativeHeap.List<IntPtr>(p, "Surfaces").Count;
         internal static AecSpaceSurface* NativeGetSurface(AecDbSpace* p, int index) => (AecSpaceSurface*)NativeHeap.List<IntPtr>(p, "Surfaces")[index];
