@@ -25,30 +25,9 @@ internal unsafe struct AcArray<T> where T : unmanaged
     internal T* at(int index) => (T*)Items[index];
     internal int indexOf(T* item) => Items.IndexOf((IntPtr)item);
 
-    // A change: the host's status for a write to the owner first, then the change.
-    internal int append(T* item)
-    {
-        int status = NativeHeap.Set(owner, key, Items);
-        if (status == 0)
-            Items.Add((IntPtr)item);
-        return status;
-    }
-
-    internal int removeAt(int index)
-    {
-        int status = NativeHeap.Set(owner, key, Items);
-        if (status == 0)
-            Items.RemoveAt(index);
-        return status;
-    }
-
-    internal int removeAll()
-    {
-        int status = NativeHeap.Set(owner, key, Items);
-        if (status == 0)
-            Items.Clear();
-        return status;
-    }
+    internal int append(T* item) => NativeHeap.Add(owner, key, item);
+    internal int removeAt(int index) => NativeHeap.RemoveAt(owner, key, index);
+    internal int removeAll() => NativeHeap.Clear(owner, key);
 }
 
 internal unsafe struct AecDbStair

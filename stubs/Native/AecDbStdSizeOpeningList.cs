@@ -9,13 +9,7 @@ internal struct AecStdSizeOpening { }
 internal unsafe partial class Module1
 {
     internal static int hrr(AecDbStdSizeOpeningList* p, AecStdSizeOpening* opening) => new AcArray<AecStdSizeOpening>(p, "Openings").append(opening);
-    internal static int hrq(AecDbStdSizeOpeningList* p, int index, AecStdSizeOpening* opening)
-    {
-        int status = NativeHeap.Set(p, "Openings", NativeHeap.List<IntPtr>(p, "Openings"));
-        if (status == 0)
-            NativeHeap.List<IntPtr>(p, "Openings").Insert(index, (IntPtr)opening);
-        return status;
-    }
+    internal static int hrq(AecDbStdSizeOpeningList* p, int index, AecStdSizeOpening* opening) => NativeHeap.Insert(p, "Openings", index, opening);
     internal static int hrt(AecDbStdSizeOpeningList* p) => new AcArray<AecStdSizeOpening>(p, "Openings").length();
     internal static AecStdSizeOpening* hrs(AecDbStdSizeOpeningList* p, int index) => new AcArray<AecStdSizeOpening>(p, "Openings").at(index);
     internal static int hrp(AecDbStdSizeOpeningList* p, int index) => new AcArray<AecStdSizeOpening>(p, "Openings").removeAt(index);

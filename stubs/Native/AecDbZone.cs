@@ -79,8 +79,8 @@ internal static unsafe partial class AecArchMgd
     internal static int AecZoneDefNode_removeOwnershipMode(AecZoneDefNode* p, char mode) => AecZoneDefNode_setOwnershipMode(p, (char)(AecZoneDefNode_ownershipMode(p) & ~mode));
     internal static ATL.AtlString* AecZoneDefNode_getNodeName(AecZoneDefNode* p) => (ATL.AtlString*)NativeHeap.Child(p, "NodeName", "ATL.AtlString");
     internal static ATL.AtlString* AecZoneDefNode_getNodeDescription(AecZoneDefNode* p) => (ATL.AtlString*)NativeHeap.Child(p, "NodeDescription", "ATL.AtlString");
-    internal static int AecZoneDefNode_addAlgorithm(AecZoneDefNode* p, AcRxClass* description) => NativeHeap.Set(p, "Algorithms", new List<IntPtr>(NativeHeap.List<IntPtr>(p, "Algorithms")) { (IntPtr)description });
-    internal static int AecZoneDefNode_removeAlgorithm(AecZoneDefNode* p, AcRxClass* description) => NativeHeap.Set(p, "Algorithms", NativeHeap.List<IntPtr>(p, "Algorithms").Where(a => a != (IntPtr)description).ToList());
+    internal static int AecZoneDefNode_addAlgorithm(AecZoneDefNode* p, AcRxClass* description) => NativeHeap.Add(p, "Algorithms", description);
+    internal static int AecZoneDefNode_removeAlgorithm(AecZoneDefNode* p, AcRxClass* description) { IntPtr d = (IntPtr)description; return NativeHeap.Change<IntPtr>(p, "Algorithms", algorithms => algorithms.RemoveAll(a => a == d)); }
     internal static void AecZoneDefNode_removeAllAlgorithms(AecZoneDefNode* p) => NativeHeap.List<IntPtr>(p, "Algorithms").Clear();
 
     internal static AecZoneAttachResult* AecZoneAttachResult_new() => (AecZoneAttachResult*)NativeHeap.New("AecZoneAttachResult");

@@ -9,12 +9,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         // Orders the sizes by width, then by height.
         internal static int sortBySize(AecDbStdSizeOpeningList* p)
         {
-            int status = NativeHeap.Set(p, "Openings", NativeHeap.List<IntPtr>(p, "Openings"));
-            if (status == 0)
-                NativeHeap.List<IntPtr>(p, "Openings").Sort((a, b) => Module1.hrn((AecStdSizeOpening*)a) != Module1.hrn((AecStdSizeOpening*)b)
+            return NativeHeap.Change<IntPtr>(p, "Openings", openings => openings.Sort((a, b) => Module1.hrn((AecStdSizeOpening*)a) != Module1.hrn((AecStdSizeOpening*)b)
                     ? Module1.hrn((AecStdSizeOpening*)a).CompareTo(Module1.hrn((AecStdSizeOpening*)b))
-                    : Module1.hrl((AecStdSizeOpening*)a).CompareTo(Module1.hrl((AecStdSizeOpening*)b)));
-            return status;
+                    : Module1.hrl((AecStdSizeOpening*)a).CompareTo(Module1.hrl((AecStdSizeOpening*)b))));
         }
     }
 }
