@@ -124,9 +124,11 @@ namespace Autodesk.AutoCAD.Runtime
                 throw new Exception((ErrorStatus)errorStatus);
         }
 
+        /// <summary>Sets whether the wrapper deletes its native object; nothing for a null wrapper, as src hands it after writing a null pointer.</summary>
         public static void SetAutoDelete(DisposableWrapper wrapper, bool autoDelete)
         {
-            wrapper.AutoDelete = autoDelete;
+            if (wrapper != null)
+                wrapper.AutoDelete = autoDelete;
         }
     }
 }

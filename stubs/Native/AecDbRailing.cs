@@ -36,6 +36,20 @@ internal unsafe struct AecDbRailing
         return post;
     }
 
+    static readonly string[] StyleTemplates = { "GuardrailTemplate", "HandrailTemplate", "BottomrailTemplate", "BalusterTemplate", "PostTemplate", "FirstPostTemplate", "LastPostTemplate", "DynamicPostTemplate" };
+
+    /// <summary>Takes every value of the railing's style, with copies of its own of the style's templates.</summary>
+    internal static int SetToStyle(AecDbRailing* p)
+    {
+        int status = NativeHeap.Copy(NativeHeap.Child(p, "Style", "AecDbRailingStyle").ToPointer(), p);
+        if (status != 0)
+            return status;
+        foreach (string template in StyleTemplates)
+            if (NativeHeap.Get<IntPtr>(p, template) != IntPtr.Zero)
+                NativeHeap.Set(p, template, NativeHeap.Clone(NativeHeap.Get<IntPtr>(p, template).ToPointer()));
+        return 0;
+    }
+
     internal static int RemoveExplicitPost(AecDbRailing* p, int index)
     {
         List<IntPtr> posts = new List<IntPtr>(ExplicitPosts(p));
@@ -84,9 +98,9 @@ internal unsafe partial class Module1
 
     internal static void hjx(AecDbRailing* p, double lengthFromStart, int flags, bool relativeToMaxPath) => AecDbRailing.ExplicitPosts(p).Add(AecDbRailing.NewExplicitPost(p, lengthFromStart, flags, relativeToMaxPath));
     internal static int hjt(AecDbRailing* p) => AecDbRailing.ExplicitPosts(p).Count;
-    internal static bool hjs(AecDbRailing* p, int index, double length) => index >= 0 && index < hjt(p) && NativeHeap.Set(AecDbRailing.ExplicitPosts(p)[index].ToPointer(), "LengthFromStart", length) == 0;
+    internal static bool hjs(AecDbRailing* p, int index, double length) => index >= 0 && index < hjt(p) && NativeHeap.Change<IntPtr>(p, "ExplicitPosts", posts => NativeHeap.Set(posts[index].ToPointer(), "LengthFromStart", length)) == 0;
     internal static int hjr(AecDbRailing* p, int index) => AecDbRailing.RemoveExplicitPost(p, index);
-    internal static int hjq(AecDbRailing* p, int index, bool hide) => NativeHeap.Set(AecDbRailing.ExplicitPosts(p)[index].ToPointer(), "Hidden", hide);
+    internal static int hjq(AecDbRailing* p, int index, bool hide) => NativeHeap.Change<IntPtr>(p, "ExplicitPosts", posts => NativeHeap.Set(posts[index].ToPointer(), "Hidden", hide));
     internal static int hjo(AecDbRailing* p) => NativeHeap.Set(p, "ExplicitPosts", new List<IntPtr>());
 
     internal static double hjn(AecDbRailing* p) => NativeHeap.Get<double>(p, "MinimumLength");
@@ -134,5 +148,5 @@ internal unsafe partial class Module1
     internal static bool hhy(AecDbRailing* p, AecDbRailing.ExtensionType type, AecDbRailing.RailingComponents component) => NativeHeap.Get<bool>(p, AecDbRailing.ExtensionAddTread(type, component));
     internal static int hhx(AecDbRailing* p, AecDbRailing.ExtensionType type, AecDbRailing.RailingComponents component, bool value) => NativeHeap.Set(p, AecDbRailing.ExtensionAddTread(type, component), value);
     internal static double hhw(AecDbRailing* p, AecDbRailing.RailingComponents component, bool atStart) => NativeHeap.Get<double>(p, "CalculateExtension " + component + " " + (atStart ? "start" : "end"));
-    internal static int hhv(AecDbRailing* p) => NativeHeap.Copy(NativeHeap.Child(p, "Style", "AecDbRailingStyle").ToPointer(), p);
+    internal static int hhv(AecDbRailing* p) => AecDbRailing.SetToStyle(p);
 }

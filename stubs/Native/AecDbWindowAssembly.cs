@@ -20,11 +20,7 @@ internal unsafe struct AecDbWindowAssembly
     internal static AecOpenShape* getOpenShape(AecDbWindowAssembly* p)
     {
         IntPtr shape = NativeHeap.Get<IntPtr>(p, "OpenShape");
-        if (shape == IntPtr.Zero)
-            return null;
-        IntPtr copy = NativeHeap.New("AecOpenShape");
-        NativeHeap.Copy((void*)shape, (void*)copy);
-        return (AecOpenShape*)copy;
+        return shape == IntPtr.Zero ? null : (AecOpenShape*)NativeHeap.Clone((void*)shape);
     }
 }
 

@@ -125,11 +125,19 @@ public static unsafe class NativeHeap
     public static int Copy(void* from, void* to)
     {
         Record r = Find((IntPtr)to);
-        if (r.Refusal != 0)
+        if (r.Refusal != 0 || from == to)
             return r.Refusal;
         foreach (KeyValuePair<string, object> value in Find((IntPtr)from).Values)
             r.Values[value.Key] = value.Value is System.Collections.IList list ? Activator.CreateInstance(list.GetType(), list) : value.Value;
         return 0;
+    }
+
+    /// <summary>A new object of the same native class with a copy of every value of the given one.</summary>
+    internal static IntPtr Clone(void* p)
+    {
+        IntPtr copy = New(Class((IntPtr)p));
+        Copy(p, (void*)copy);
+        return copy;
     }
 
     static Record Find(IntPtr p)

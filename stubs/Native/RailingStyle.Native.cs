@@ -1,6 +1,7 @@
 // Stand-in for the product's native object model: the native functions of a railing style that
-// src calls on RailingStyle itself, each over NativeHeap under the managed member's name; a
-// style's templates are its child objects, made on first read.
+// src calls on RailingStyle itself, each over NativeHeap under the managed member's name (the
+// Posts and Balusters switches under "PostsOn" and "BalustersOn", apart from the lists of posts and
+// balusters that a railing takes them beside); a style's templates are its child objects, made on first read.
 using System;
 
 namespace Autodesk.Aec.Arch.DatabaseServices
@@ -47,16 +48,16 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         internal static int setBottomrailCount(AecDbRailingStyle* p, int value) => NativeHeap.Set(p, "BottomrailCount", value);
         internal static double getBottomrailSpacing(AecDbRailingStyle* p) => NativeHeap.Get<double>(p, "BottomrailSpacing");
         internal static int setBottomrailSpacing(AecDbRailingStyle* p, double value) => NativeHeap.Set(p, "BottomrailSpacing", value);
-        internal static bool getPosts(AecDbRailingStyle* p) => NativeHeap.Get<bool>(p, "Posts");
-        internal static int setPosts(AecDbRailingStyle* p, bool value) => NativeHeap.Set(p, "Posts", value);
+        internal static bool getPosts(AecDbRailingStyle* p) => NativeHeap.Get<bool>(p, "PostsOn");
+        internal static int setPosts(AecDbRailingStyle* p, bool value) => NativeHeap.Set(p, "PostsOn", value);
         internal static bool getDynamicPosts(AecDbRailingStyle* p) => NativeHeap.Get<bool>(p, "DynamicPosts");
         internal static int setDynamicPosts(AecDbRailingStyle* p, bool value) => NativeHeap.Set(p, "DynamicPosts", value);
         internal static double getDynamicPostSpacing(AecDbRailingStyle* p) => NativeHeap.Get<double>(p, "DynamicPostSpacing");
         internal static int setDynamicPostSpacing(AecDbRailingStyle* p, double value) => NativeHeap.Set(p, "DynamicPostSpacing", value);
         internal static bool getCornerPosts(AecDbRailingStyle* p) => NativeHeap.Get<bool>(p, "CornerPosts");
         internal static int setCornerPosts(AecDbRailingStyle* p, bool value) => NativeHeap.Set(p, "CornerPosts", value);
-        internal static bool getBalusters(AecDbRailingStyle* p) => NativeHeap.Get<bool>(p, "Balusters");
-        internal static int setBalusters(AecDbRailingStyle* p, bool value) => NativeHeap.Set(p, "Balusters", value);
+        internal static bool getBalusters(AecDbRailingStyle* p) => NativeHeap.Get<bool>(p, "BalustersOn");
+        internal static int setBalusters(AecDbRailingStyle* p, bool value) => NativeHeap.Set(p, "BalustersOn", value);
         internal static double getBalusterSpacing(AecDbRailingStyle* p) => NativeHeap.Get<double>(p, "BalusterSpacing");
         internal static int setBalusterSpacing(AecDbRailingStyle* p, double value) => NativeHeap.Set(p, "BalusterSpacing", value);
         internal static bool getBalusterTreadOverride(AecDbRailingStyle* p) => NativeHeap.Get<bool>(p, "BalusterTreadOverride");

@@ -111,6 +111,36 @@ public unsafe class RailingsTests
     }
 
     [Fact]
+    public void RailingSetToItsStyleKeepsTheLaidOutPostsAndTemplatesOfItsOwn()
+    {
+        var railing = Make<Railing>("AecDbRailing", out IntPtr native);
+        var style = Make<RailingStyle>("AecDbRailingStyle", out IntPtr nativeStyle);
+        NativeHeap.Set((void*)native, "Style", nativeStyle);
+        NativeHeap.List<IntPtr>((void*)native, "Posts").Add(NativeHeap.New("AecRailingPost"));
+        style.Posts = true;
+        style.Balusters = true;
+        style.PostTemplate.Rotation = 0.5;
+
+        railing.SetToStyleValues();
+        railing.PostTemplate.Rotation = 1.0;
+
+        Assert.Equal(1, railing.PostCount);
+        Assert.Equal(0, railing.BalusterCount);
+        Assert.True(style.Posts);
+        Assert.Equal(0.5, style.PostTemplate.Rotation);
+    }
+
+    [Fact]
+    public void RailingStyleTemplateSetToNullLeavesTheStyleWithoutIt()
+    {
+        var style = Make<RailingStyle>("AecDbRailingStyle", out IntPtr native);
+
+        style.GuardrailTemplate = null;
+
+        Assert.Equal(IntPtr.Zero, NativeHeap.Get<IntPtr>((void*)native, "GuardrailTemplate"));
+    }
+
+    [Fact]
     public void RailingStyleHoldsItsRailsPostsTemplatesAndCopiesAnother()
     {
         var style = Make<RailingStyle>("AecDbRailingStyle", out IntPtr native);
