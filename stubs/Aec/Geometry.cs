@@ -37,6 +37,7 @@ namespace Autodesk.Aec.Geometry
         }
     }
 
+    [Wrapper("AecGeRing")]
     public class Ring : RXObject
     {
         protected internal Ring(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)

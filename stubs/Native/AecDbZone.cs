@@ -50,15 +50,15 @@ internal static unsafe partial class AecArchMgd
     internal static List<int> AecDbZone_getSpaceErrors(AecDbZone* p) => NativeHeap.List<int>(p, "SpaceErrors");
     internal static List<int> AecDbZone_getZoneErrors(AecDbZone* p) => NativeHeap.List<int>(p, "ZoneErrors");
 
-    internal static int AecDbZone_findAllZonesAttached(AecDbZone* p, std.NativeObjectIdVector* ids, AecObjectId* id, NativeObjectIdCollection* referencePathToPrepend) => Find(Named(id), "ZonesAttached", ids);
+    internal static int AecDbZone_findAllZonesAttached(AecDbZone* p, std.NativeObjectIdVector* ids, AecObjectId* id, NativeObjectIdCollection* referencePathToPrepend) => Find(AecObjectId.Named(id), "ZonesAttached", ids);
     internal static int AecDbZone_findAllZonesInAllTrees(AecDbZone* p, std.NativeObjectIdVector* ids) => Find(p, "ZonesInAllTrees", ids);
     internal static int AecDbZone_findAllParents(AecDbZone* p, std.NativeObjectIdVector* ids) => Find(p, "Parents", ids);
-    internal static int AecDbZone_findAllParentsOfSpace(AecDbZone* p, AecObjectId* toFind, AecObjectId* zone, std.NativeObjectIdVector* ids) => Find(Named(toFind), "Parents", ids);
-    internal static int AecDbZone_findAllParentsOfZone(AecDbZone* p, AecObjectId* toFind, AecObjectId* zone, std.NativeObjectIdVector* ids) => Find(Named(toFind), "Parents", ids);
+    internal static int AecDbZone_findAllParentsOfSpace(AecDbZone* p, AecObjectId* toFind, AecObjectId* zone, std.NativeObjectIdVector* ids) => Find(AecObjectId.Named(toFind), "Parents", ids);
+    internal static int AecDbZone_findAllParentsOfZone(AecDbZone* p, AecObjectId* toFind, AecObjectId* zone, std.NativeObjectIdVector* ids) => Find(AecObjectId.Named(toFind), "Parents", ids);
     internal static int AecDbZone_findRootParents(AecDbZone* p, std.NativeObjectIdVector* ids) => Find(p, "RootParents", ids);
     internal static int AecDbZone_findAllChildZones(AecDbZone* p, std.NativeObjectIdVector* ids, NativeObjectIdCollection* xrefPath, bool duplicates) => Find(p, "ChildZones", ids, duplicates);
     internal static int AecDbZone_findAllChildSpaces(AecDbZone* p, std.NativeObjectIdVector* ids, NativeObjectIdCollection* xrefPath, bool duplicates) => Find(p, "ChildSpaces", ids, duplicates);
-    internal static int AecDbZone_findAllZonesExclusiveAttachDefectsInTree(AecDbZone* p, AecObjectId* zone, std.NativeObjectIdVector* ids) => Find(Named(zone), "ExclusiveAttachDefects", ids);
+    internal static int AecDbZone_findAllZonesExclusiveAttachDefectsInTree(AecDbZone* p, AecObjectId* zone, std.NativeObjectIdVector* ids) => Find(AecObjectId.Named(zone), "ExclusiveAttachDefects", ids);
     internal static int AecDbZone_ownerZones(AecDbZone* p, std.NativeObjectIdVector* ids) => Find(p, "OwnerZones", ids);
     internal static int AecDbZone_addZoneResult(AecDbZone* p, AecObjectId* id, AecZoneAttachResult* result) => Attach(p, "AddZoneResult", id, result);
     internal static int AecDbZone_addSpaceResult(AecDbZone* p, AecObjectId* id, AecZoneAttachResult* result) => Attach(p, "AddSpaceResult", id, result);
@@ -79,7 +79,7 @@ internal static unsafe partial class AecArchMgd
     internal static int AecZoneDefNode_removeOwnershipMode(AecZoneDefNode* p, char mode) => AecZoneDefNode_setOwnershipMode(p, (char)(AecZoneDefNode_ownershipMode(p) & ~mode));
     internal static ATL.AtlString* AecZoneDefNode_getNodeName(AecZoneDefNode* p) => (ATL.AtlString*)NativeHeap.Child(p, "NodeName", "ATL.AtlString");
     internal static ATL.AtlString* AecZoneDefNode_getNodeDescription(AecZoneDefNode* p) => (ATL.AtlString*)NativeHeap.Child(p, "NodeDescription", "ATL.AtlString");
-    internal static int AecZoneDefNode_addAlgorithm(AecZoneDefNode* p, AcRxClass* description) => NativeHeap.Add(p, "Algorithms", description);
+    internal static int AecZoneDefNode_addAlgorithm(AecZoneDefNode* p, AcRxClass* description) => description == null ? (int)ErrorStatus.NullObjectPointer : NativeHeap.Add(p, "Algorithms", description);
     internal static int AecZoneDefNode_removeAlgorithm(AecZoneDefNode* p, AcRxClass* description) { IntPtr d = (IntPtr)description; return NativeHeap.Change<IntPtr>(p, "Algorithms", algorithms => algorithms.RemoveAll(a => a == d)); }
     internal static void AecZoneDefNode_removeAllAlgorithms(AecZoneDefNode* p) => NativeHeap.List<IntPtr>(p, "Algorithms").Clear();
 
@@ -102,8 +102,6 @@ internal static unsafe partial class AecArchMgd
         return collection;
     }
 
-    static void* Named(AecObjectId* id) => id == null ? null : (void*)NativeHeap.Get<Autodesk.AutoCAD.DatabaseServices.ObjectId>(id, "Id").NativeObject;
-
     static IEnumerable<IntPtr> Found(void* p, string key, bool duplicates) =>
         duplicates ? NativeHeap.List<IntPtr>(p, key) : NativeHeap.List<IntPtr>(p, key).GroupBy(id => NativeHeap.Get<Autodesk.AutoCAD.DatabaseServices.ObjectId>((void*)id, "Id")).Select(ids => ids.First());
 
@@ -117,7 +115,7 @@ internal static unsafe partial class AecArchMgd
 
     static int Attach(AecDbZone* p, string key, AecObjectId* id, AecZoneAttachResult* result)
     {
-        if (Named(id) == null)
+        if (AecObjectId.Named(id) == null)
             return (int)ErrorStatus.NullObjectId;
         NativeHeap.List<int>(result, "Results").AddRange(NativeHeap.List<int>(p, key));
         return 0;

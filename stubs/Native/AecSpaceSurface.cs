@@ -59,7 +59,7 @@ internal unsafe partial class Module1
     internal static int foa(AecSpaceSurfaceData* p) => NativeHeap.Set<object>(p, "PropertySet", null);
     internal static int fnw(AecSpaceSurfaceData* p) => NativeHeap.List<IntPtr>(p, "Components").Count;
     internal static AecSpaceSurfaceComponent* fnu(AecSpaceSurfaceData* p, int index) => (AecSpaceSurfaceComponent*)NativeHeap.List<IntPtr>(p, "Components")[index];
-    internal static int fnv(AecSpaceSurfaceData* p, int index, AecSpaceSurfaceComponent* component, bool notify) => NativeHeap.Change<IntPtr>(p, "Components", list => list.Insert(index, (IntPtr)component));
+    internal static int fnv(AecSpaceSurfaceData* p, int index, AecSpaceSurfaceComponent* component, bool notify) => component == null ? (int)Autodesk.AutoCAD.Runtime.ErrorStatus.NullObjectPointer : NativeHeap.Change<IntPtr>(p, "Components", list => list.Insert(index, (IntPtr)component));
     internal static int fns(AecSpaceSurfaceData* p, int index) => NativeHeap.Change<IntPtr>(p, "Components", list => list.RemoveAt(index));
     internal static int fnt(AecSpaceSurfaceData* p) => NativeHeap.Change<IntPtr>(p, "Components", list => list.Clear());
 
@@ -68,7 +68,7 @@ internal unsafe partial class Module1
 
     internal static int fok(AecFreeformSpaceSurface* p) => NativeHeap.List<IntPtr>(p, "Components").Count;
     internal static AecFreeformSpaceSurfaceComponent* foj(AecFreeformSpaceSurface* p, int index) => (AecFreeformSpaceSurfaceComponent*)NativeHeap.List<IntPtr>(p, "Components")[index];
-    internal static int foi(AecFreeformSpaceSurface* p, AecFreeformSpaceSurfaceComponent* component) => NativeHeap.Change<IntPtr>(p, "Components", list => list.Add((IntPtr)component));
+    internal static int foi(AecFreeformSpaceSurface* p, AecFreeformSpaceSurfaceComponent* component) => component == null ? (int)Autodesk.AutoCAD.Runtime.ErrorStatus.NullObjectPointer : NativeHeap.Change<IntPtr>(p, "Components", list => list.Add((IntPtr)component));
     internal static int foh(AecFreeformSpaceSurface* p, int index) => NativeHeap.Change<IntPtr>(p, "Components", list => list.RemoveAt(index));
     internal static int fog(AecFreeformSpaceSurface* p) => NativeHeap.Change<IntPtr>(p, "Components", list => list.Clear());
 

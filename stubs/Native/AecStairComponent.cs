@@ -41,7 +41,7 @@ internal unsafe struct AecStairCustomTreadDef
 {
     internal AecGeProfile* GetProfile() { fixed (AecStairCustomTreadDef* self = &this) return (AecGeProfile*)NativeHeap.Get<IntPtr>(self, "Profile"); }
     internal int SetProfile(AecGeProfile* value) { fixed (AecStairCustomTreadDef* self = &this) return NativeHeap.Set(self, "Profile", (IntPtr)value); }
-    internal int SetProfileECS(AecGeProfile* value) { fixed (AecStairCustomTreadDef* self = &this) return NativeHeap.Set(self, "ProfileEcs", (IntPtr)value); }
+    internal int SetProfileECS(AecGeProfile* value) { fixed (AecStairCustomTreadDef* self = &this) return NativeHeap.Set(self, "Profile", (IntPtr)value); }
     internal bool GetIsLanding() { fixed (AecStairCustomTreadDef* self = &this) return NativeHeap.Get<bool>(self, "IsLanding"); }
     internal int SetIsLanding(bool value) { fixed (AecStairCustomTreadDef* self = &this) return NativeHeap.Set(self, "IsLanding", value); }
     internal double GetDistanceAlongPath() { fixed (AecStairCustomTreadDef* self = &this) return NativeHeap.Get<double>(self, "DistanceAlongPath"); }

@@ -16,4 +16,9 @@ internal struct AcGeCurve2d { }
 internal struct AcDbDatabase { }
 internal struct AcDbObject { }
 internal struct AcRxClass { }
-internal struct AecObjectId { }
+
+internal unsafe struct AecObjectId
+{
+    /// <summary>The native object that an id names; null for a null id.</summary>
+    internal static void* Named(AecObjectId* id) => id == null ? null : (void*)NativeHeap.Get<Autodesk.AutoCAD.DatabaseServices.ObjectId>(id, "Id").NativeObject;
+}

@@ -20,7 +20,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         internal static double NativeGetSurfaceHeightDefault(AecDbSpace* p) => NativeHeap.Get<double>(p, "SurfaceHeightDefault");
         internal static int NativeSetSurfaceHeightDefault(AecDbSpace* p, double value) => NativeHeap.Set(p, "SurfaceHeightDefault", value);
         internal static int NativeSetDefect(AecDbSpace* p, AecDbSpace.DefectType defect, bool add) => NativeHeap.Change<int>(p, "Defects", defects => { defects.Remove((int)defect); if (add) defects.Add((int)defect); });
-        internal static bool NativeIsBoundingObject(AecDbSpace* p, AecObjectId* id) => NativeHeap.List<IntPtr>(p, "BoundingObjects").Contains((IntPtr)id);
+        internal static bool NativeIsBoundingObject(AecDbSpace* p, AecObjectId* id) => NativeHeap.List<IntPtr>(p, "BoundingObjects").ConvertAll(bounding => (IntPtr)AecObjectId.Named((AecObjectId*)bounding)).Contains((IntPtr)AecObjectId.Named(id));
 
         internal static int NativeGetInterferencesCount(AecDbSpace* p) => NativeHeap.List<IntPtr>(p, "Interferences").Count;
         internal static AecInterferenceEntityData* NativeGetInterference(AecDbSpace* p, int index) => (AecInterferenceEntityData*)NativeHeap.List<IntPtr>(p, "Interferences")[index];

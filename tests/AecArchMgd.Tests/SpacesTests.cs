@@ -31,8 +31,8 @@ public unsafe class SpacesTests
         var space = Make<Space>("AecDbSpace", out IntPtr native);
         NativeHeap.Set((void*)native, "Area", 12.5);
         NativeHeap.Set((void*)native, "Perimeter", 14.0);
-        var wall = Make<AecObjectId>("AecObjectId", out IntPtr wallId);
-        NativeHeap.List<IntPtr>((void*)native, "BoundingObjects").Add(wallId);
+        var wall = new ObjectId(NativeHeap.New("AecDbWall"));
+        NativeHeap.List<IntPtr>((void*)native, "BoundingObjects").Add(new AecObjectId(wall).UnmanagedObject);
         var body = new Body();
 
         space.CalculationPlane1Height = 0.9;
@@ -50,7 +50,7 @@ public unsafe class SpacesTests
         Assert.Equal(body.UnmanagedObject, space.GetBody((SpaceProfileType)1).UnmanagedObject);
         Assert.Null(space.GetBody((SpaceProfileType)0));
         Assert.Equal(new[] { 3 }, NativeHeap.List<int>((void*)native, "Defects"));
-        Assert.True(space.IsBoundingObject(wall));
+        Assert.True(space.IsBoundingObject(new AecObjectId(wall)));
         Assert.False(space.IsBoundingObject(Make<AecObjectId>("AecObjectId", out _)));
     }
 

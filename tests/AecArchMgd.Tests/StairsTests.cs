@@ -266,6 +266,17 @@ public unsafe class StairsTests
     }
 
     [Fact]
+    public void CustomTreadDefinitionReadsBackTheProfileGivenInItsCoordinates()
+    {
+        var definition = Make<StairCustomTreadDefinition>("AecStairCustomTreadDef");
+        var profile = new Profile();
+
+        definition.ProfileEcs = profile;
+
+        Assert.Equal(profile.UnmanagedObject, definition.Profile.UnmanagedObject);
+    }
+
+    [Fact]
     public void StairCalculatorKeepsHeightsRulesThicknessesAndClearances()
     {
         var data = Make<StairCalculatorData>("AecStairCalculatorData");
