@@ -196,4 +196,13 @@ public unsafe class WallTests
         Assert.Throws<Autodesk.AutoCAD.Runtime.Exception>(() => straight.WallInterferences.Add(Make<WallInterference>("AecWallInterference")));
         Assert.Equal(0, straight.WallInterferencesCount);
     }
+
+    [Fact]
+    public void ComponentOverrideAddAnswersTheIndexOfTheNewOverride()
+    {
+        var overrides = MakeWall(arc: false).WallComponentOverrides;
+
+        Assert.Equal(0, overrides.Add(Make<WallComponentOverride>("AecWallCompOverride")));
+        Assert.Equal(1, overrides.Add(Make<WallComponentOverride>("AecWallCompOverride")));
+    }
 }

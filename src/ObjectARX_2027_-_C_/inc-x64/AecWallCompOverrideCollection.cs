@@ -47,7 +47,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       Interop.Check((int) global::Module1.gsr(impObj1, impObj2));
       Interop.SetAutoDelete((DisposableWrapper) item, false);
       GC.KeepAlive((object) this);
-      return 0;
+      return this.Count - 1;
     }
 
     int IList.Add(object value) => this.Add((WallComponentOverride) value);
