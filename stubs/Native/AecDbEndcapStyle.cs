@@ -26,7 +26,13 @@ internal static unsafe partial class AccessBridge
     }
     internal static int AecDbEndcapStyle_endcapCount(AecDbEndcapStyle* p) => Endcaps(p).Count;
     internal static AecGePolyline2d* AecDbEndcapStyle_Endcap(AecDbEndcapStyle* p, int index) => (AecGePolyline2d*)Endcaps(p)[index];
-    internal static void AecDbEndcapStyle_removeEndcap(AecDbEndcapStyle* p, int index) { Endcaps(p).RemoveAt(index); ComponentIndices(p).RemoveAt(index); }
+    internal static int AecDbEndcapStyle_removeEndcap(AecDbEndcapStyle* p, int index)
+    {
+        int status = NativeHeap.RemoveAt(p, "Endcaps", index);
+        if (status == 0)
+            ComponentIndices(p).RemoveAt(index);
+        return status;
+    }
     internal static double AecDbEndcapStyle_getReturnOffset(AecDbEndcapStyle* p) => NativeHeap.Get<double>(p, "ReturnOffset");
     internal static int AecDbEndcapStyle_putReturnOffset(AecDbEndcapStyle* p, double value) => NativeHeap.Set(p, "ReturnOffset", value);
     internal static int AecDbEndcapStyle_getComponentIndex(AecDbEndcapStyle* p, int index) => ComponentIndices(p)[index];

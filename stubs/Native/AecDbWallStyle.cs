@@ -35,10 +35,10 @@ internal unsafe partial class Module1
 
     internal static int gyb(AecDbWallStyle* p, AecWallStyleComp* component) => NativeHeap.Add(p, "Components", component);
     internal static int gyc(AecDbWallStyle* p, int index, AecWallStyleComp* component) => NativeHeap.Insert(p, "Components", index, component);
-    internal static void gyd(AecDbWallStyle* p, int index) => Components(p).RemoveAt(index);
+    internal static int gyd(AecDbWallStyle* p, int index) => NativeHeap.RemoveAt(p, "Components", index);
     internal static int gyf(AecDbWallStyle* p) => Components(p).Count;
     internal static AecWallStyleComp* gye(AecDbWallStyle* p, int index) => (AecWallStyleComp*)Components(p)[index];
-    internal static void gya(AecDbWallStyle* p, int indexFirst, int indexSecond) { List<IntPtr> c = Components(p); IntPtr first = c[indexFirst]; c[indexFirst] = c[indexSecond]; c[indexSecond] = first; }
+    internal static int gya(AecDbWallStyle* p, int indexFirst, int indexSecond) => NativeHeap.Change<IntPtr>(p, "Components", c => { IntPtr first = c[indexFirst]; c[indexFirst] = c[indexSecond]; c[indexSecond] = first; });
     internal static int gxy(AecDbWallStyle* p, int index, AecWallStyleComp.ComponentType type) => gxf(gye(p, index), type);
     internal static int gxx(AecDbWallStyle* p, ushort componentId, AecWallStyleComp.ComponentType type) { foreach (IntPtr c in Components(p)) if (gxg((AecWallStyleComp*)c) == componentId) return gxf((AecWallStyleComp*)c, type); return (int)Autodesk.AutoCAD.Runtime.ErrorStatus.NullObjectId; }
 

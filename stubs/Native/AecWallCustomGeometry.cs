@@ -61,7 +61,7 @@ internal static unsafe partial class NativeMethods
         int index = ProfileComponentIndices(p).IndexOf(componentIndex);
         if (index == -1)
             return WallPlanSectionAddProfile(p, profile, componentIndex);
-        Profiles(p)[index] = (IntPtr)profile;
-        return 0;
+        IntPtr replacement = (IntPtr)profile;
+        return NativeHeap.Change<IntPtr>(p, "Profiles", profiles => profiles[index] = replacement);
     }
 }

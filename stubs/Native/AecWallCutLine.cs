@@ -23,7 +23,7 @@ internal static unsafe partial class AcArchDotNetWrapper
         internal static bool AecWallCutLine_validAnchorPositionAt(AecWallCutLine* p, int index) => index >= 0 && index < AecWallCutLine_getNumAnchors(p);
         internal static bool AecWallCutLine_intersectWith(AecWallCutLine* p, AecWallCutLine* other) => NativeHeap.List<IntPtr>(p, "IntersectingCutLines").Contains((IntPtr)other);
         internal static bool AecWallCutLine_isSelfIntersecting(AecWallCutLine* p) => NativeHeap.Get<bool>(p, "IsSelfIntersecting");
-        internal static void AecWallCutLine_reverseAnchors(AecWallCutLine* p) => NativeHeap.List<IntPtr>(p, "Anchors").Reverse();
+        internal static int AecWallCutLine_reverseAnchors(AecWallCutLine* p) => NativeHeap.Change<IntPtr>(p, "Anchors", anchors => anchors.Reverse());
         internal static bool AecWallCutLine_isStandardCutLine(AecWallCutLine* p) => NativeHeap.Get<bool>(p, "IsStandardCutLine");
         internal static void AecWallCutLine_setWallParameters(AecWallCutLine* p, double baseHeight, double length) { NativeHeap.Set(p, "BaseHeight", baseHeight); NativeHeap.Set(p, "Length", length); }
     }
@@ -35,5 +35,5 @@ internal unsafe partial class Module1
     internal static int gpu(AecWallCutLine* p, int index, AecWallCutLineAnchor* anchor) => NativeHeap.Insert(p, "Anchors", index, anchor);
     internal static int gph(AecWallCutLine* p) => NativeHeap.List<IntPtr>(p, "Anchors").Count;
     internal static AecWallCutLineAnchor* gpw(AecWallCutLine* p, int index) => (AecWallCutLineAnchor*)NativeHeap.List<IntPtr>(p, "Anchors")[index];
-    internal static void gpt(AecWallCutLine* p, int index) => NativeHeap.List<IntPtr>(p, "Anchors").RemoveAt(index);
+    internal static int gpt(AecWallCutLine* p, int index) => NativeHeap.RemoveAt(p, "Anchors", index);
 }

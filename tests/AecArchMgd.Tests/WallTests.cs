@@ -198,6 +198,26 @@ public unsafe class WallTests
     }
 
     [Fact]
+    public void RefusedRemovalsLeaveTheListsAsTheyWere()
+    {
+        var wall = MakeWall(arc: false);
+        wall.WallModifiers.Add(Make<WallModifier>("AecWallModifier"));
+        wall.WallComponentOverrides.Add(Make<WallComponentOverride>("AecWallCompOverride"));
+        var style = Make<WallStyle>("AecDbWallStyle");
+        var component = Make<WallStyleComponent>("AecWallStyleComp");
+        style.Components.Add(component);
+        NativeHeap.Refuse(wall.UnmanagedObject, 5);
+        NativeHeap.Refuse(style.UnmanagedObject, 7);
+
+        wall.WallModifiers.RemoveAt(0);
+        wall.WallComponentOverrides.Clear();
+        Assert.Equal((ErrorStatus)7, Assert.Throws<Autodesk.AutoCAD.Runtime.Exception>(() => style.Components[0] = Make<WallStyleComponent>("AecWallStyleComp")).ErrorStatus);
+        Assert.Single(wall.WallModifiers);
+        Assert.Single(wall.WallComponentOverrides);
+        Assert.Equal(component.UnmanagedObject, style.Components[0].UnmanagedObject);
+    }
+
+    [Fact]
     public void ComponentOverrideAddAnswersTheIndexOfTheNewOverride()
     {
         var overrides = MakeWall(arc: false).WallComponentOverrides;
