@@ -96,7 +96,7 @@ internal unsafe partial class Module1
     internal static AecDbRailing.PlacementType hjz(AecDbRailing* p) => NativeHeap.Get<AecDbRailing.PlacementType>(p, "GuardrailPlacement");
     internal static int hjy(AecDbRailing* p, AecDbRailing.PlacementType value) => NativeHeap.Set(p, "GuardrailPlacement", value);
 
-    internal static void hjx(AecDbRailing* p, double lengthFromStart, int flags, bool relativeToMaxPath) => AecDbRailing.ExplicitPosts(p).Add(AecDbRailing.NewExplicitPost(p, lengthFromStart, flags, relativeToMaxPath));
+    internal static void hjx(AecDbRailing* p, double lengthFromStart, int flags, bool relativeToMaxPath) => NativeHeap.Add(p, "ExplicitPosts", AecDbRailing.NewExplicitPost(p, lengthFromStart, flags, relativeToMaxPath).ToPointer());
     internal static int hjt(AecDbRailing* p) => AecDbRailing.ExplicitPosts(p).Count;
     internal static bool hjs(AecDbRailing* p, int index, double length) => index >= 0 && index < hjt(p) && NativeHeap.Change<IntPtr>(p, "ExplicitPosts", posts => NativeHeap.Set(posts[index].ToPointer(), "LengthFromStart", length)) == 0;
     internal static int hjr(AecDbRailing* p, int index) => AecDbRailing.RemoveExplicitPost(p, index);

@@ -39,7 +39,7 @@ internal static unsafe partial class AecArchMgd
     internal static int AecDbZone_spaceCount(AecDbZone* p, bool duplicates) => Found(p, "ChildSpaces", duplicates).Count();
     internal static int AecDbZone_zoneCount(AecDbZone* p, bool duplicates) => Found(p, "ChildZones", duplicates).Count();
     internal static int AecDbZone_setBoundaryOffset(AecDbZone* p, double value) => NativeHeap.Set(p, "BoundaryOffset", value);
-    internal static void AecDbZone_removeAllAlgorithms(AecDbZone* p) => NativeHeap.List<IntPtr>(p, "Algorithms").Clear();
+    internal static void AecDbZone_removeAllAlgorithms(AecDbZone* p) => NativeHeap.Clear(p, "Algorithms");
     internal static bool AecDbZone_isExclusiveSpaceStyle(AecDbZone* p) => NativeHeap.Get<bool>((void*)NativeHeap.Child(p, "Style", "AecDbZoneStyle"), "ExclusiveSpace");
     internal static bool AecDbZone_isExclusiveZoneStyle(AecDbZone* p) => NativeHeap.Get<bool>((void*)NativeHeap.Child(p, "Style", "AecDbZoneStyle"), "ExclusiveZone");
     internal static bool AecDbZone_canContainSpaces(AecDbZone* p) => NativeHeap.Get<bool>(p, "CanContainSpaces");
@@ -81,7 +81,7 @@ internal static unsafe partial class AecArchMgd
     internal static ATL.AtlString* AecZoneDefNode_getNodeDescription(AecZoneDefNode* p) => (ATL.AtlString*)NativeHeap.Child(p, "NodeDescription", "ATL.AtlString");
     internal static int AecZoneDefNode_addAlgorithm(AecZoneDefNode* p, AcRxClass* description) => description == null ? (int)ErrorStatus.NullObjectPointer : NativeHeap.Add(p, "Algorithms", description);
     internal static int AecZoneDefNode_removeAlgorithm(AecZoneDefNode* p, AcRxClass* description) { IntPtr d = (IntPtr)description; return NativeHeap.Change<IntPtr>(p, "Algorithms", algorithms => algorithms.RemoveAll(a => a == d)); }
-    internal static void AecZoneDefNode_removeAllAlgorithms(AecZoneDefNode* p) => NativeHeap.List<IntPtr>(p, "Algorithms").Clear();
+    internal static void AecZoneDefNode_removeAllAlgorithms(AecZoneDefNode* p) => NativeHeap.Clear(p, "Algorithms");
 
     internal static AecZoneAttachResult* AecZoneAttachResult_new() => (AecZoneAttachResult*)NativeHeap.New("AecZoneAttachResult");
     internal static bool AecZoneAttachResult_contains(AecZoneAttachResult* p, AecZoneAttachResult.AddResult result) => NativeHeap.List<int>(p, "Results").Contains((int)result);

@@ -18,5 +18,5 @@ internal unsafe partial class Module1
 
 internal static unsafe partial class NativeMethods
 {
-    internal static void WallSystemGraphCleanupDirtyJoints(AecWallSystemGraph* p, bool doRegen, bool recordDirtiedJoints) => NativeHeap.List<IntPtr>(p, "DirtyJoints").Clear();
+    internal static void WallSystemGraphCleanupDirtyJoints(AecWallSystemGraph* p, bool doRegen, bool recordDirtiedJoints) => NativeHeap.Clear(p, "DirtyJoints");
 }
