@@ -168,6 +168,7 @@ public unsafe class OpeningsTests
         Assert.Throws<ArgumentNullException>(() => blocks.CopyTo(null, 0));
         Assert.Throws<ArgumentOutOfRangeException>(() => muntins.CopyTo(new MuntinsBlock[1], 1));
         Assert.Throws<InvalidOperationException>(() => ((IList)blocks).Insert(0, null));
+        Assert.Throws<InvalidOperationException>(() => ((IList)muntins)[0] = null);
 
         NativeHeap.Refuse(native, 7);
         var refused = Assert.Throws<Autodesk.AutoCAD.Runtime.Exception>(() => muntins.Add(Make<MuntinsBlock>("AecMuntinsBlock")));

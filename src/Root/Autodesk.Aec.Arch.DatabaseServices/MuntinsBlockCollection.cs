@@ -70,7 +70,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set
 			{
-				((IList)this)[index] = (MuntinsBlock)value;
+				throw new System.InvalidOperationException();
 			}
 		}
 
