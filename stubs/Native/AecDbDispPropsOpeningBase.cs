@@ -81,8 +81,10 @@ internal static unsafe partial class NativeMethods
     internal static int SetReverseChevrons(AecDbDispPropsDoor* p, bool value) => NativeHeap.Set(p, "ReverseChevrons", value);
     internal static double GetOpeningPercentOverride(AecDbDispPropsDoor* p) => NativeHeap.Get<double>(p, "OpeningPercentOverride");
     internal static int SetOpeningPercentOverride(AecDbDispPropsDoor* p, double value) => NativeHeap.Set(p, "OpeningPercentOverride", value);
-    // The display components above and below the cut plane are made on their first read.
-    internal static void ApplyAboveAndBelowCutPlaneDisplayComponents(AecDbDispPropsDoor* p) { }
+    // The display components above and below the cut plane are made on their first read; which
+    // of them apply is the product's own rule: the stand-in records what was asked.
+    internal static void ApplyAboveAndBelowCutPlaneDisplayComponents(AecDbDispPropsDoor* p) => NativeHeap.Set(p, "AboveAndBelowCutPlaneDisplayComponents", true);
+    internal static void DeleteAboveAndBelowCutPlaneDisplayComponentsNotApplicable(AecDbDispPropsDoor* p) => NativeHeap.Set(p, "AboveAndBelowCutPlaneDisplayComponents", false);
     internal static bool GetOwnedByModelDisplayRepresentation(AecDbDispPropsDoor* p) => NativeHeap.Get<bool>(p, "OwnedByModelDisplayRepresentation");
     internal static int SetOwnedByModelDisplayRepresentation(AecDbDispPropsDoor* p, bool value) => NativeHeap.Set(p, "OwnedByModelDisplayRepresentation", value);
     internal static double GetArrowHead(AecDbDispPropsDoor* p) => NativeHeap.Get<double>(p, "ArrowHead");

@@ -118,9 +118,9 @@ internal static unsafe partial class NativeMethods
     internal static bool DispPropsWindowGetOwnedByModelDisplayRep(AecDbDispPropsWindow* p) => NativeHeap.Get<bool>(p, "OwnedByModelDisplayRepresentation");
     internal static int DispPropsWindowSetOwnedByModelDisplayRep(AecDbDispPropsWindow* p, bool value) => NativeHeap.Set(p, "OwnedByModelDisplayRepresentation", value);
     // The display components above and below the cut plane are made on their first read; which
-    // of them apply is the product's own rule.
-    internal static void DispPropsWindowAddAboveAndBelowCutPlaneComponents(AecDbDispPropsWindow* p) { }
-    internal static void DispPropsWindowDeleteAboveAndBelowCutPlaneComponentsNotApplicable(AecDbDispPropsWindow* p) { }
+    // of them apply is the product's own rule: the stand-in records what was asked.
+    internal static void DispPropsWindowAddAboveAndBelowCutPlaneComponents(AecDbDispPropsWindow* p) => NativeHeap.Set(p, "AboveAndBelowCutPlaneDisplayComponents", true);
+    internal static void DispPropsWindowDeleteAboveAndBelowCutPlaneComponentsNotApplicable(AecDbDispPropsWindow* p) => NativeHeap.Set(p, "AboveAndBelowCutPlaneDisplayComponents", false);
 
     internal static void* DispPropsWindowNominalGetWindowProperties(AecDbDispPropsWindowNominal* p) => NativeHeap.Child(p, "WindowProperties", "AecDisplayComponentEntity").ToPointer();
     internal static void* DispPropsWindowNominalGetFrameProperties(AecDbDispPropsWindowNominal* p) => NativeHeap.Child(p, "FrameProperties", "AecDisplayComponentEntity").ToPointer();

@@ -587,7 +587,7 @@ public class DisplayPropertiesDoor : DisplayPropertiesOpeningBase {
   }
 
   public unsafe void DeleteAboveAndBelowCutPlaneDisplayComponentsNotApplicable() {
-    NativeMethods.ApplyAboveAndBelowCutPlaneDisplayComponents(GetImpObj());
+    NativeMethods.DeleteAboveAndBelowCutPlaneDisplayComponentsNotApplicable(GetImpObj());
     GC.KeepAlive(this);
   }
 
