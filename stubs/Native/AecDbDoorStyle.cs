@@ -34,9 +34,9 @@ internal unsafe struct AecDbDoorStyle
         internal static int AecDbDoorStyleSetDoorShape(AecDbDoorStyle* p, AecOpenShape.ShapeType value) => NativeHeap.Set(p, "DoorShape", value);
         internal static int AecDbDoorStyleGetNumberOfLeaves(AecDbDoorStyle* p) => NativeHeap.Get<int>(p, "NumberOfLeaves");
         // Which door types have a leaf and work with which shapes is the product's own table, not
-        // rebuilt: the stand-in knows of no such pairing.
-        internal static bool AecDbDoorStyleGetWorksWith(AecArch.DoorType doorType, AecOpenShape.ShapeType shapeType) => false;
-        internal static bool AecDbDoorStyleGetHasLeaf(AecArch.DoorType doorType) => false;
+        // rebuilt: it is what the host put on the class record.
+        internal static bool AecDbDoorStyleGetWorksWith(AecArch.DoorType doorType, AecOpenShape.ShapeType shapeType) => ClassRecord.Answer("AecDbDoorStyle", $"WorksWith({doorType}, {shapeType})");
+        internal static bool AecDbDoorStyleGetHasLeaf(AecArch.DoorType doorType) => ClassRecord.Answer("AecDbDoorStyle", $"HasLeaf({doorType})");
     }
 }
 

@@ -56,10 +56,10 @@ internal unsafe partial class Module1
     internal static AecOpenShape.ShapeType hey(AecDbWindowStyle* p) => NativeHeap.Get<AecOpenShape.ShapeType>(p, "WindowShape");
     internal static int hfl(AecDbWindowStyle* p, AecOpenShape.ShapeType value) => NativeHeap.Set(p, "WindowShape", value);
     // Which window types have a leaf or an uneven sash and work with which shapes is the
-    // product's own table, not rebuilt: the stand-in knows of no such pairing.
-    internal static bool hfh(AecArch.WindowType windowType, AecOpenShape.ShapeType shapeType) => false;
-    internal static bool hfg(AecArch.WindowType windowType) => false;
-    internal static bool hff(AecArch.WindowType windowType) => false;
+    // product's own table, not rebuilt: it is what the host put on the class record.
+    internal static bool hfh(AecArch.WindowType windowType, AecOpenShape.ShapeType shapeType) => ClassRecord.Answer("AecDbWindowStyle", $"WorksWith({windowType}, {shapeType})");
+    internal static bool hfg(AecArch.WindowType windowType) => ClassRecord.Answer("AecDbWindowStyle", $"HasLeaf({windowType})");
+    internal static bool hff(AecArch.WindowType windowType) => ClassRecord.Answer("AecDbWindowStyle", $"HasUnevenSash({windowType})");
 
     internal static AecWindowMuntinsBlock.WindowTopPaneLitesPattern hfd(AecWindowMuntinsBlock* p) => NativeHeap.Get<AecWindowMuntinsBlock.WindowTopPaneLitesPattern>(p, "WindowTopPaneLitesPattern");
     internal static int hfc(AecWindowMuntinsBlock* p, AecWindowMuntinsBlock.WindowTopPaneLitesPattern value) => NativeHeap.Set(p, "WindowTopPaneLitesPattern", value);

@@ -34,8 +34,8 @@ internal unsafe struct AecOpenShape
         return status;
     }
 
-    // Which shapes have a rise is the product's own table, not rebuilt: the stand-in knows of none.
-    internal static int shapeHasRise(ShapeType shape) => 0;
+    // Which shapes have a rise is the product's own table, not rebuilt: it is what the host put on the class record.
+    internal static int shapeHasRise(ShapeType shape) => ClassRecord.Answer("AecOpenShape", $"ShapeHasRise({shape})") ? 1 : 0;
 
     internal static int getFrameInsideProfile(AecOpenShape* p, AecGeProfile* profile, bool measureToOutsideFrame) => Frame(p, "FrameInsideProfile", profile);
     internal static int getFrameOutsideProfile(AecOpenShape* p, AecGeProfile* profile, bool measureToOutsideFrame) => Frame(p, "FrameOutsideProfile", profile);

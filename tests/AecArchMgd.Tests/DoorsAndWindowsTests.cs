@@ -31,6 +31,20 @@ public unsafe class DoorsAndWindowsTests
     }
 
     [Fact]
+    public void StyleAndShapeTablesAnswerWhatTheHostPutOnTheirClass()
+    {
+        NativeHeap.Set(RXObject.GetClass(typeof(DoorStyle)).UnmanagedObject.ToPointer(), "WorksWith(3, Custom)", true);
+        NativeHeap.Set(RXObject.GetClass(typeof(WindowStyle)).UnmanagedObject.ToPointer(), "HasUnevenSash(2)", true);
+        NativeHeap.Set(RXObject.GetClass(typeof(OpenShape)).UnmanagedObject.ToPointer(), "ShapeHasRise(Custom)", true);
+
+        Assert.True(DoorStyle.WorksWith((DoorType)3, OpenShapeType.Custom));
+        Assert.False(DoorStyle.WorksWith((DoorType)4, OpenShapeType.Custom) || DoorStyle.HasLeaf((DoorType)3));
+        Assert.True(WindowStyle.HasUnevenSash((WindowType)2));
+        Assert.False(WindowStyle.HasLeaf((WindowType)2) || WindowStyle.WorksWith((WindowType)2, OpenShapeType.Custom));
+        Assert.True(OpenShape.ShapeHasRise(OpenShapeType.Custom));
+    }
+
+    [Fact]
     public void DoorDisplayPropertiesKeepTheirSwingThresholdsAndComponents()
     {
         IntPtr nominalNative = NativeHeap.New("AecDbDispPropsDoorNominal");

@@ -1,0 +1,14 @@
+// Stand-in for the product's native class records (AcRxClass) as its native functions reach them.
+// What the product keeps for a whole native class is its own and is not rebuilt: its tables (which
+// door and window types have a leaf and work with which shapes, which shapes have a rise). The
+// stand-in reads each answer from the record of the native class, which the host reaches through
+// RXObject.GetClass, under the managed member's name and its arguments ("WorksWith(3, Custom)"):
+// false where the host put nothing.
+using Autodesk.AutoCAD.Runtime;
+
+internal static unsafe class ClassRecord
+{
+    static AcRxClass* Of(string nativeClass) => (AcRxClass*)RXClass.Named(nativeClass).UnmanagedObject;
+
+    internal static bool Answer(string nativeClass, string key) => NativeHeap.Get<bool>(Of(nativeClass), key);
+}
