@@ -18,15 +18,6 @@ internal unsafe struct AecDbDispPropsOpeningBase
 
 internal struct AecDbDispPropsDoor { }
 
-// The names of the display components are the product's own: the stand-in holds one native
-// string for each, empty until a value is put there.
-internal static unsafe class DisplayComponentNames
-{
-    static readonly IntPtr names = NativeHeap.New("AecDisplayComponentNames");
-
-    internal static AtlString* Get(string name) => (AtlString*)NativeHeap.Child((void*)names, name, "AtlString");
-}
-
 internal unsafe partial class Module1
 {
     internal static int eln(AecDbDispPropsOpeningBase* p, AecMuntinsBlock* block) => NativeHeap.Add(p, "MuntinsBlocks", block);
@@ -58,20 +49,20 @@ internal static unsafe partial class NativeMethods
     internal static void* GetStopPropertiesBelowCutPlane(AecDbDispPropsDoor* p) => NativeHeap.Child(p, "StopPropertiesBelowCutPlane", "AecDisplayComponentEntity").ToPointer();
     internal static void* GetSwingPropertiesBelowCutPlane(AecDbDispPropsDoor* p) => NativeHeap.Child(p, "SwingPropertiesBelowCutPlane", "AecDisplayComponentEntity").ToPointer();
 
-    internal static AtlString* GetPanelDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesDoor.PanelDisplayComponentName");
-    internal static AtlString* GetFrameDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesDoor.FrameDisplayComponentName");
-    internal static AtlString* GetStopDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesDoor.StopDisplayComponentName");
-    internal static AtlString* GetSwingDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesDoor.SwingDisplayComponentName");
-    internal static AtlString* GetGlassDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesDoor.GlassDisplayComponentName");
-    internal static AtlString* GetDirectionDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesDoor.DirectionDisplayComponentName");
-    internal static AtlString* GetPanelAboveCutPlaneDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesDoor.PanelAboveCutPlaneDisplayComponentName");
-    internal static AtlString* GetFrameAboveCutPlaneDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesDoor.FrameAboveCutPlaneDisplayComponentName");
-    internal static AtlString* GetStopAboveCutPlaneDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesDoor.StopAboveCutPlaneDisplayComponentName");
-    internal static AtlString* GetSwingAboveCutPlaneDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesDoor.SwingAboveCutPlaneDisplayComponentName");
-    internal static AtlString* GetPanelBelowCutPlaneDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesDoor.PanelBelowCutPlaneDisplayComponentName");
-    internal static AtlString* GetFrameBelowCutPlaneDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesDoor.FrameBelowCutPlaneDisplayComponentName");
-    internal static AtlString* GetStopBelowCutPlaneDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesDoor.StopBelowCutPlaneDisplayComponentName");
-    internal static AtlString* GetSwingBelowCutPlaneDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesDoor.SwingBelowCutPlaneDisplayComponentName");
+    internal static AtlString* GetPanelDisplayComponentName() => ClassRecord.Name("AecDbDispPropertiesDoor", "PanelDisplayComponentName");
+    internal static AtlString* GetFrameDisplayComponentName() => ClassRecord.Name("AecDbDispPropertiesDoor", "FrameDisplayComponentName");
+    internal static AtlString* GetStopDisplayComponentName() => ClassRecord.Name("AecDbDispPropertiesDoor", "StopDisplayComponentName");
+    internal static AtlString* GetSwingDisplayComponentName() => ClassRecord.Name("AecDbDispPropertiesDoor", "SwingDisplayComponentName");
+    internal static AtlString* GetGlassDisplayComponentName() => ClassRecord.Name("AecDbDispPropertiesDoor", "GlassDisplayComponentName");
+    internal static AtlString* GetDirectionDisplayComponentName() => ClassRecord.Name("AecDbDispPropertiesDoor", "DirectionDisplayComponentName");
+    internal static AtlString* GetPanelAboveCutPlaneDisplayComponentName() => ClassRecord.Name("AecDbDispPropertiesDoor", "PanelAboveCutPlaneDisplayComponentName");
+    internal static AtlString* GetFrameAboveCutPlaneDisplayComponentName() => ClassRecord.Name("AecDbDispPropertiesDoor", "FrameAboveCutPlaneDisplayComponentName");
+    internal static AtlString* GetStopAboveCutPlaneDisplayComponentName() => ClassRecord.Name("AecDbDispPropertiesDoor", "StopAboveCutPlaneDisplayComponentName");
+    internal static AtlString* GetSwingAboveCutPlaneDisplayComponentName() => ClassRecord.Name("AecDbDispPropertiesDoor", "SwingAboveCutPlaneDisplayComponentName");
+    internal static AtlString* GetPanelBelowCutPlaneDisplayComponentName() => ClassRecord.Name("AecDbDispPropertiesDoor", "PanelBelowCutPlaneDisplayComponentName");
+    internal static AtlString* GetFrameBelowCutPlaneDisplayComponentName() => ClassRecord.Name("AecDbDispPropertiesDoor", "FrameBelowCutPlaneDisplayComponentName");
+    internal static AtlString* GetStopBelowCutPlaneDisplayComponentName() => ClassRecord.Name("AecDbDispPropertiesDoor", "StopBelowCutPlaneDisplayComponentName");
+    internal static AtlString* GetSwingBelowCutPlaneDisplayComponentName() => ClassRecord.Name("AecDbDispPropertiesDoor", "SwingBelowCutPlaneDisplayComponentName");
 
     internal static bool GetDrawSwingAsLine(AecDbDispPropsDoor* p) => NativeHeap.Get<bool>(p, "DrawSwingAsLine");
     internal static int SetDrawSwingAsLine(AecDbDispPropsDoor* p, bool value) => NativeHeap.Set(p, "DrawSwingAsLine", value);

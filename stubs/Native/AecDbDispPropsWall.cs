@@ -10,6 +10,6 @@ internal unsafe struct AecDbDispPropsWall
     internal void* GetShrinkWrapBodyProperties() { fixed (AecDbDispPropsWall* self = &this) return NativeHeap.Child(self, "ShrinkWrapBodyProperties", "AecDisplayComponentEntity").ToPointer(); }
     internal int GetFixedComponentCount() { fixed (AecDbDispPropsWall* self = &this) return NativeHeap.Get<int>(self, "FixedComponentCount"); }
 
-    internal static AtlString* GetDefectWarningDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesWall.DefectWarningDisplayComponentName");
-    internal static AtlString* GetShrinkwrapBodyDisplayComponentName() => DisplayComponentNames.Get("DisplayPropertiesWall.ShrinkwrapBodyDisplayComponentName");
+    internal static AtlString* GetDefectWarningDisplayComponentName() => ClassRecord.Name("AecDbDispPropsWall", "DefectWarningDisplayComponentName");
+    internal static AtlString* GetShrinkwrapBodyDisplayComponentName() => ClassRecord.Name("AecDbDispPropsWall", "ShrinkwrapBodyDisplayComponentName");
 }

@@ -20,10 +20,10 @@ internal unsafe partial class Module1
     internal static AecDbDispCompPlanEnts* glv(AecDbDispPropsWallPlan* p) => (AecDbDispCompPlanEnts*)NativeHeap.Child(p, "AboveCutPlaneProperties", "AecDisplayComponentEntity");
     internal static AecDbDispCompPlanEnts* glu(AecDbDispPropsWallPlan* p) => (AecDbDispCompPlanEnts*)NativeHeap.Child(p, "ShrinkWrapProperties", "AecDisplayComponentEntity");
     internal static AecDbDispCompPlanHtch* glt(AecDbDispPropsWallPlan* p) => (AecDbDispCompPlanHtch*)NativeHeap.Child(p, "ShrinkWrapHatchProperties", "AecDisplayComponentHatch");
-    internal static AtlString* gls() => DisplayComponentNames.Get("DisplayPropertiesWallPlan.BelowCutPlaneDisplayComponentName");
-    internal static AtlString* glr() => DisplayComponentNames.Get("DisplayPropertiesWallPlan.AboveCutPlaneDisplayComponentName");
-    internal static AtlString* glq() => DisplayComponentNames.Get("DisplayPropertiesWallPlan.ShrinkwrapDisplayComponentName");
-    internal static AtlString* glp() => DisplayComponentNames.Get("DisplayPropertiesWallPlan.ShrinkwrapHatchDisplayComponentName");
+    internal static AtlString* gls() => ClassRecord.Name("AecDbDispPropsWallPlan", "BelowCutPlaneDisplayComponentName");
+    internal static AtlString* glr() => ClassRecord.Name("AecDbDispPropsWallPlan", "AboveCutPlaneDisplayComponentName");
+    internal static AtlString* glq() => ClassRecord.Name("AecDbDispPropsWallPlan", "ShrinkwrapDisplayComponentName");
+    internal static AtlString* glp() => ClassRecord.Name("AecDbDispPropsWallPlan", "ShrinkwrapHatchDisplayComponentName");
     internal static double gln(AecDbDispPropsWallPlan* p) => NativeHeap.Get<double>(p, "CutPlaneElevation");
     internal static int glm(AecDbDispPropsWallPlan* p, double value) => NativeHeap.Set(p, "CutPlaneElevation", value);
     internal static int glk(AecDbDispPropsWallPlan* p, bool value) => NativeHeap.Set(p, "DisplayInnerLinesAbove", value);
@@ -57,7 +57,7 @@ internal unsafe partial class Module1
     internal static AecDbDispCompSchmEnts* gme(AecDbDispPropsWallSchem* p) => (AecDbDispCompSchmEnts*)NativeHeap.Child(p, "BaselineProperties", "AecDisplayComponentEntity");
     internal static AecDbDispCompSchmEnts* gmd(AecDbDispPropsWallSchem* p) => (AecDbDispCompSchmEnts*)NativeHeap.Child(p, "MarkerProperties", "AecDisplayComponentEntity");
     internal static AecDbDispCompSchmEnts* gmc(AecDbDispPropsWallSchem* p) => (AecDbDispCompSchmEnts*)NativeHeap.Child(p, "CenterLineProperties", "AecDisplayComponentEntity");
-    internal static AtlString* gmb() => DisplayComponentNames.Get("DisplayPropertiesWallSchema.BaselineDisplayComponentName");
-    internal static AtlString* gma() => DisplayComponentNames.Get("DisplayPropertiesWallSchema.MarkerDisplayComponentName");
-    internal static AtlString* glz() => DisplayComponentNames.Get("DisplayPropertiesWallSchema.CenterLineDisplayComponentName");
+    internal static AtlString* gmb() => ClassRecord.Name("AecDbDispPropsWallSchem", "BaselineDisplayComponentName");
+    internal static AtlString* gma() => ClassRecord.Name("AecDbDispPropsWallSchem", "MarkerDisplayComponentName");
+    internal static AtlString* glz() => ClassRecord.Name("AecDbDispPropsWallSchem", "CenterLineDisplayComponentName");
 }

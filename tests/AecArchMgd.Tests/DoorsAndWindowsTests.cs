@@ -45,6 +45,19 @@ public unsafe class DoorsAndWindowsTests
     }
 
     [Fact]
+    public void DisplayComponentNamesAreTheOnesTheHostPutOnTheirClass()
+    {
+        void* door = RXObject.GetClass(typeof(DisplayPropertiesDoor)).UnmanagedObject.ToPointer();
+        NativeHeap.Set((void*)NativeHeap.Child(door, "PanelDisplayComponentName", "AtlString"), "Value", "Door Panel");
+        void* sill = RXObject.GetClass(typeof(DisplayPropertiesWindowSillPlan)).UnmanagedObject.ToPointer();
+        NativeHeap.Set((void*)NativeHeap.Child(sill, "SillPropertiesADisplayComponentName", "AtlString"), "Value", "Sill A");
+
+        Assert.Equal("Door Panel", DisplayPropertiesDoor.PanelDisplayComponentName);
+        Assert.Equal("Sill A", DisplayPropertiesWindowSillPlan.SillPropertiesADisplayComponentName);
+        Assert.Equal("", DisplayPropertiesDoor.FrameDisplayComponentName);
+    }
+
+    [Fact]
     public void DoorDisplayPropertiesKeepTheirSwingThresholdsAndComponents()
     {
         IntPtr nominalNative = NativeHeap.New("AecDbDispPropsDoorNominal");
