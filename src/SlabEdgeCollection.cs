@@ -101,8 +101,16 @@ namespace Autodesk.Aec.Arch.Geometry
         }
 
         [Category("Miscellaneous")]
-        public SlabEdge this[int index]
+        public unsafe SlabEdge this[int index]
         {
+            get {
+                    if (index >= 0 && index < Count)
+                    {
+                        {AecGeSlabEdge* returnValue = NativeMethods.SlabLoopGetEdgeAt(m_pSlabLoop.GetImpObj(), index);GC.KeepAlive(this);
+                        return returnValue == null ? null : (SlabEdge)RXObject.Create((IntPtr)returnValue, false);}
+                    }
+                    throw new ArgumentOutOfRangeException("index");
+                }
             set {
                     throw new InvalidOperationException();
                 }

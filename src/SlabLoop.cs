@@ -146,6 +146,7 @@ namespace Autodesk.Aec.Arch.Geometry
                     GC.KeepAlive(this);
                     return body;
                 }
+                body.Dispose();
                 return null;}
             }
         }

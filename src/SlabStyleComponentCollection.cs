@@ -161,13 +161,13 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                     if (index >= 0 && index < AecModuleCalls.SlabStyleComponentCount(m_pStyle.GetImpObj()))
                     {
                         {AecDbSlabStyle* impObj = m_pStyle.GetImpObj();
-
-                        AecModuleCalls.SlabStyleRemoveComponent(impObj, index);GC.KeepAlive(this);}
-                        {AecDbSlabStyle* impObj = m_pStyle.GetImpObj();
                         AecSlabStyleComp* impObj1 = value.GetImpObj();
 
                         Interop.Check(AecModuleCalls.SlabStyleInsertComponent(impObj, index, impObj1));
                         Interop.SetAutoDelete(value, false);GC.KeepAlive(this);}
+                        {AecDbSlabStyle* impObj = m_pStyle.GetImpObj();
+
+                        AecModuleCalls.SlabStyleRemoveComponent(impObj, index + 1);GC.KeepAlive(this);}
                     }
                     else
                     {

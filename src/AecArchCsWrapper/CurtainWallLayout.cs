@@ -55,7 +55,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set {
 				AecDbCurtainWallLayout * pCurlay = GetImpObj ();
-				AecWallCutLine* val = value.GetImpObj ();
+				AecWallCutLine* val = (value != null) ? value.GetImpObj () : null;
 				Interop.Check(AcArchDotNetWrapper.AecDbCurtainWallLayoutWrapper.AecDbCurtainWallLayout_setRoofLine (pCurlay, val));
 				Interop.SetAutoDelete (value, false);
 				GC.KeepAlive(this) ;
@@ -81,7 +81,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set {
 				AecDbCurtainWallLayout* pCurlay = GetImpObj ();
-				AecWallCutLine* val = value.GetImpObj ();
+				AecWallCutLine* val = (value != null) ? value.GetImpObj () : null;
 				Interop.Check(AcArchDotNetWrapper.AecDbCurtainWallLayoutWrapper.AecDbCurtainWallLayout_setFloorLine (pCurlay, val));
 				Interop.SetAutoDelete(value, false);                 
 				GC.KeepAlive(this);

@@ -49,20 +49,20 @@ internal static unsafe partial class NativeMethods
     internal static void* GetStopPropertiesBelowCutPlane(AecDbDispPropsDoor* p) => NativeHeap.Child(p, "StopPropertiesBelowCutPlane", "AecDisplayComponentEntity").ToPointer();
     internal static void* GetSwingPropertiesBelowCutPlane(AecDbDispPropsDoor* p) => NativeHeap.Child(p, "SwingPropertiesBelowCutPlane", "AecDisplayComponentEntity").ToPointer();
 
-    internal static AtlString* GetPanelDisplayComponentName() => ClassRecord.Name("AecDbDispPropertiesDoor", "PanelDisplayComponentName");
-    internal static AtlString* GetFrameDisplayComponentName() => ClassRecord.Name("AecDbDispPropertiesDoor", "FrameDisplayComponentName");
-    internal static AtlString* GetStopDisplayComponentName() => ClassRecord.Name("AecDbDispPropertiesDoor", "StopDisplayComponentName");
-    internal static AtlString* GetSwingDisplayComponentName() => ClassRecord.Name("AecDbDispPropertiesDoor", "SwingDisplayComponentName");
-    internal static AtlString* GetGlassDisplayComponentName() => ClassRecord.Name("AecDbDispPropertiesDoor", "GlassDisplayComponentName");
-    internal static AtlString* GetDirectionDisplayComponentName() => ClassRecord.Name("AecDbDispPropertiesDoor", "DirectionDisplayComponentName");
-    internal static AtlString* GetPanelAboveCutPlaneDisplayComponentName() => ClassRecord.Name("AecDbDispPropertiesDoor", "PanelAboveCutPlaneDisplayComponentName");
-    internal static AtlString* GetFrameAboveCutPlaneDisplayComponentName() => ClassRecord.Name("AecDbDispPropertiesDoor", "FrameAboveCutPlaneDisplayComponentName");
-    internal static AtlString* GetStopAboveCutPlaneDisplayComponentName() => ClassRecord.Name("AecDbDispPropertiesDoor", "StopAboveCutPlaneDisplayComponentName");
-    internal static AtlString* GetSwingAboveCutPlaneDisplayComponentName() => ClassRecord.Name("AecDbDispPropertiesDoor", "SwingAboveCutPlaneDisplayComponentName");
-    internal static AtlString* GetPanelBelowCutPlaneDisplayComponentName() => ClassRecord.Name("AecDbDispPropertiesDoor", "PanelBelowCutPlaneDisplayComponentName");
-    internal static AtlString* GetFrameBelowCutPlaneDisplayComponentName() => ClassRecord.Name("AecDbDispPropertiesDoor", "FrameBelowCutPlaneDisplayComponentName");
-    internal static AtlString* GetStopBelowCutPlaneDisplayComponentName() => ClassRecord.Name("AecDbDispPropertiesDoor", "StopBelowCutPlaneDisplayComponentName");
-    internal static AtlString* GetSwingBelowCutPlaneDisplayComponentName() => ClassRecord.Name("AecDbDispPropertiesDoor", "SwingBelowCutPlaneDisplayComponentName");
+    internal static AtlString* GetPanelDisplayComponentName() => ClassRecord.Name("AecDbDispPropsDoor", "PanelDisplayComponentName");
+    internal static AtlString* GetFrameDisplayComponentName() => ClassRecord.Name("AecDbDispPropsDoor", "FrameDisplayComponentName");
+    internal static AtlString* GetStopDisplayComponentName() => ClassRecord.Name("AecDbDispPropsDoor", "StopDisplayComponentName");
+    internal static AtlString* GetSwingDisplayComponentName() => ClassRecord.Name("AecDbDispPropsDoor", "SwingDisplayComponentName");
+    internal static AtlString* GetGlassDisplayComponentName() => ClassRecord.Name("AecDbDispPropsDoor", "GlassDisplayComponentName");
+    internal static AtlString* GetDirectionDisplayComponentName() => ClassRecord.Name("AecDbDispPropsDoor", "DirectionDisplayComponentName");
+    internal static AtlString* GetPanelAboveCutPlaneDisplayComponentName() => ClassRecord.Name("AecDbDispPropsDoor", "PanelAboveCutPlaneDisplayComponentName");
+    internal static AtlString* GetFrameAboveCutPlaneDisplayComponentName() => ClassRecord.Name("AecDbDispPropsDoor", "FrameAboveCutPlaneDisplayComponentName");
+    internal static AtlString* GetStopAboveCutPlaneDisplayComponentName() => ClassRecord.Name("AecDbDispPropsDoor", "StopAboveCutPlaneDisplayComponentName");
+    internal static AtlString* GetSwingAboveCutPlaneDisplayComponentName() => ClassRecord.Name("AecDbDispPropsDoor", "SwingAboveCutPlaneDisplayComponentName");
+    internal static AtlString* GetPanelBelowCutPlaneDisplayComponentName() => ClassRecord.Name("AecDbDispPropsDoor", "PanelBelowCutPlaneDisplayComponentName");
+    internal static AtlString* GetFrameBelowCutPlaneDisplayComponentName() => ClassRecord.Name("AecDbDispPropsDoor", "FrameBelowCutPlaneDisplayComponentName");
+    internal static AtlString* GetStopBelowCutPlaneDisplayComponentName() => ClassRecord.Name("AecDbDispPropsDoor", "StopBelowCutPlaneDisplayComponentName");
+    internal static AtlString* GetSwingBelowCutPlaneDisplayComponentName() => ClassRecord.Name("AecDbDispPropsDoor", "SwingBelowCutPlaneDisplayComponentName");
 
     internal static bool GetDrawSwingAsLine(AecDbDispPropsDoor* p) => NativeHeap.Get<bool>(p, "DrawSwingAsLine");
     internal static int SetDrawSwingAsLine(AecDbDispPropsDoor* p, bool value) => NativeHeap.Set(p, "DrawSwingAsLine", value);

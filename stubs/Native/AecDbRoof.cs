@@ -98,6 +98,7 @@ internal unsafe partial class Module1
     internal static int enn(AecDbRoof* p, AecuRoof.EdgeShape shape) => NativeHeap.Set(p, "EdgeShape", shape);
     internal static AecDbRoof* eae(AcDbObject* p) => (AecDbRoof*)p;
     internal static double ene(AecDbRoof* p) => NativeHeap.Get<double>(p, "Run");
+    internal static double end(AecDbRoof* p) => NativeHeap.Get<double>(p, "UpperRun");
 
     // AecGeRoofBody
     internal static bool eot(AecGeRoofBody* p) => NativeHeap.Get<bool>(p, "IsValid");

@@ -63,7 +63,7 @@ public unsafe class DoorsAndWindowsTests
         IntPtr nominalNative = NativeHeap.New("AecDbDispPropsDoorNominal");
         var nominal = (DisplayPropertiesDoorNominal)RXObject.Create(nominalNative, true);
         var plan = (DisplayPropertiesDoorThresholdPlan)RXObject.Create(NativeHeap.New("AecDbDispPropsDoorThresholdPlan"), true);
-        var door = (DisplayPropertiesDoor)RXObject.Create(NativeHeap.New("AecDbDispPropertiesDoor"), true);
+        var door = (DisplayPropertiesDoor)RXObject.Create(NativeHeap.New("AecDbDispPropsDoor"), true);
         nominal.DrawSwingAsLine = true;
         nominal.OpeningPercentOverride = 30;
         NativeHeap.Set((void*)nominalNative, "ArrowHead", 0.1);

@@ -37,6 +37,7 @@ public unsafe class RoofTests
         NativeHeap.List<IntPtr>((void*)native, "RoofBodies").Add(body);
         NativeHeap.List<IntPtr>((void*)native, "RoofLines").Add(line);
         NativeHeap.Set((void*)native, "Run", 12.0);
+        NativeHeap.Set((void*)native, "UpperRun", 8.0);
         NativeHeap.Set((void*)native, "IsValid", true);
         var roof = (Roof)RXObject.Create(native, true);
         RoofProfile profile = Profile(Segment(1, 3));
@@ -51,7 +52,7 @@ public unsafe class RoofTests
         Assert.Equal(2, NativeHeap.Get<int>((void*)native, "EdgeShape"));
         Assert.Equal(profile.UnmanagedObject, NativeHeap.Get<IntPtr>((void*)native, "RoofProfile"));
         Assert.Equal(12.0, roof.Run);
-        Assert.Equal(12.0, roof.UpperRun);
+        Assert.Equal(8.0, roof.UpperRun);
         Assert.True(roof.IsValid);
         Assert.Equal(1, roof.CountRoofBodies);
         Assert.Equal(7, roof.RoofBodyAt(0).BodyId);

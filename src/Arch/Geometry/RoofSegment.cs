@@ -642,7 +642,7 @@ public class RoofSegment : Segment2d
 
     public unsafe double BendHeightAt(int index)
     {
-        if (Module1.esu(GetImpObj(), index))
+        if (Module1.esv(GetImpObj(), index))
         {
             double result = Module1.eso(GetImpObj(), index);
             GC.KeepAlive(this);

@@ -170,7 +170,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				double result = Module1.ene(Module1.eae((AcDbObject*)GetImpObj()));
+				double result = Module1.end(Module1.eae((AcDbObject*)GetImpObj()));
 				GC.KeepAlive(this);
 				return result;
 			}

@@ -48,7 +48,7 @@ namespace Autodesk.Aec.Arch.Geometry
 		{
 			get
 			{
-				return null;
+				return this;
 			}
 		}
 

@@ -296,7 +296,7 @@ public class DisplayPropertiesOpeningBase : Autodesk.Aec.DatabaseServices.Displa
   }
 }
 
-[Autodesk.AutoCAD.Runtime.Wrapper("AecDbDispPropertiesDoor")]
+[Autodesk.AutoCAD.Runtime.Wrapper("AecDbDispPropsDoor")]
 public class DisplayPropertiesDoor : DisplayPropertiesOpeningBase {
   internal unsafe new AecDbDispPropsDoor* GetImpObj() {
     return (AecDbDispPropsDoor*)base.GetImpObj();
