@@ -35,7 +35,7 @@ internal class WallComponentOverrideCollectionEnumerator : System.Collections.IE
 					return item;
 				}
 			}
-			throw new System.IndexOutOfRangeException();
+			throw new System.InvalidOperationException();
 		}
 	}
 

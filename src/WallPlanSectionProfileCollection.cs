@@ -158,9 +158,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         }
 
         [Category ("Miscellaneous")]
-        public WallPlanSectionProfile this [int index]
+        public partial WallPlanSectionProfile this [int index]
         {
-            set {throw new System.InvalidOperationException ();}
+            get; set;
         }
 
         public unsafe void SetProfileAtComponentIndex (WallPlanSectionProfile item)

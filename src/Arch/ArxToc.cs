@@ -101,7 +101,7 @@ namespace Autodesk
 						{
 							throw new ArgumentOutOfRangeException("start");
 						}
-						if ((array.Rank == 1) && (index < array.Length) && (Count + index <= array.Length))
+						if ((array.Rank == 1) && (index <= array.Length) && (Count + index <= array.Length))
 						{
 							int num;
 							num = 0;
@@ -253,11 +253,11 @@ namespace Autodesk
 							iMaxCnt = Count;
 							if ((index >= 0) && (index < iMaxCnt))
 							{
-								Module1.gyd(m_pStyle.GetImpObj(),index);
 								var valuePImpObj = value.GetImpObj();
 								var insertWallComponentAt = Module1.gyc(m_pStyle.GetImpObj(),index,valuePImpObj);
 								Interop.Check((int)insertWallComponentAt);
 								Interop.SetAutoDelete(value, false);
+								Module1.gyd(m_pStyle.GetImpObj(),index + 1);
 								GC.KeepAlive(this);
 							}
 							else

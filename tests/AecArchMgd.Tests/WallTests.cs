@@ -69,6 +69,8 @@ public unsafe class WallTests
         Assert.Equal(0.3, wall.WidthAtElevation(1.0));
         Assert.Equal((WallJustificationType)2, wall.JustificationType);
         Assert.Equal(5.0, wall.Radius);
+        Assert.Equal(Autodesk.AutoCAD.DatabaseServices.UnitType.Distance, typeof(Wall).GetProperty("Radius").GetCustomAttribute<Autodesk.AutoCAD.DatabaseServices.UnitTypeAttribute>().UnitType);
+        Assert.True(wall.BaseCurve(false).AutoDelete);
         Assert.Equal(1, wall.RoofLine.SegmentCount);
         Assert.Equal(4.0, wall.RoofLine.SegmentWidthAt(0));
         Assert.Equal(0.5, wall.RoofLine.SegmentHeightAt(0));

@@ -84,7 +84,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             GC.KeepAlive(this);
         }
-        object ICollection.SyncRoot => (object)null;
+        object ICollection.SyncRoot => this;
         bool ICollection.IsSynchronized => false;
         bool IList.IsFixedSize => false;
         bool IList.IsReadOnly => false;

@@ -54,7 +54,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			{
 				throw new System.ArgumentOutOfRangeException("start");
 			}
-			if (array.Rank != 1 || index >= array.Length || Count + index > array.Length)
+			if (array.Rank != 1 || index > array.Length || Count + index > array.Length)
 			{
 				throw new System.ArgumentException();
 			}

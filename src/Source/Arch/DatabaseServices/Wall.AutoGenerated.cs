@@ -83,7 +83,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices.WallSystem
       {
         throw new global::System.ArgumentOutOfRangeException(@"start");
       }
-      else if ((array.Rank == 1) && (index < array.Length) && ((Count + index) <= array.Length))
+      else if ((array.Rank == 1) && (index <= array.Length) && ((Count + index) <= array.Length))
       {
         for (int i = 0; i < Count; ++i)
         {

@@ -76,7 +76,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       }
     }
 
-    [global::Autodesk.AutoCAD.DatabaseServices.UnitType(global::Autodesk.AutoCAD.DatabaseServices.UnitType.Angle)]
+    [global::Autodesk.AutoCAD.DatabaseServices.UnitType(global::Autodesk.AutoCAD.DatabaseServices.UnitType.Distance)]
     [global::System.ComponentModel.Category("Dimensions")]
     public double Radius
     {
@@ -406,7 +406,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       var tempUnmgdPtr = new global::System.IntPtr(
         global::Module1.goe(GetImpObj(), inEcs)
       );
-      var returnValue = global::Autodesk.AutoCAD.Geometry.Curve3d.Create(tempUnmgdPtr, false);
+      var returnValue = global::Autodesk.AutoCAD.Geometry.Curve3d.Create(tempUnmgdPtr, true);
       GC.KeepAlive(this);
       return returnValue;
     }

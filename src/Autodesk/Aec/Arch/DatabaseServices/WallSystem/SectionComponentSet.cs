@@ -43,7 +43,7 @@ public sealed class SectionComponentCollection : System.Collections.ICollection
 		{
 			throw new System.ArgumentOutOfRangeException("start");
 		}
-		if ((array.Rank == 1) && (index < array.Length) && ((Count + index) <= array.Length))
+		if ((array.Rank == 1) && (index <= array.Length) && ((Count + index) <= array.Length))
 		{
 			for (int i = 0; i < Count; ++i)
 			{
