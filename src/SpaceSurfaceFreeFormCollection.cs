@@ -53,7 +53,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
         object ICollection.SyncRoot
         {
-            get { return null; }
+            get { return this; }
         }
 
         bool ICollection.IsSynchronized
@@ -72,7 +72,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
         bool IList.IsReadOnly
         {
-            get { return false; }
+            get { return true; }
         }
 
         object IList.this[int i]

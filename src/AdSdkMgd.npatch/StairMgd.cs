@@ -995,7 +995,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                if (Creator.ShapeType == StairShapeType.Custom)
+                if (Creator?.ShapeType == StairShapeType.Custom)
                 {
                     System.GC.KeepAlive(this);
                     return true;

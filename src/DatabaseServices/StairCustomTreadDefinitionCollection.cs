@@ -37,7 +37,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			[return: MarshalAs(UnmanagedType.I1)]
 			get
 			{
-				return false;
+				return true;
 			}
 		}
 

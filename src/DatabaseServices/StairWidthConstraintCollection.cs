@@ -65,9 +65,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
         #region IList methods
 
-        bool System.Collections.IList.IsFixedSize { get { return false; } }
+        bool System.Collections.IList.IsFixedSize { get { return true; } }
 
-        bool System.Collections.IList.IsReadOnly { get { return false; } }
+        bool System.Collections.IList.IsReadOnly { get { return true; } }
 
         object System.Collections.IList.this[int i]
         {

@@ -37,7 +37,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         /// </summary>
         Object ICollection.SyncRoot
         {
-           get { return null; }
+           get { return this; }
         }
 
         /// <summary>
