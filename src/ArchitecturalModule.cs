@@ -24,7 +24,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsLockObjectPresent()
     {
-        return dwk() != null;
+        return GetLockObject() != null;
     }
 
     [DebuggerStepThroughAttribute]
@@ -33,7 +33,7 @@ internal unsafe partial class Module1
     {
         if (!IsLockObjectPresent())
         {
-            dwi(new object());
+            SetLockObject(new object());
             InitDepth = 0;
         }
 
@@ -46,21 +46,21 @@ internal unsafe partial class Module1
     {
         InitDepth = InitDepth - 1;
         if (InitDepth == 0)
-            dwl();
+            ClearLockObject();
     }
 
     [DebuggerStepThroughAttribute]
     [SecurityCriticalAttribute]
     internal static void LockMonitor()
     {
-        Monitor.Enter(dwk());
+        Monitor.Enter(GetLockObject());
     }
 
     [DebuggerStepThroughAttribute]
     [SecurityCriticalAttribute]
     internal static void UnlockMonitor()
     {
-        Monitor.Exit(dwk());
+        Monitor.Exit(GetLockObject());
     }
 
     [DebuggerStepThroughAttribute]
@@ -68,15 +68,15 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool TryLockMonitor()
     {
-        bool x = false;
+        bool locked = false;
 
         if (IsLockObjectPresent())
         {
             LockMonitor();
-            x = true;
+            locked = true;
         }
 
-        return x;
+        return locked;
     }
 
     [DebuggerStepThroughAttribute]
@@ -84,15 +84,15 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool TryUnlockMonitor()
     {
-        bool x = false;
+        bool unlocked = false;
 
         if (IsLockObjectPresent())
         {
             UnlockMonitor();
-            x = true;
+            unlocked = true;
         }
 
-        return x;
+        return unlocked;
     }
 
     [DebuggerStepThroughAttribute]
@@ -115,29 +115,27 @@ internal unsafe partial class Module1
     [SecurityCriticalAttribute]
     internal static int _initatexit_m()
     {
-        bool x = true;
-        int t = (int)0;
-        if (TryEnterScope() == x)
+        int result = 0;
+        if (TryEnterScope())
         {
-            IntPtr h = Marshal.AllocHGlobal(256);
-            chg = (delegate*<void>*)EncodePointer(h.ToPointer());
-            chk = chg;
-            chh = 32;
-            t = 1;
+            IntPtr exitList = Marshal.AllocHGlobal(256);
+            __onexitbegin_m = (delegate*<void>*)EncodePointer(exitList.ToPointer());
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size = 32;
+            result = 1;
         }
 
-        return t;
+        return result;
     }
 
     [DebuggerStepThroughAttribute]
     [SecurityCriticalAttribute]
     internal static int _initatexit_app_domain()
     {
-        bool t = true;
-        if (TryEnterScope() == t)
+        if (TryEnterScope())
         {
-            IntPtr h = Marshal.AllocHGlobal(256);
-            __onexitbegin_app_domain = (delegate*<void>*)EncodePointer(h.ToPointer());
+            IntPtr exitList = Marshal.AllocHGlobal(256);
+            __onexitbegin_app_domain = (delegate*<void>*)EncodePointer(exitList.ToPointer());
             __onexitend_app_domain = __onexitbegin_app_domain;
             __exit_list_size_app_domain = 32;
         }
@@ -148,17 +146,17 @@ internal unsafe partial class Module1
     [DebuggerStepThroughAttribute]
     internal static ModuleHandle GetThisModuleHandle()
     {
-        return typeof(b.ThisModule).Module.ModuleHandle;
+        return typeof(CrtImplementationDetails.ThisModule).Module.ModuleHandle;
     }
 
     [DebuggerStepThroughAttribute]
     [SecurityCriticalAttribute]
     internal static delegate*<void*> ResolveMethodPointer(delegate*<void*> methodToken)
     {
-        ModuleHandle x = GetThisModuleHandle();
-        RuntimeMethodHandle h = x.ResolveMethodHandle((int)(IntPtr)(void*)methodToken);
-        IntPtr v = h.GetFunctionPointer();
-        return (delegate*<void*>)v.ToPointer();
+        ModuleHandle moduleHandle = GetThisModuleHandle();
+        RuntimeMethodHandle methodHandle = moduleHandle.ResolveMethodHandle((int)(IntPtr)(void*)methodToken);
+        IntPtr functionPointer = methodHandle.GetFunctionPointer();
+        return (delegate*<void*>)functionPointer.ToPointer();
     }
 
     [FixedAddressValueType]
@@ -221,10 +219,9 @@ namespace Autodesk
 						[return: MarshalAs(UnmanagedType.U1)]
 						get
 						{
-							bool result = global::Module1.dxa(this.GetImpObj()) != false;
-							bool result2 = result;
+							bool result = global::Module1.dxa(this.GetImpObj());
 							GC.KeepAlive(this);
-							return result2;
+							return result;
 						}
 						[param: MarshalAs(UnmanagedType.U1)]
 						set
@@ -291,10 +288,9 @@ namespace Autodesk
 						[return: MarshalAs(UnmanagedType.U1)]
 						get
 						{
-							bool result = global::Module1.dxp(this.GetImpObj()) != false;
-							bool result2 = result;
+							bool result = global::Module1.dxp(this.GetImpObj());
 							GC.KeepAlive(this);
-							return result2;
+							return result;
 						}
 						[param: MarshalAs(UnmanagedType.U1)]
 						set

@@ -1,5 +1,5 @@
 using System;
-namespace b
+namespace CrtImplementationDetails
 {
   [Serializable]
   class ModuleLoadException : Exception

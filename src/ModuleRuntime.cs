@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 
-namespace b
+namespace CrtImplementationDetails
 {
     internal class ThisModule
     {
@@ -11,25 +11,25 @@ internal unsafe partial class Module1
 {
     static object lockObject;
 
-    internal static object dwk()
+    internal static object GetLockObject()
     {
         return lockObject;
     }
 
-    internal static void dwi(object value)
+    internal static void SetLockObject(object value)
     {
         lockObject = value;
     }
 
-    internal static void dwl()
+    internal static void ClearLockObject()
     {
         lockObject = null;
     }
 
     [FixedAddressValueType]
-    internal static delegate*<void>* chg;
+    internal static delegate*<void>* __onexitbegin_m;
     [FixedAddressValueType]
-    internal static delegate*<void>* chk;
+    internal static delegate*<void>* __onexitend_m;
     [FixedAddressValueType]
-    internal static ulong chh;
+    internal static ulong __exit_list_size;
 }

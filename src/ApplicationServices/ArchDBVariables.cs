@@ -57,9 +57,9 @@ namespace Autodesk.Aec.Arch.ApplicationServices
         {
             get
             {
-                Byte ret_val = Module1.hhj(GetImpObj()) ? (byte)1 : (byte)0;
+                bool ret_val = Module1.hhj(GetImpObj());
                 GC.KeepAlive(this);
-                return ret_val != 0;
+                return ret_val;
             }
             set
             {
@@ -75,9 +75,9 @@ namespace Autodesk.Aec.Arch.ApplicationServices
         {
             get
             {
-                Byte ret_val = Module1.hhh(GetImpObj()) ? (byte)1 : (byte)0;
+                bool ret_val = Module1.hhh(GetImpObj());
                 GC.KeepAlive(this);
-                return ret_val != 0;
+                return ret_val;
             }
             set
             {
@@ -94,9 +94,9 @@ namespace Autodesk.Aec.Arch.ApplicationServices
         {
             get
             {
-                Byte ret_val = Module1.hhd(GetImpObj()) ? (byte)1 : (byte)0;
+                bool ret_val = Module1.hhd(GetImpObj());
                 GC.KeepAlive(this);
-                return ret_val != 0;
+                return ret_val;
             }
             set
             {
@@ -131,9 +131,9 @@ namespace Autodesk.Aec.Arch.ApplicationServices
         {
             get
             {
-                Byte ret_val = Module1.hhb(GetImpObj()) ? (byte)1 : (byte)0;
+                bool ret_val = Module1.hhb(GetImpObj());
                 GC.KeepAlive(this);
-                return ret_val != 0;
+                return ret_val;
             }
             set
             {
@@ -150,7 +150,7 @@ namespace Autodesk.Aec.Arch.ApplicationServices
         {
             get
             {
-                StairOsnapMode ret_val = (StairOsnapMode)(int)Module1.hgz(GetImpObj());
+                StairOsnapMode ret_val = (StairOsnapMode)Module1.hgz(GetImpObj());
                 GC.KeepAlive(this);
                 return ret_val;
             }
@@ -169,9 +169,9 @@ namespace Autodesk.Aec.Arch.ApplicationServices
         {
             get
             {
-                Byte ret_val = Module1.hgx(GetImpObj()) ? (byte)1 : (byte)0;
+                bool ret_val = Module1.hgx(GetImpObj());
                 GC.KeepAlive(this);
-                return ret_val != 0;
+                return ret_val;
             }
             set
             {
@@ -188,9 +188,9 @@ namespace Autodesk.Aec.Arch.ApplicationServices
         {
             get
             {
-                Byte ret_val = Module1.hgv(GetImpObj()) ? (byte)1 : (byte)0;
+                bool ret_val = Module1.hgv(GetImpObj());
                 GC.KeepAlive(this);
-                return ret_val != 0;
+                return ret_val;
             }
             set
             {
@@ -207,9 +207,9 @@ namespace Autodesk.Aec.Arch.ApplicationServices
         {
             get
             {
-                Byte ret_val = Module1.hgt(GetImpObj()) ? (byte)1 : (byte)0;
+                bool ret_val = Module1.hgt(GetImpObj());
                 GC.KeepAlive(this);
-                return ret_val != 0;
+                return ret_val;
             }
             set
             {
@@ -305,9 +305,9 @@ namespace Autodesk.Aec.Arch.ApplicationServices
         {
             get
             {
-                Byte ret_val = Module1.hgg(GetImpObj()) ? (byte)1 : (byte)0;
+                bool ret_val = Module1.hgg(GetImpObj());
                 GC.KeepAlive(this);
-                return ret_val != 0;
+                return ret_val;
             }
             set
             {
@@ -325,9 +325,9 @@ namespace Autodesk.Aec.Arch.ApplicationServices
         {
             get
             {
-                Byte ret_val = Module1.hge(GetImpObj()) ? (byte)1 : (byte)0;
+                bool ret_val = Module1.hge(GetImpObj());
                 GC.KeepAlive(this);
-                return ret_val != 0;
+                return ret_val;
             }
             set
             {

@@ -26,7 +26,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			[return: MarshalAs(UnmanagedType.U1)]
 			get { return Module1.dxu(GetImpObj());}
 			[param: MarshalAs(UnmanagedType.U1)]
-			set { Module1.dxt(GetImpObj(), (bool)value);
+			set { Module1.dxt(GetImpObj(), value);
 }
 		}
 

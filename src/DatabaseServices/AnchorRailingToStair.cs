@@ -34,7 +34,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe double Offset
 		{
 			get { return Module1.dyl(GetImpObj()); }
-			set { Module1.dyk(GetImpObj(), (double)value);
+			set { Module1.dyk(GetImpObj(), value);
 }
 		}
 
@@ -44,7 +44,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe double StartOffset
 		{
 			get { return Module1.dyj(GetImpObj()); }
-			set { Module1.dyi(GetImpObj(), (double)value);
+			set { Module1.dyi(GetImpObj(), value);
 }
 		}
 
@@ -54,7 +54,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe double EndOffset
 		{
 			get { return Module1.dyh(GetImpObj()); }
-			set { Module1.dyg(GetImpObj(), (double)value);
+			set { Module1.dyg(GetImpObj(), value);
 }
 		}
 
@@ -63,7 +63,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe int ComponentIndex
 		{
 			get { return Module1.dyf(GetImpObj()); }
-			set { Interop.Check(Module1.dye(GetImpObj(), (int)value));
+			set { Interop.Check(Module1.dye(GetImpObj(), value));
 }
 		}
 
@@ -74,7 +74,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			[return: MarshalAs(UnmanagedType.U1)]
 			get { return Module1.dyd(GetImpObj());}
 			[param: MarshalAs(UnmanagedType.U1)]
-			set { Interop.Check(Module1.dyc(GetImpObj(), (bool)value));
+			set { Interop.Check(Module1.dyc(GetImpObj(), value));
 }
 		}
 
@@ -85,7 +85,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			[return: MarshalAs(UnmanagedType.U1)]
 			get { return Module1.dyb(GetImpObj());}
 			[param: MarshalAs(UnmanagedType.U1)]
-			set { Interop.Check(Module1.dya(GetImpObj(), (bool)value));
+			set { Interop.Check(Module1.dya(GetImpObj(), value));
 }
 		}
 
