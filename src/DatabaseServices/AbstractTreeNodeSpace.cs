@@ -28,9 +28,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       get
       {
-        int num = Module1.hso(this.GetImpObj());
+        int count = Module1.hso(this.GetImpObj());
         GC.KeepAlive((object) this);
-        return num;
+        return count;
       }
     }
 
@@ -56,9 +56,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       AecAbstractTreeNodeSpace* impObj = this.GetImpObj();
       AecAbstractTreeNodeSpace* pNode = node.GetImpObj();
-      int num = Module1.hsl(impObj, pNode);
+      int index = Module1.hsl(impObj, pNode);
       GC.KeepAlive((object) this);
-      return num;
+      return index;
     }
 
     [Category("Miscellaneous")]

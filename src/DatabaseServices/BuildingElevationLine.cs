@@ -14,10 +14,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
         internal unsafe global::AecDbBdgElevLine* GetImpObj()
         {
-            IntPtr p = UnmanagedObject;
-            void* pp = (void*)p;
+            IntPtr unmanagedPointer = UnmanagedObject;
+            void* pointer = (void*)unmanagedPointer;
             GC.KeepAlive(this);
-            return (global::AecDbBdgElevLine*)pp;
+            return (global::AecDbBdgElevLine*)pointer;
         }
 
         protected internal BuildingElevationLine(IntPtr unmanagedPointer, bool autoDelete)

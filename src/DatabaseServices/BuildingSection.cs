@@ -23,19 +23,19 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         public unsafe void ConvertFrom(Autodesk.Aec.DatabaseServices.ClipVolumeResult volumeResult)
         {
             AecDbBdgSection* pThis = ((AecDbBdgSection*)this.GetImpObj());
-            AecDbClipVolRes* pAecCompositeResult;
+            AecDbClipVolRes* pClipVolumeResult;
 
             if (volumeResult != null)
             {
                 IntPtr unmanagedPointer = volumeResult.UnmanagedObject; 
-                 pAecCompositeResult = (AecDbClipVolRes*)unmanagedPointer.ToPointer();
+                 pClipVolumeResult = (AecDbClipVolRes*)unmanagedPointer.ToPointer();
             }
             else
             {
-                pAecCompositeResult = (AecDbClipVolRes*)0;
+                pClipVolumeResult = (AecDbClipVolRes*)0;
             }
 
-            Autodesk.AutoCAD.Runtime.Interop.Check(global::Module1.hho(pThis, pAecCompositeResult));
+            Autodesk.AutoCAD.Runtime.Interop.Check(global::Module1.hho(pThis, pClipVolumeResult));
             System.GC.KeepAlive(this);
         }
     }

@@ -30,15 +30,15 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     [Category("General")]
     public unsafe int SpaceCount
     {
-      get { int a = AecArchMgd.AecDbZone_spaceCount(GetImpObj(), false); 
-        return a; }
+      get { int count = AecArchMgd.AecDbZone_spaceCount(GetImpObj(), false); 
+        return count; }
     }
 
     [Category("General")]
     public unsafe int ZoneCount
     {
-      get { int a = AecArchMgd.AecDbZone_zoneCount(GetImpObj(), false); 
-        return a; }
+      get { int count = AecArchMgd.AecDbZone_zoneCount(GetImpObj(), false); 
+        return count; }
     }
 
     [UnitType(UnitType.Distance)]
@@ -235,22 +235,22 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     [return: MarshalAs(UnmanagedType.I1)]
     public unsafe bool UseIncrementalNames
     {
-      get { bool a = AecArchMgd.AecDbZone_useIncrementalNames(GetImpObj()); 
-        return a; }
+      get { bool ret = AecArchMgd.AecDbZone_useIncrementalNames(GetImpObj()); 
+        return ret; }
     }
 
     [Category("Miscellaneous")]
     public unsafe IntegerCollection SpaceErrors
     {
-      get { IntegerCollection a = AecArchMgd.IntVectorToIntegerCollection(AecArchMgd.AecDbZone_getSpaceErrors(GetImpObj()));
-        return a; }
+      get { IntegerCollection errors = AecArchMgd.IntVectorToIntegerCollection(AecArchMgd.AecDbZone_getSpaceErrors(GetImpObj()));
+        return errors; }
     }
 
     [Category("Miscellaneous")]
     public unsafe IntegerCollection ZoneErrors
     {
-      get { IntegerCollection a =  AecArchMgd.IntVectorToIntegerCollection( AecArchMgd.AecDbZone_getZoneErrors(GetImpObj()));
-        return a; }
+      get { IntegerCollection errors =  AecArchMgd.IntVectorToIntegerCollection( AecArchMgd.AecDbZone_getZoneErrors(GetImpObj()));
+        return errors; }
     }
     #endregion Methods
   }

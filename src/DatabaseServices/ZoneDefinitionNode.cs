@@ -46,16 +46,16 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     [Category("Miscellaneous")]
     public unsafe string NodeName
     {
-      get{ string s = new string(AecArchMgd.AtlString_GetString((ATL.AtlString*)AecArchMgd.AecZoneDefNode_getNodeName(GetImpObj())));
-      return s;
+      get{ string name = new string(AecArchMgd.AtlString_GetString((ATL.AtlString*)AecArchMgd.AecZoneDefNode_getNodeName(GetImpObj())));
+      return name;
       }
     }
 
     [Category("Miscellaneous")]
     public unsafe string NodeDescription
     {
-      get{ string s = new string(AecArchMgd.AtlString_GetString((ATL.AtlString*)AecArchMgd.AecZoneDefNode_getNodeDescription(GetImpObj())));
-      return s;
+      get{ string description = new string(AecArchMgd.AtlString_GetString((ATL.AtlString*)AecArchMgd.AecZoneDefNode_getNodeDescription(GetImpObj())));
+      return description;
       }
     }
 
