@@ -14,7 +14,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       IntPtr pointer = this.UnmanagedObject;
       void* pval = pointer.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (AecAbstractTreeNodeSpace*) pval;
     }
 
@@ -29,7 +29,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       get
       {
         int count = Module1.hso(this.GetImpObj());
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return count;
       }
     }
@@ -41,12 +41,12 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         AecAbstractTreeNodeSpace* pNode = Module1.hsn(this.GetImpObj(), position);
         if (pNode == null)
         {
-          GC.KeepAlive((object) this);
-          return (AbstractTreeNodeSpace) null;
+          GC.KeepAlive(this);
+          return null;
         }
-        IntPtr pointer = new IntPtr((void*) pNode);
+        IntPtr pointer = new IntPtr(pNode);
         AbstractTreeNodeSpace abstractTreeNodeSpace = (AbstractTreeNodeSpace) RXObject.Create(pointer, false);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return abstractTreeNodeSpace;
       }
       throw new ArgumentOutOfRangeException(nameof (position));
@@ -57,7 +57,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       AecAbstractTreeNodeSpace* impObj = this.GetImpObj();
       AecAbstractTreeNodeSpace* pNode = node.GetImpObj();
       int index = Module1.hsl(impObj, pNode);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return index;
     }
 
@@ -69,12 +69,12 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         AecAbstractTreeNodeSpace* pNode = Module1.hsk(this.GetImpObj());
         if (pNode == null)
         {
-          GC.KeepAlive((object) this);
-          return (AbstractTreeNodeSpace) null;
+          GC.KeepAlive(this);
+          return null;
         }
-        IntPtr pointer = new IntPtr((void*) pNode);
+        IntPtr pointer = new IntPtr(pNode);
         AbstractTreeNodeSpace abstractTreeNodeSpace = (AbstractTreeNodeSpace) RXObject.Create(pointer, false);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return abstractTreeNodeSpace;
       }
       set
@@ -82,7 +82,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         AecAbstractTreeNodeSpace* impObj = this.GetImpObj();
         AecAbstractTreeNodeSpace* pNewParent = value.GetImpObj();
         Module1.hsj(impObj, pNewParent);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
   }

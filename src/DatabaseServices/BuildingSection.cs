@@ -22,7 +22,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
         public unsafe void ConvertFrom(Autodesk.Aec.DatabaseServices.ClipVolumeResult volumeResult)
         {
-            AecDbBdgSection* pThis = ((AecDbBdgSection*)this.GetImpObj());
+            AecDbBdgSection* pThis = this.GetImpObj();
             AecDbClipVolRes* pClipVolumeResult;
 
             if (volumeResult != null)

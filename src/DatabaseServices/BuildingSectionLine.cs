@@ -22,7 +22,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
         public unsafe void ConvertFrom(Autodesk.Aec.DatabaseServices.ClipVolume volume)
         {
-            AecDbBdgSectionLine* pThis = ((AecDbBdgSectionLine*)this.GetImpObj());
+            AecDbBdgSectionLine* pThis = this.GetImpObj();
             AecDbClipVol* pClipVolume;
 
             if (volume != null)
