@@ -80,7 +80,7 @@ internal static unsafe partial class AecArchMgd
     internal static ATL.AtlString* AecZoneDefNode_getNodeName(AecZoneDefNode* p) => (ATL.AtlString*)NativeHeap.Child(p, "NodeName", "ATL.AtlString");
     internal static ATL.AtlString* AecZoneDefNode_getNodeDescription(AecZoneDefNode* p) => (ATL.AtlString*)NativeHeap.Child(p, "NodeDescription", "ATL.AtlString");
     internal static int AecZoneDefNode_addAlgorithm(AecZoneDefNode* p, AcRxClass* description) => description == null ? (int)ErrorStatus.NullObjectPointer : NativeHeap.Add(p, "Algorithms", description);
-    internal static int AecZoneDefNode_removeAlgorithm(AecZoneDefNode* p, AcRxClass* description) { IntPtr d = (IntPtr)description; return NativeHeap.Change<IntPtr>(p, "Algorithms", algorithms => algorithms.RemoveAll(a => a == d)); }
+    internal static int AecZoneDefNode_removeAlgorithm(AecZoneDefNode* p, AcRxClass* description) { IntPtr removed = (IntPtr)description; return NativeHeap.Change<IntPtr>(p, "Algorithms", algorithms => algorithms.RemoveAll(algorithm => algorithm == removed)); }
     internal static void AecZoneDefNode_removeAllAlgorithms(AecZoneDefNode* p) => NativeHeap.Clear(p, "Algorithms");
 
     internal static AecZoneAttachResult* AecZoneAttachResult_new() => (AecZoneAttachResult*)NativeHeap.New("AecZoneAttachResult");
