@@ -54,9 +54,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 				return ret ;
 			}
 			set {
-				AecDbCurtainWallLayout * pCurlay = GetImpObj ();
-				AecWallCutLine* val = (value != null) ? value.GetImpObj () : null;
-				Interop.Check(AcArchDotNetWrapper.AecDbCurtainWallLayoutWrapper.AecDbCurtainWallLayout_setRoofLine (pCurlay, val));
+				AecDbCurtainWallLayout * pLayout = GetImpObj ();
+				AecWallCutLine* pLine = (value != null) ? value.GetImpObj () : null;
+				Interop.Check(AcArchDotNetWrapper.AecDbCurtainWallLayoutWrapper.AecDbCurtainWallLayout_setRoofLine (pLayout, pLine));
 				Interop.SetAutoDelete (value, false);
 				GC.KeepAlive(this) ;
 			}
@@ -80,9 +80,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 				return ret ;
 			}
 			set {
-				AecDbCurtainWallLayout* pCurlay = GetImpObj ();
-				AecWallCutLine* val = (value != null) ? value.GetImpObj () : null;
-				Interop.Check(AcArchDotNetWrapper.AecDbCurtainWallLayoutWrapper.AecDbCurtainWallLayout_setFloorLine (pCurlay, val));
+				AecDbCurtainWallLayout* pLayout = GetImpObj ();
+				AecWallCutLine* pLine = (value != null) ? value.GetImpObj () : null;
+				Interop.Check(AcArchDotNetWrapper.AecDbCurtainWallLayoutWrapper.AecDbCurtainWallLayout_setFloorLine (pLayout, pLine));
 				Interop.SetAutoDelete(value, false);                 
 				GC.KeepAlive(this);
 			}

@@ -105,8 +105,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 				bool anchored = false;
 				if (this.AnchorId != Autodesk.AutoCAD.DatabaseServices.ObjectId.Null)
 				{
-					RXClass asmClass = RXObject.GetClass(typeof(AnchorWindowAssemblyToWall));
-					if (this.AnchorId.ObjectClass == asmClass)
+					RXClass anchorClass = RXObject.GetClass(typeof(AnchorWindowAssemblyToWall));
+					if (this.AnchorId.ObjectClass == anchorClass)
 						anchored = true;
 				}
 				return anchored;
