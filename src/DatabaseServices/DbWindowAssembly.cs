@@ -67,9 +67,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public unsafe Ge.Profile GetPlanCutProfile(double thickness, bool xformByEcs)
 		{
-			Ge.Profile profile = Ge.Profile.Create((IntPtr)AecDbWindowAssembly.planCutProfile(this.GetImpObj(), thickness, (byte)(xformByEcs ? 1 : 0)), 
+			return Ge.Profile.Create((IntPtr)AecDbWindowAssembly.planCutProfile(this.GetImpObj(), thickness, (byte)(xformByEcs ? 1 : 0)), 
 				false);
-			return profile;
 		}
 
 
@@ -90,8 +89,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 				AecOpenShape* shapePtr = AecDbWindowAssembly.getOpenShape(this.GetImpObj());
 				if (shapePtr != null)
 				{
-					OpenShape shape = RXObject.Create((IntPtr)shapePtr, true) as OpenShape;
-					return shape;
+					return RXObject.Create((IntPtr)shapePtr, true) as OpenShape;
 				}
 				return null;		
 			}
