@@ -31,7 +31,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set 
 			{
-				Interop.Check((int)AecDbWindowAssembly.setHeight(this.GetImpObj(), value));
+				Interop.Check(AecDbWindowAssembly.setHeight(this.GetImpObj(), value));
 			}
 		}
 
@@ -46,7 +46,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set 
 			{
-				Interop.Check((int)AecDbWindowAssembly.setLength(this.GetImpObj(), value));
+				Interop.Check(AecDbWindowAssembly.setLength(this.GetImpObj(), value));
 			}
 		}
 
@@ -61,15 +61,14 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set 
 			{
-				Interop.Check((int)AecDbWindowAssembly.setRise(this.GetImpObj(), value));
+				Interop.Check(AecDbWindowAssembly.setRise(this.GetImpObj(), value));
 			}
 		}
 
 		public unsafe Ge.Profile GetPlanCutProfile(double thickness, bool xformByEcs)
 		{
-			Ge.Profile profile = Ge.Profile.Create((IntPtr)AecDbWindowAssembly.planCutProfile(this.GetImpObj(), thickness, (byte)(xformByEcs ? 1 : 0)), 
+			return Ge.Profile.Create((IntPtr)AecDbWindowAssembly.planCutProfile(this.GetImpObj(), thickness, (byte)(xformByEcs ? 1 : 0)), 
 				false);
-			return profile;
 		}
 
 
@@ -90,8 +89,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 				AecOpenShape* shapePtr = AecDbWindowAssembly.getOpenShape(this.GetImpObj());
 				if (shapePtr != null)
 				{
-					OpenShape shape = RXObject.Create((IntPtr)shapePtr, true) as OpenShape;
-					return shape;
+					return RXObject.Create((IntPtr)shapePtr, true) as OpenShape;
 				}
 				return null;		
 			}
@@ -105,8 +103,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 				bool anchored = false;
 				if (this.AnchorId != Autodesk.AutoCAD.DatabaseServices.ObjectId.Null)
 				{
-					RXClass asmClass = RXObject.GetClass(typeof(AnchorWindowAssemblyToWall));
-					if (this.AnchorId.ObjectClass == asmClass)
+					RXClass anchorClass = RXObject.GetClass(typeof(AnchorWindowAssemblyToWall));
+					if (this.AnchorId.ObjectClass == anchorClass)
 						anchored = true;
 				}
 				return anchored;
