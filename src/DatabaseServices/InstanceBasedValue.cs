@@ -31,9 +31,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				int num = InstanceBasedValue.NativeGetUseInstanceValue(GetImpObj()) ? 1 : 0;
+				int result = InstanceBasedValue.NativeGetUseInstanceValue(GetImpObj()) ? 1 : 0;
 				GC.KeepAlive(this);
-				return (byte)num != 0;
+				return (byte)result != 0;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set

@@ -32,16 +32,16 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             get
             {
-				AecGeSlabFace* intPtr = SlabBase.getFace(this.GetImpObj());
+				AecGeSlabFace* faceImpObj = SlabBase.getFace(this.GetImpObj());
                 SlabFace result;
-                if (intPtr == null)
+                if (faceImpObj == null)
                 {
                     GC.KeepAlive(this);
                     result = null;
                 }
                 else
                 {
-                    SlabFace slabFace = (SlabFace)RXObject.Create((IntPtr)((void*)intPtr), false);
+                    SlabFace slabFace = (SlabFace)RXObject.Create((IntPtr)((void*)faceImpObj), false);
                     GC.KeepAlive(this);
                     result = slabFace;
                 }
@@ -54,16 +54,16 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             get
             {
-                AecGeSlabFace* intPtr = SlabBase.getOffsetFace(this.GetImpObj());
+                AecGeSlabFace* faceImpObj = SlabBase.getOffsetFace(this.GetImpObj());
                 SlabFace result;
-                if (intPtr == null)
+                if (faceImpObj == null)
                 {
                     GC.KeepAlive(this);
                     result = null;
                 }
                 else
                 {
-                    SlabFace slabFace = (SlabFace)RXObject.Create((IntPtr)((void*)intPtr), false);
+                    SlabFace slabFace = (SlabFace)RXObject.Create((IntPtr)((void*)faceImpObj), false);
                     GC.KeepAlive(this);
                     result = slabFace;
                 }
@@ -76,16 +76,16 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             get
             {
-                AecGeSlabFace* intPtr = SlabBase.getOffsetTrueCurveFace(this.GetImpObj());
+                AecGeSlabFace* faceImpObj = SlabBase.getOffsetTrueCurveFace(this.GetImpObj());
                 SlabFace result;
-                if (intPtr == null)
+                if (faceImpObj == null)
                 {
                     GC.KeepAlive(this);
                     result = null;
                 }
                 else
                 {
-                    SlabFace slabFace = (SlabFace)RXObject.Create((IntPtr)((void*)intPtr), false);
+                    SlabFace slabFace = (SlabFace)RXObject.Create((IntPtr)((void*)faceImpObj), false);
                     GC.KeepAlive(this);
                     result = slabFace;
                 }
@@ -178,17 +178,17 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         public unsafe bool IsAbovePlane(Plane plane)
         {
             AecDbSlabBase* impObj = this.GetImpObj();
-            AcGePlane* value;
+            AcGePlane* planeImpObj;
             if (plane != null)
             {
                 IntPtr unmanagedObject = plane.UnmanagedObject;
-                value = (AcGePlane*)unmanagedObject.ToPointer();
+                planeImpObj = (AcGePlane*)unmanagedObject.ToPointer();
             }
             else
             {
-                value = null;
+                planeImpObj = null;
             }
-            bool result = SlabBase.aboveThisPlane(impObj, value);
+            bool result = SlabBase.aboveThisPlane(impObj, planeImpObj);
             GC.KeepAlive(this);
             return result;
         }
@@ -196,17 +196,17 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         public unsafe bool IsUnderPlane(Plane plane)
         {
             AecDbSlabBase* impObj = this.GetImpObj();
-            AcGePlane* value;
+            AcGePlane* planeImpObj;
             if (plane != null)
             {
                 IntPtr unmanagedObject = plane.UnmanagedObject;
-                value = (AcGePlane*)unmanagedObject.ToPointer();
+                planeImpObj = (AcGePlane*)unmanagedObject.ToPointer();
             }
             else
             {
-                value = null;
+                planeImpObj = null;
             }
-            bool result = SlabBase.UnderThisPlane(impObj, value);
+            bool result = SlabBase.UnderThisPlane(impObj, planeImpObj);
             GC.KeepAlive(this);
             return result;
         }

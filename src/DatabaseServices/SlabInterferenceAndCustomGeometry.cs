@@ -31,17 +31,17 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			Autodesk.AutoCAD.DatabaseServices.ObjectIdCollection objectIdCollection = new Autodesk.AutoCAD.DatabaseServices.ObjectIdCollection();
 			AecSlabInterference* interference = GetImpObj();
-			NativeObjectIdCollection* value;
+			NativeObjectIdCollection* idsImpObj;
 			if (objectIdCollection != null)
 			{
 				IntPtr unmanagedObject = objectIdCollection.UnmanagedObject;
-				value = (NativeObjectIdCollection*)unmanagedObject.ToPointer();
+				idsImpObj = (NativeObjectIdCollection*)unmanagedObject.ToPointer();
 			}
 			else
 			{
-				value = null;
+				idsImpObj = null;
 			}
-			Module1.feo(interference, value);
+			Module1.feo(interference, idsImpObj);
 			GC.KeepAlive(this);
 			return objectIdCollection;
 		}
@@ -105,11 +105,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 				return false;
 			}
 		}
-		object IList.this[int A_0]
+		object IList.this[int index]
 		{
 			get
 			{
-				return this[A_0];
+				return this[index];
 			}
 			set
 			{
@@ -215,15 +215,15 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		}
 		public unsafe void Clear()
 		{
-			int num = Module1.exw(m_pSlab.GetImpObj()) - 1;
-			if (num >= 0)
+			int index = Module1.exw(m_pSlab.GetImpObj()) - 1;
+			if (index >= 0)
 			{
 				do
 				{
-					Interop.Check((int)Module1.fes(m_pSlab.GetImpObj(), num));
-					num--;
+					Interop.Check((int)Module1.fes(m_pSlab.GetImpObj(), index));
+					index--;
 				}
-				while (num >= 0);
+				while (index >= 0);
 			}
 			GC.KeepAlive(this);
 		}
@@ -271,11 +271,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 				return false;
 			}
 		}
-		object IList.this[int A_0]
+		object IList.this[int index]
 		{
 			get
 			{
-				return this[A_0];
+				return this[index];
 			}
 			set
 			{

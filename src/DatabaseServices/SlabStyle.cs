@@ -207,18 +207,18 @@ namespace Autodesk.Aec.Arch.Geometry
 		public unsafe bool IsAbovePlane(global::Autodesk.AutoCAD.Geometry.Plane plane)
 		{
 			AecGeSlabEdge* slabEdge = GetImpObj();
-			AcGePlane* ptr;
+			AcGePlane* planeImpObj;
 			if (plane != null)
 			{
 				IntPtr unmanagedObject = ((DisposableWrapper)plane).UnmanagedObject;
-				ptr = (AcGePlane*)unmanagedObject.ToPointer();
+				planeImpObj = (AcGePlane*)unmanagedObject.ToPointer();
 			}
 			else
 			{
-				ptr = null;
+				planeImpObj = null;
 			}
 			int result;
-			if (Module1.ezs(slabEdge, ptr))
+			if (Module1.ezs(slabEdge, planeImpObj))
 			{
 				result = 1;
 			}

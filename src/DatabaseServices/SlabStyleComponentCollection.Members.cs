@@ -51,10 +51,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
         public unsafe int Add(SlabStyleComponent item)
         {
-                {AecDbSlabStyle* impObj = m_pStyle.GetImpObj();
-                AecSlabStyleComp* impObj1 = item.GetImpObj();
+                {AecDbSlabStyle* styleImpObj = m_pStyle.GetImpObj();
+                AecSlabStyleComp* componentImpObj = item.GetImpObj();
 
-                Interop.Check(AecModuleCalls.SlabStyleAddComponent(impObj, impObj1));
+                Interop.Check(AecModuleCalls.SlabStyleAddComponent(styleImpObj, componentImpObj));
                 Interop.SetAutoDelete(item, false);GC.KeepAlive(this);}
                 return Count - 1;
         }
@@ -77,12 +77,12 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
         public unsafe int IndexOf(SlabStyleComponent item)
         {
-                {AecDbSlabStyle* impObj = m_pStyle.GetImpObj();
-                AecSlabStyleComp* impObj1 = item.GetImpObj();
+                {AecDbSlabStyle* styleImpObj = m_pStyle.GetImpObj();
+                AecSlabStyleComp* componentImpObj = item.GetImpObj();
 
-                int count = AecModuleCalls.SlabStyleComponentCount(impObj);
+                int count = AecModuleCalls.SlabStyleComponentCount(styleImpObj);
                 for (int i = 0; i < count; i++){
-                    if (AecModuleCalls.SlabStyleComponentAt(impObj, i) == impObj1){
+                    if (AecModuleCalls.SlabStyleComponentAt(styleImpObj, i) == componentImpObj){
                         GC.KeepAlive(this);
                         return i;}}
                 GC.KeepAlive(this);}
@@ -93,10 +93,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
                 if (index >= 0 && index <= AecModuleCalls.SlabStyleComponentCount(m_pStyle.GetImpObj()))
                 {
-                    {AecDbSlabStyle* impObj = m_pStyle.GetImpObj();
-                    AecSlabStyleComp* impObj1 = item.GetImpObj();
+                    {AecDbSlabStyle* styleImpObj = m_pStyle.GetImpObj();
+                    AecSlabStyleComp* componentImpObj = item.GetImpObj();
 
-                    Interop.Check(AecModuleCalls.SlabStyleInsertComponent(impObj, index, impObj1));
+                    Interop.Check(AecModuleCalls.SlabStyleInsertComponent(styleImpObj, index, componentImpObj));
                     Interop.SetAutoDelete(item, false);GC.KeepAlive(this);}
                 }
                 else
@@ -115,9 +115,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 index = IndexOf(item);
                 if(index == -1){
                     throw new ArgumentException(null, "item");}
-                {AecDbSlabStyle* impObj = m_pStyle.GetImpObj();
+                {AecDbSlabStyle* styleImpObj = m_pStyle.GetImpObj();
 
-                AecModuleCalls.SlabStyleRemoveComponent(impObj, index);GC.KeepAlive(this);}
+                AecModuleCalls.SlabStyleRemoveComponent(styleImpObj, index);GC.KeepAlive(this);}
         }
         void IList.Remove(object value) {
                 Remove((SlabStyleComponent)value);
@@ -132,10 +132,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         public unsafe int Count
         {
             get {
-                    {AecDbSlabStyle* impObj = m_pStyle.GetImpObj();
+                    {AecDbSlabStyle* styleImpObj = m_pStyle.GetImpObj();
                     int returnValue;
 
-                    returnValue = AecModuleCalls.SlabStyleComponentCount(impObj);GC.KeepAlive(this);
+                    returnValue = AecModuleCalls.SlabStyleComponentCount(styleImpObj);GC.KeepAlive(this);
                     return returnValue;}
                 }
         }
@@ -146,10 +146,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             get {
                     if (index >= 0 && index < AecModuleCalls.SlabStyleComponentCount(m_pStyle.GetImpObj()))
                     {
-                        {AecDbSlabStyle* impObj = m_pStyle.GetImpObj();
+                        {AecDbSlabStyle* styleImpObj = m_pStyle.GetImpObj();
                         AecSlabStyleComp* returnValue;
 
-                        returnValue = AecModuleCalls.SlabStyleComponentAt(impObj, index);GC.KeepAlive(this);
+                        returnValue = AecModuleCalls.SlabStyleComponentAt(styleImpObj, index);GC.KeepAlive(this);
                         return returnValue == null ? null : (SlabStyleComponent)RXObject.Create((IntPtr)returnValue, false);}
                     }
                     else
@@ -160,14 +160,14 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             set {
                     if (index >= 0 && index < AecModuleCalls.SlabStyleComponentCount(m_pStyle.GetImpObj()))
                     {
-                        {AecDbSlabStyle* impObj = m_pStyle.GetImpObj();
-                        AecSlabStyleComp* impObj1 = value.GetImpObj();
+                        {AecDbSlabStyle* styleImpObj = m_pStyle.GetImpObj();
+                        AecSlabStyleComp* componentImpObj = value.GetImpObj();
 
-                        Interop.Check(AecModuleCalls.SlabStyleInsertComponent(impObj, index, impObj1));
+                        Interop.Check(AecModuleCalls.SlabStyleInsertComponent(styleImpObj, index, componentImpObj));
                         Interop.SetAutoDelete(value, false);GC.KeepAlive(this);}
-                        {AecDbSlabStyle* impObj = m_pStyle.GetImpObj();
+                        {AecDbSlabStyle* styleImpObj = m_pStyle.GetImpObj();
 
-                        AecModuleCalls.SlabStyleRemoveComponent(impObj, index + 1);GC.KeepAlive(this);}
+                        AecModuleCalls.SlabStyleRemoveComponent(styleImpObj, index + 1);GC.KeepAlive(this);}
                     }
                     else
                     {
@@ -180,9 +180,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
                 if (index >= 0 && index < AecModuleCalls.SlabStyleComponentCount(m_pStyle.GetImpObj()))
                 {
-                    {AecDbSlabStyle* impObj = m_pStyle.GetImpObj();
+                    {AecDbSlabStyle* styleImpObj = m_pStyle.GetImpObj();
 
-                    AecModuleCalls.SlabStyleRemoveComponent(impObj, index);GC.KeepAlive(this);}
+                    AecModuleCalls.SlabStyleRemoveComponent(styleImpObj, index);GC.KeepAlive(this);}
                 }
                 else
                 {
@@ -196,9 +196,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
                 i = AecModuleCalls.SlabStyleComponentCount(m_pStyle.GetImpObj());i--;
                 if(i > -1){
-                    do{{AecDbSlabStyle* impObj = m_pStyle.GetImpObj();
+                    do{{AecDbSlabStyle* styleImpObj = m_pStyle.GetImpObj();
 
-                    AecModuleCalls.SlabStyleRemoveComponent(impObj, i);}i--;} while(i > -1);}}
+                    AecModuleCalls.SlabStyleRemoveComponent(styleImpObj, i);}i--;} while(i > -1);}}
                 {GC.KeepAlive(this);}
         }
     }

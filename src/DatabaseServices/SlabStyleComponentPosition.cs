@@ -59,9 +59,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				int num = SlabStyleComponentPosition.NativeDependsOnSlabInstanceThickness(GetImpObj()) ? 1 : 0;
+				int result = SlabStyleComponentPosition.NativeDependsOnSlabInstanceThickness(GetImpObj()) ? 1 : 0;
 				GC.KeepAlive(this);
-				return (byte)num != 0;
+				return (byte)result != 0;
 			}
 		}
 	}

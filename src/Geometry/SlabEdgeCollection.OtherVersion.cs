@@ -53,10 +53,10 @@ namespace Autodesk.Aec.Arch.Geometry
 
         public unsafe int Add(SlabEdge value)
         {
-                {AecGeSlabLoop* impObj = m_pSlabLoop.GetImpObj();
-                AecGeSlabEdge* impObj1 = value.GetImpObj();
+                {AecGeSlabLoop* loopImpObj = m_pSlabLoop.GetImpObj();
+                AecGeSlabEdge* edgeImpObj = value.GetImpObj();
 
-                Interop.Check(AecModuleCalls.SlabLoopAddEdge(impObj, impObj1, true));
+                Interop.Check(AecModuleCalls.SlabLoopAddEdge(loopImpObj, edgeImpObj, true));
                 Interop.SetAutoDelete(value, false);GC.KeepAlive(this);}
                 return Count - 1;
         }
@@ -123,9 +123,9 @@ namespace Autodesk.Aec.Arch.Geometry
 
         public unsafe void Clear()
         {
-                {AecGeSlabLoop* impObj = m_pSlabLoop.GetImpObj();
+                {AecGeSlabLoop* loopImpObj = m_pSlabLoop.GetImpObj();
 
-                AecModuleCalls.SlabLoopRemoveAllSegments(impObj);GC.KeepAlive(this);}
+                AecModuleCalls.SlabLoopRemoveAllSegments(loopImpObj);GC.KeepAlive(this);}
         }
     }
 }

@@ -29,12 +29,12 @@ namespace Autodesk.Aec.Arch.Geometry
         /// <returns> bodies</returns>
         public unsafe Autodesk.Aec.Modeler.BodyCollection GetBodies()
         {
-            Autodesk.Aec.Modeler.BodyCollection removedBodies = new Autodesk.Aec.Modeler.BodyCollection();
+            Autodesk.Aec.Modeler.BodyCollection bodies = new Autodesk.Aec.Modeler.BodyCollection();
             AecGeSlabFace* pImp = GetImpObj();
-            void* p1 = removedBodies.UnmanagedObject.ToPointer();
-            Interop.Check(AcArchDotNetWrapper.AecGeSlabFaceWrapper.AecGeSlabFace_getBodies(pImp, (AecBodies *)p1));
+            void* bodiesPtr = bodies.UnmanagedObject.ToPointer();
+            Interop.Check(AcArchDotNetWrapper.AecGeSlabFaceWrapper.AecGeSlabFace_getBodies(pImp, (AecBodies *)bodiesPtr));
             GC.KeepAlive(this);
-            return removedBodies;
+            return bodies;
         }
 
         /// <summary>
@@ -201,8 +201,8 @@ namespace Autodesk.Aec.Arch.Geometry
         public unsafe double GetEdgeOffset(Int16 edgeId)
         {
             AecGeSlabFace* pImp = GetImpObj();
-            AecGeSlabEdgeElement* pE = AcArchDotNetWrapper.AecGeSlabFaceWrapper.AecGeSlabFace_findEdgeElement (pImp, (UInt16) edgeId);
-            if (pE == null)
+            AecGeSlabEdgeElement* edgeElement = AcArchDotNetWrapper.AecGeSlabFaceWrapper.AecGeSlabFace_findEdgeElement (pImp, (UInt16) edgeId);
+            if (edgeElement == null)
             {
                 throw new ArgumentException(null, "edgeId");
             }
@@ -261,9 +261,9 @@ namespace Autodesk.Aec.Arch.Geometry
         {
             get 
             {
-                Boolean iret = AcArchDotNetWrapper.AecGeSlabFaceWrapper.AecGeSlabFace_getUpdateNeeded(GetImpObj());
+                Boolean ret = AcArchDotNetWrapper.AecGeSlabFaceWrapper.AecGeSlabFace_getUpdateNeeded(GetImpObj());
                 GC.KeepAlive(this);
-                return iret ;
+                return ret ;
             }
             set 
             {
@@ -281,9 +281,9 @@ namespace Autodesk.Aec.Arch.Geometry
         {
             get
             {
-                Boolean iret = AcArchDotNetWrapper.AecGeSlabFaceWrapper.AecGeSlabFace_getIsValid(GetImpObj());
+                Boolean ret = AcArchDotNetWrapper.AecGeSlabFaceWrapper.AecGeSlabFace_getIsValid(GetImpObj());
                 GC.KeepAlive(this);
-                return iret;
+                return ret;
             }
         }
 

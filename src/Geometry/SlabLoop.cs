@@ -34,9 +34,9 @@ namespace Autodesk.Aec.Arch.Geometry
         public unsafe void AddEdge(SlabEdge edge, bool appendAtEnd)
         {
             {AecGeSlabLoop* impObj = GetImpObj();
-            AecGeSlabEdge* impObj1 = edge.GetImpObj();
+            AecGeSlabEdge* edgeImpObj = edge.GetImpObj();
 
-            Interop.Check(AecModuleCalls.SlabLoopAddEdge(impObj, impObj1, appendAtEnd));
+            Interop.Check(AecModuleCalls.SlabLoopAddEdge(impObj, edgeImpObj, appendAtEnd));
             Interop.SetAutoDelete(edge, false);GC.KeepAlive(this);}
         }
 
@@ -49,7 +49,7 @@ namespace Autodesk.Aec.Arch.Geometry
 
         public unsafe int IndexOfEdge(short edgeId)
         {
-            indexOfEdgeWorkaround(edgeId, "edgeId");
+            CheckEdgeId(edgeId, "edgeId");
             {AecGeSlabLoop* impObj = GetImpObj();
             int returnValue;
 
@@ -59,7 +59,7 @@ namespace Autodesk.Aec.Arch.Geometry
 
         public unsafe SlabEdge Edge(short edgeId)
         {
-            indexOfEdgeWorkaround(edgeId, "edgeId");
+            CheckEdgeId(edgeId, "edgeId");
             {AecGeSlabLoop* impObj = GetImpObj();
             AecGeSlabEdge* returnValue;
 
@@ -69,7 +69,7 @@ namespace Autodesk.Aec.Arch.Geometry
 
         public unsafe SlabEdge NextEdgeOf(short edgeId)
         {
-            indexOfEdgeWorkaround(edgeId, "edgeId");
+            CheckEdgeId(edgeId, "edgeId");
             {AecGeSlabLoop* impObj = GetImpObj();
             AecGeSlabEdge* returnValue;
 
@@ -79,7 +79,7 @@ namespace Autodesk.Aec.Arch.Geometry
 
         public unsafe SlabEdge PreviousEdgeOf(short edgeId)
         {
-            indexOfEdgeWorkaround(edgeId, "edgeId");
+            CheckEdgeId(edgeId, "edgeId");
             {AecGeSlabLoop* impObj = GetImpObj();
             AecGeSlabEdge* returnValue;
 
@@ -153,7 +153,7 @@ namespace Autodesk.Aec.Arch.Geometry
 
         public unsafe void SetEdgeOffset(short edgeId, double offset)
         {
-            indexOfEdgeWorkaround(edgeId, "edgeId");
+            CheckEdgeId(edgeId, "edgeId");
             {AecGeSlabLoop* impObj = GetImpObj();
 
             Interop.Check(AecModuleCalls.SlabLoopSetEdgeOffset(impObj, (ushort)edgeId, offset));GC.KeepAlive(this);}
@@ -161,7 +161,7 @@ namespace Autodesk.Aec.Arch.Geometry
 
         public unsafe double GetEdgeOffset(short edgeId)
         {
-            indexOfEdgeWorkaround(edgeId, "edgeId");
+            CheckEdgeId(edgeId, "edgeId");
             {AecGeSlabLoop* impObj = GetImpObj();
             double returnValue;
 
@@ -212,7 +212,7 @@ namespace Autodesk.Aec.Arch.Geometry
             return returnValue;}
         }
 
-        private unsafe void indexOfEdgeWorkaround(short edgeId, string paramName)
+        private unsafe void CheckEdgeId(short edgeId, string paramName)
         {
             if (AecModuleCalls.SlabLoopIndexOfEdge(GetImpObj(), (ushort)edgeId) == -1)
                 throw new ArgumentException(null, paramName);

@@ -53,10 +53,10 @@ namespace Autodesk.Aec.Arch.Geometry
 
         public unsafe int Add(SlabLoop value)
         {
-                {AecGeSlabFace* impObj = m_pSlabFace.GetImpObj();
-                AecGeSlabLoop* impObj1 = value.GetImpObj();
+                {AecGeSlabFace* faceImpObj = m_pSlabFace.GetImpObj();
+                AecGeSlabLoop* loopImpObj = value.GetImpObj();
 
-                AecModuleCalls.SlabFaceAddLoop(impObj, impObj1);
+                AecModuleCalls.SlabFaceAddLoop(faceImpObj, loopImpObj);
                 Interop.SetAutoDelete(value, false);GC.KeepAlive(this);}
                 return Count - 1;
         }
@@ -109,10 +109,10 @@ namespace Autodesk.Aec.Arch.Geometry
         public unsafe int Count
         {
             get {
-                    {AecGeSlabFace* impObj = m_pSlabFace.GetImpObj();
+                    {AecGeSlabFace* faceImpObj = m_pSlabFace.GetImpObj();
                     int returnValue;
 
-                    returnValue = AecModuleCalls.SlabFaceLoopCount(impObj);GC.KeepAlive(this);
+                    returnValue = AecModuleCalls.SlabFaceLoopCount(faceImpObj);GC.KeepAlive(this);
                     return returnValue;}
                 }
         }
@@ -123,10 +123,10 @@ namespace Autodesk.Aec.Arch.Geometry
             get {
                     if (index >= 0 && index < AecModuleCalls.SlabFaceLoopCount(m_pSlabFace.GetImpObj()))
                     {
-                        {AecGeSlabFace* impObj = m_pSlabFace.GetImpObj();
+                        {AecGeSlabFace* faceImpObj = m_pSlabFace.GetImpObj();
                         AecGeSlabLoop* returnValue;
 
-                        returnValue = AecModuleCalls.SlabFaceLoopAt(impObj, index);GC.KeepAlive(this);
+                        returnValue = AecModuleCalls.SlabFaceLoopAt(faceImpObj, index);GC.KeepAlive(this);
                         return returnValue == null ? null : (SlabLoop)RXObject.Create((IntPtr)returnValue, false);}
                     }
                     else
@@ -143,9 +143,9 @@ namespace Autodesk.Aec.Arch.Geometry
         {
                 if (index >= 0 && index < AecModuleCalls.SlabFaceLoopCount(m_pSlabFace.GetImpObj()))
                 {
-                    {AecGeSlabFace* impObj = m_pSlabFace.GetImpObj();
+                    {AecGeSlabFace* faceImpObj = m_pSlabFace.GetImpObj();
 
-                    AecModuleCalls.SlabFaceRemoveLoopAt(impObj, index);GC.KeepAlive(this);}
+                    AecModuleCalls.SlabFaceRemoveLoopAt(faceImpObj, index);GC.KeepAlive(this);}
                 }
                 else
                 {
@@ -155,9 +155,9 @@ namespace Autodesk.Aec.Arch.Geometry
 
         public unsafe void Clear()
         {
-                {AecGeSlabFace* impObj = m_pSlabFace.GetImpObj();
+                {AecGeSlabFace* faceImpObj = m_pSlabFace.GetImpObj();
 
-                AecModuleCalls.SlabFaceRemoveAllLoops(impObj);GC.KeepAlive(this);}
+                AecModuleCalls.SlabFaceRemoveAllLoops(faceImpObj);GC.KeepAlive(this);}
         }
     }
 }
