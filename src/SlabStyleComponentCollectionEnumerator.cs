@@ -36,7 +36,7 @@ internal class SlabStyleComponentCollectionEnumerator : IEnumerator
 		m_i++;
 		bool result = m_i < m_col.Count;
 		GC.KeepAlive(this);
-		return (byte)(result ? 1 : 0) != 0;
+		return result;
 	}
 
 	public virtual void Reset()
