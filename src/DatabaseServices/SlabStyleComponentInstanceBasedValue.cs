@@ -12,7 +12,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 	{
 		internal new unsafe AecSlabStyleCompInstanceBasedValue* GetImpObj()
 		{
-			return (AecSlabStyleCompInstanceBasedValue*)(void*)base.GetImpObj();
+			return (AecSlabStyleCompInstanceBasedValue*)base.GetImpObj();
 		}
 
 		protected internal SlabStyleComponentInstanceBasedValue(IntPtr unmanagedPointer, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool autoDelete)
