@@ -31,17 +31,17 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			Autodesk.AutoCAD.DatabaseServices.ObjectIdCollection objectIdCollection = new Autodesk.AutoCAD.DatabaseServices.ObjectIdCollection();
 			AecSlabInterference* interference = GetImpObj();
-			NativeObjectIdCollection* value;
+			NativeObjectIdCollection* idsImpObj;
 			if (objectIdCollection != null)
 			{
 				IntPtr unmanagedObject = objectIdCollection.UnmanagedObject;
-				value = (NativeObjectIdCollection*)unmanagedObject.ToPointer();
+				idsImpObj = (NativeObjectIdCollection*)unmanagedObject.ToPointer();
 			}
 			else
 			{
-				value = null;
+				idsImpObj = null;
 			}
-			Module1.feo(interference, value);
+			Module1.feo(interference, idsImpObj);
 			GC.KeepAlive(this);
 			return objectIdCollection;
 		}
@@ -57,7 +57,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set
 			{
-				Interop.Check((int)Module1.fel(GetImpObj(), (AecSlabInterference.InterferenceOption)value));
+				Interop.Check(Module1.fel(GetImpObj(), (AecSlabInterference.InterferenceOption)value));
 				GC.KeepAlive(this);
 			}
 		}
@@ -105,11 +105,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 				return false;
 			}
 		}
-		object IList.this[int A_0]
+		object IList.this[int index]
 		{
 			get
 			{
-				return this[A_0];
+				return this[index];
 			}
 			set
 			{
@@ -121,7 +121,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			AecDbSlabBase* slabImpObj = m_pSlab.GetImpObj();
 			AecSlabInterference* interferenceImpObj = value.GetImpObj();
-			Interop.Check((int)Module1.fet(slabImpObj, interferenceImpObj));
+			Interop.Check(Module1.fet(slabImpObj, interferenceImpObj));
 			Interop.SetAutoDelete(value, false);
 			GC.KeepAlive(this);
 			return Count - 1;
@@ -194,7 +194,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 					AecSlabInterference* interference = Module1.feu(m_pSlab.GetImpObj(), index);
 					if (interference != null)
 					{
-						SlabInterference result = (SlabInterference)(object)RXObject.Create((IntPtr)interference, false);
+						SlabInterference result = (SlabInterference)RXObject.Create((IntPtr)interference, false);
 						GC.KeepAlive(this);
 						return result;
 					}
@@ -210,20 +210,20 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		}
 		public unsafe void RemoveAt(int index)
 		{
-			Interop.Check((int)Module1.fes(m_pSlab.GetImpObj(), index));
+			Interop.Check(Module1.fes(m_pSlab.GetImpObj(), index));
 			GC.KeepAlive(this);
 		}
 		public unsafe void Clear()
 		{
-			int num = Module1.exw(m_pSlab.GetImpObj()) - 1;
-			if (num >= 0)
+			int index = Module1.exw(m_pSlab.GetImpObj()) - 1;
+			if (index >= 0)
 			{
 				do
 				{
-					Interop.Check((int)Module1.fes(m_pSlab.GetImpObj(), num));
-					num--;
+					Interop.Check(Module1.fes(m_pSlab.GetImpObj(), index));
+					index--;
 				}
-				while (num >= 0);
+				while (index >= 0);
 			}
 			GC.KeepAlive(this);
 		}
@@ -271,11 +271,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 				return false;
 			}
 		}
-		object IList.this[int A_0]
+		object IList.this[int index]
 		{
 			get
 			{
-				return this[A_0];
+				return this[index];
 			}
 			set
 			{
@@ -287,7 +287,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			AecDbSlabBase* slabImpObj = m_pBase.GetImpObj();
 			AecSlabCustomGeometry* geometryImpObj = value.GetImpObj();
-			Interop.Check((int)Module1.fea(slabImpObj, geometryImpObj));
+			Interop.Check(Module1.fea(slabImpObj, geometryImpObj));
 			Interop.SetAutoDelete(value, false);
 			GC.KeepAlive(this);
 			return Count - 1;
@@ -365,7 +365,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 					}
 					else
 					{
-						result = (SlabCustomGeometry)(object)RXObject.Create((IntPtr)geometry, false);
+						result = (SlabCustomGeometry)RXObject.Create((IntPtr)geometry, false);
 					}
 					GC.KeepAlive(this);
 					return result;
@@ -382,7 +382,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			if (index >= 0 && index < Module1.exv(m_pBase.GetImpObj()))
 			{
-				Interop.Check((int)Module1.fdz(m_pBase.GetImpObj(), index));
+				Interop.Check(Module1.fdz(m_pBase.GetImpObj(), index));
 				GC.KeepAlive(this);
 				return;
 			}
@@ -420,7 +420,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set
 			{
-				Interop.Check((int)Module1.fed(GetImpObj(), (ushort)value));
+				Interop.Check(Module1.fed(GetImpObj(), (ushort)value));
 				GC.KeepAlive(this);
 			}
 		}
@@ -436,7 +436,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set
 			{
-				Interop.Check((int)Module1.feb(GetImpObj(), (AecSlabCustomGeometry.OperationType)value));
+				Interop.Check(Module1.feb(GetImpObj(), (AecSlabCustomGeometry.OperationType)value));
 				GC.KeepAlive(this);
 			}
 		}

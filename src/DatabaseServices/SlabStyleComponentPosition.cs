@@ -36,7 +36,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public unsafe void SetFixedOffset(double fixedOffset)
 		{
-			global::Autodesk.AutoCAD.Runtime.Interop.Check((int)SlabStyleComponentPosition.NativeSetFixedOffset(GetImpObj(), fixedOffset));
+			global::Autodesk.AutoCAD.Runtime.Interop.Check(SlabStyleComponentPosition.NativeSetFixedOffset(GetImpObj(), fixedOffset));
 			GC.KeepAlive(this);
 		}
 
@@ -49,7 +49,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public unsafe void SetFixedThickness(double fixedThickness)
 		{
-			global::Autodesk.AutoCAD.Runtime.Interop.Check((int)SlabStyleComponentPosition.NativeSetFixedThickness(GetImpObj(), fixedThickness));
+			global::Autodesk.AutoCAD.Runtime.Interop.Check(SlabStyleComponentPosition.NativeSetFixedThickness(GetImpObj(), fixedThickness));
 			GC.KeepAlive(this);
 		}
 
@@ -59,9 +59,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				int num = SlabStyleComponentPosition.NativeDependsOnSlabInstanceThickness(GetImpObj()) ? 1 : 0;
+				int result = SlabStyleComponentPosition.NativeDependsOnSlabInstanceThickness(GetImpObj()) ? 1 : 0;
 				GC.KeepAlive(this);
-				return (byte)num != 0;
+				return (byte)result != 0;
 			}
 		}
 	}
