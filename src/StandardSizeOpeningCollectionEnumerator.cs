@@ -33,10 +33,10 @@ internal class StandardSizeOpeningCollectionEnumerator : IEnumerator
     {
       if (this.m_i >= 0)
       {
-        int num = this.m_i;
-        if (num < this.m_col.Count)
+        int index = this.m_i;
+        if (index < this.m_col.Count)
         {
-          StandardSizeOpening standardSizeOpening = ((IList) this.m_col)[num] as StandardSizeOpening;
+          StandardSizeOpening standardSizeOpening = ((IList) this.m_col)[index] as StandardSizeOpening;
           GC.KeepAlive((object) this);
           return standardSizeOpening;
         }
@@ -49,9 +49,9 @@ internal class StandardSizeOpeningCollectionEnumerator : IEnumerator
   public virtual bool MoveNext()
   {
     this.m_i = this.m_i + 1;
-    bool flag = this.m_i < this.m_col.Count;
+    bool result = this.m_i < this.m_col.Count;
     GC.KeepAlive((object) this);
-    return flag;
+    return result;
   }
 
   public virtual void Reset()

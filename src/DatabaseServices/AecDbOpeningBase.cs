@@ -162,8 +162,8 @@ public class OpeningBase : Geo {
     get {
       Boolean retVal = false;
       if (this.AnchorId != Autodesk.AutoCAD.DatabaseServices.ObjectId.Null) {
-        RXClass cl = RXObject.GetClass(typeof(AnchorOpeningBaseToWall));
-        if (this.AnchorId.ObjectClass == (Autodesk.AutoCAD.Runtime.RXClass) cl)
+        RXClass anchorClass = RXObject.GetClass(typeof(AnchorOpeningBaseToWall));
+        if (this.AnchorId.ObjectClass == (Autodesk.AutoCAD.Runtime.RXClass) anchorClass)
           retVal = true;
       }
 

@@ -27,8 +27,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             get
             {
-                IntPtr intPtr = new IntPtr((void*) DispPropsWindowNominalGetWindowProperties(this.GetImpObj()));
-                DisplayComponentEntity result = (DisplayComponentEntity)(RXObject.Create(intPtr, false));
+                IntPtr componentPtr = new IntPtr((void*) DispPropsWindowNominalGetWindowProperties(this.GetImpObj()));
+                DisplayComponentEntity result = (DisplayComponentEntity)(RXObject.Create(componentPtr, false));
                 GC.KeepAlive(this);
                 return result;
             }
@@ -39,8 +39,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             get
             {
-                IntPtr intPtr = new IntPtr((void*) DispPropsWindowNominalGetFrameProperties(this.GetImpObj()));
-                DisplayComponentEntity result = (DisplayComponentEntity)(RXObject.Create(intPtr, false));
+                IntPtr componentPtr = new IntPtr((void*) DispPropsWindowNominalGetFrameProperties(this.GetImpObj()));
+                DisplayComponentEntity result = (DisplayComponentEntity)(RXObject.Create(componentPtr, false));
                 GC.KeepAlive(this);
                 return result;
             }
@@ -69,8 +69,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             get
             {
-                IntPtr intPtr = new IntPtr((void*) DispPropsWindowNominalGetWindowPropertiesAboveCutPlane(this.GetImpObj()));
-                DisplayComponentEntity result = (DisplayComponentEntity)(RXObject.Create(intPtr, false));
+                IntPtr componentPtr = new IntPtr((void*) DispPropsWindowNominalGetWindowPropertiesAboveCutPlane(this.GetImpObj()));
+                DisplayComponentEntity result = (DisplayComponentEntity)(RXObject.Create(componentPtr, false));
                 GC.KeepAlive(this);
                 return result;
             }
@@ -81,8 +81,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             get
             {
-                IntPtr intPtr = new IntPtr((void*) DispPropsWindowNominalGetFramePropertiesAboveCutPlane(this.GetImpObj()));
-                DisplayComponentEntity result = (DisplayComponentEntity)(RXObject.Create(intPtr, false));
+                IntPtr componentPtr = new IntPtr((void*) DispPropsWindowNominalGetFramePropertiesAboveCutPlane(this.GetImpObj()));
+                DisplayComponentEntity result = (DisplayComponentEntity)(RXObject.Create(componentPtr, false));
                 GC.KeepAlive(this);
                 return result;
             }
@@ -111,8 +111,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             get
             {
-                IntPtr intPtr = new IntPtr((void*) DispPropsWindowNominalGetWindowPropertiesBelowCutPlane(this.GetImpObj()));
-                DisplayComponentEntity result = (DisplayComponentEntity)(RXObject.Create(intPtr, false));
+                IntPtr componentPtr = new IntPtr((void*) DispPropsWindowNominalGetWindowPropertiesBelowCutPlane(this.GetImpObj()));
+                DisplayComponentEntity result = (DisplayComponentEntity)(RXObject.Create(componentPtr, false));
                 GC.KeepAlive(this);
                 return result;
             }
@@ -123,8 +123,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             get
             {
-                IntPtr intPtr = new IntPtr((void*) DispPropsWindowNominalGetFramePropertiesBelowCutPlane(this.GetImpObj()));
-                DisplayComponentEntity result = (DisplayComponentEntity)(RXObject.Create(intPtr, false));
+                IntPtr componentPtr = new IntPtr((void*) DispPropsWindowNominalGetFramePropertiesBelowCutPlane(this.GetImpObj()));
+                DisplayComponentEntity result = (DisplayComponentEntity)(RXObject.Create(componentPtr, false));
                 GC.KeepAlive(this);
                 return result;
             }

@@ -37,11 +37,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                IntPtr ret_val = (System.IntPtr)Module1.hel(GetImpObj());
-                Autodesk.Aec.DatabaseServices.DisplayComponentEntity _ret_val = 
-			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(ret_val, false);
+                IntPtr componentPtr = (System.IntPtr)Module1.hel(GetImpObj());
+                Autodesk.Aec.DatabaseServices.DisplayComponentEntity component = 
+			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(componentPtr, false);
                 GC.KeepAlive(this);
-		        return _ret_val; 
+		        return component; 
 	        }
 	    
         }
@@ -54,11 +54,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                IntPtr ret_val = (System.IntPtr)Module1.hek(GetImpObj());
-                Autodesk.Aec.DatabaseServices.DisplayComponentEntity _ret_val = 
-			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(ret_val, false);
+                IntPtr componentPtr = (System.IntPtr)Module1.hek(GetImpObj());
+                Autodesk.Aec.DatabaseServices.DisplayComponentEntity component = 
+			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(componentPtr, false);
                 GC.KeepAlive(this);
-		        return _ret_val; 
+		        return component; 
 	        }
 	    
         }
@@ -99,11 +99,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                IntPtr ret_val = (System.IntPtr)Module1.heh(GetImpObj());
-                Autodesk.Aec.DatabaseServices.DisplayComponentEntity _ret_val = 
-			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(ret_val, false);
+                IntPtr componentPtr = (System.IntPtr)Module1.heh(GetImpObj());
+                Autodesk.Aec.DatabaseServices.DisplayComponentEntity component = 
+			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(componentPtr, false);
                 GC.KeepAlive(this);
-		        return _ret_val; 
+		        return component; 
 	        }
 	    
         }
@@ -116,11 +116,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                IntPtr ret_val = (System.IntPtr)Module1.heg(GetImpObj());
-                Autodesk.Aec.DatabaseServices.DisplayComponentEntity _ret_val = 
-			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(ret_val, false);
+                IntPtr componentPtr = (System.IntPtr)Module1.heg(GetImpObj());
+                Autodesk.Aec.DatabaseServices.DisplayComponentEntity component = 
+			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(componentPtr, false);
                 GC.KeepAlive(this);
-		        return _ret_val; 
+		        return component; 
 	        }
 	    
         }
@@ -161,11 +161,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                IntPtr ret_val = (System.IntPtr)Module1.hed(GetImpObj());
-                Autodesk.Aec.DatabaseServices.DisplayComponentEntity _ret_val = 
-			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(ret_val, false);
+                IntPtr componentPtr = (System.IntPtr)Module1.hed(GetImpObj());
+                Autodesk.Aec.DatabaseServices.DisplayComponentEntity component = 
+			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(componentPtr, false);
                 GC.KeepAlive(this);
-		        return _ret_val; 
+		        return component; 
 	        }
 	    
         }
@@ -178,11 +178,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                IntPtr ret_val = (System.IntPtr)Module1.hec(GetImpObj());
-                Autodesk.Aec.DatabaseServices.DisplayComponentEntity _ret_val = 
-			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(ret_val, false);
+                IntPtr componentPtr = (System.IntPtr)Module1.hec(GetImpObj());
+                Autodesk.Aec.DatabaseServices.DisplayComponentEntity component = 
+			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(componentPtr, false);
                 GC.KeepAlive(this);
-		        return _ret_val; 
+		        return component; 
 	        }
 	    
         }

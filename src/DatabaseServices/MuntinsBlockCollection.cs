@@ -41,15 +41,15 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			{
 				throw new ArgumentException();
 			}
-			int num = 0;
+			int i = 0;
 			if (0 < Count)
 			{
 				do
 				{
-					array.SetValue(this[num], num + index);
-					num++;
+					array.SetValue(this[i], i + index);
+					i++;
 				}
-				while (num < Count);
+				while (i < Count);
 			}
 			GC.KeepAlive(this);
 		}
@@ -76,9 +76,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public unsafe int Add(MuntinsBlock value)
 		{
-			AecDbDispPropsOpeningBase* impObj = m_openingBaseProps.GetImpObj();
-			AecMuntinsBlock* impObj2 = value.GetImpObj();
-			Autodesk.AutoCAD.Runtime.Interop.Check((int)Module1.eln(impObj, impObj2));
+			AecDbDispPropsOpeningBase* ownerPtr = m_openingBaseProps.GetImpObj();
+			AecMuntinsBlock* valuePtr = value.GetImpObj();
+			Autodesk.AutoCAD.Runtime.Interop.Check((int)Module1.eln(ownerPtr, valuePtr));
 			Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(value, false);
 			GC.KeepAlive(this);
 			return Count - 1;
@@ -92,18 +92,18 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		[return: MarshalAs(UnmanagedType.U1)]
 		public bool Contains(MuntinsBlock value)
 		{
-			int num = 0;
+			int i = 0;
 			if (0 < Count)
 			{
 				do
 				{
-					if (this[num] == value)
+					if (this[i] == value)
 					{
 						return true;
 					}
-					num++;
+					i++;
 				}
-				while (num < Count);
+				while (i < Count);
 			}
 			GC.KeepAlive(this);
 			return false;
@@ -117,18 +117,18 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public int IndexOf(MuntinsBlock value)
 		{
-			int num = 0;
+			int i = 0;
 			if (0 < Count)
 			{
 				do
 				{
-					if (this[num] == value)
+					if (this[i] == value)
 					{
-						return num;
+						return i;
 					}
-					num++;
+					i++;
 				}
-				while (num < Count);
+				while (i < Count);
 			}
 			GC.KeepAlive(this);
 			return -1;
@@ -146,10 +146,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public unsafe void Remove(MuntinsBlock value)
 		{
-			int num = IndexOf(value);
-			if (num >= 0)
+			int index = IndexOf(value);
+			if (index >= 0)
 			{
-				Autodesk.AutoCAD.Runtime.Interop.Check((int)Module1.elm(m_openingBaseProps.GetImpObj(), num));
+				Autodesk.AutoCAD.Runtime.Interop.Check((int)Module1.elm(m_openingBaseProps.GetImpObj(), index));
 			}
 			GC.KeepAlive(this);
 		}
@@ -183,11 +183,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 				int count = Count;
 				if (index >= 0 && index < count)
 				{
-					AecMuntinsBlock* intPtr = Module1.elp(m_openingBaseProps.GetImpObj(), index);
-					if (intPtr != null)
+					AecMuntinsBlock* valuePtr = Module1.elp(m_openingBaseProps.GetImpObj(), index);
+					if (valuePtr != null)
 					{
-						IntPtr intPtr2 = (IntPtr)(void*)intPtr;
-						MuntinsBlock result = (MuntinsBlock)(object)Autodesk.AutoCAD.Runtime.RXObject.Create(intPtr2, false);
+						IntPtr valueIntPtr = (IntPtr)(void*)valuePtr;
+						MuntinsBlock result = (MuntinsBlock)(object)Autodesk.AutoCAD.Runtime.RXObject.Create(valueIntPtr, false);
 						GC.KeepAlive(this);
 						return result;
 					}
@@ -212,16 +212,16 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public unsafe void Clear()
 		{
-			int num = Count;
-			if (0 < num)
+			int count = Count;
+			if (0 < count)
 			{
-				int num2 = num;
+				int remaining = count;
 				do
 				{
 					Autodesk.AutoCAD.Runtime.Interop.Check((int)Module1.elm(m_openingBaseProps.GetImpObj(), 0));
-					num2--;
+					remaining--;
 				}
-				while ((uint)num2 > 0u);
+				while ((uint)remaining > 0u);
 			}
 			GC.KeepAlive(this);
 		}

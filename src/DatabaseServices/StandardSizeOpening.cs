@@ -29,9 +29,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       get
       {
-        double num = Module1.hrn(this.GetImpObj());
+        double width = Module1.hrn(this.GetImpObj());
         GC.KeepAlive((object) this);
-        return num;
+        return width;
       }
       set
       {
@@ -46,9 +46,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       get
       {
-        double num = Module1.hrl(this.GetImpObj());
+        double height = Module1.hrl(this.GetImpObj());
         GC.KeepAlive((object) this);
-        return num;
+        return height;
       }
       set
       {
@@ -63,9 +63,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       get
       {
-        double num = Module1.hrj(this.GetImpObj());
+        double rise = Module1.hrj(this.GetImpObj());
         GC.KeepAlive((object) this);
-        return num;
+        return rise;
       }
       set
       {
@@ -80,9 +80,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       get
       {
-        double num = Module1.hrh(this.GetImpObj());
+        double leaf = Module1.hrh(this.GetImpObj());
         GC.KeepAlive((object) this);
-        return num;
+        return leaf;
       }
       set
       {

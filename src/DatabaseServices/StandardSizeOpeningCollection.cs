@@ -34,15 +34,15 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         throw new ArgumentOutOfRangeException(nameof (index));
       if (this.Count + index > array.Length)
         throw new ArgumentException();
-      int num = 0;
+      int i = 0;
       if (0 < this.Count)
       {
         do
         {
-          array.SetValue((object) this[num], num + index);
-          ++num;
+          array.SetValue((object) this[i], i + index);
+          ++i;
         }
-        while (num < this.Count);
+        while (i < this.Count);
       }
       GC.KeepAlive((object) this);
     }
@@ -172,9 +172,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       get
       {
-        int num = Module1.hrt(this.m_pList.GetImpObj());
+        int count = Module1.hrt(this.m_pList.GetImpObj());
         GC.KeepAlive((object) this);
-        return num;
+        return count;
       }
     }
 
@@ -183,8 +183,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       get
       {
-        int num = this.Count;
-        if (index < 0 || index >= num)
+        int count = this.Count;
+        if (index < 0 || index >= count)
           throw new ArgumentOutOfRangeException(nameof (index));
         AecStdSizeOpening* stdSizeOpeningPtr = Module1.hrs(this.m_pList.GetImpObj(), index);
         if (stdSizeOpeningPtr != null)
