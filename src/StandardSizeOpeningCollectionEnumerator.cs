@@ -16,7 +16,7 @@ internal class StandardSizeOpeningCollectionEnumerator : IEnumerator
   {
     get
     {
-      return (object) this.Current;
+      return this.Current;
     }
   }
 
@@ -37,7 +37,7 @@ internal class StandardSizeOpeningCollectionEnumerator : IEnumerator
         if (index < this.m_col.Count)
         {
           StandardSizeOpening standardSizeOpening = ((IList) this.m_col)[index] as StandardSizeOpening;
-          GC.KeepAlive((object) this);
+          GC.KeepAlive(this);
           return standardSizeOpening;
         }
       }
@@ -50,7 +50,7 @@ internal class StandardSizeOpeningCollectionEnumerator : IEnumerator
   {
     this.m_i = this.m_i + 1;
     bool result = this.m_i < this.m_col.Count;
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
     return result;
   }
 

@@ -36,8 +36,7 @@ public class DisplayPropertiesDoorNominal : DisplayPropertiesOpeningBase {
         retValue = new IntPtr(res.ToPointer());
       }
       GC.KeepAlive(this);
-      DisplayComponentEntity t = (DisplayComponentEntity)RXObject.Create(retValue, false);
-      return t;
+      return (DisplayComponentEntity)RXObject.Create(retValue, false);
     }
     
   }
@@ -53,8 +52,7 @@ public class DisplayPropertiesDoorNominal : DisplayPropertiesOpeningBase {
         retValue = new IntPtr(res.ToPointer());
       }
       GC.KeepAlive(this);
-      DisplayComponentEntity t = (DisplayComponentEntity)RXObject.Create(retValue, false);
-      return t;
+      return (DisplayComponentEntity)RXObject.Create(retValue, false);
     }
     
   }
@@ -70,8 +68,7 @@ public class DisplayPropertiesDoorNominal : DisplayPropertiesOpeningBase {
         retValue = new IntPtr(res.ToPointer());
       }
       GC.KeepAlive(this);
-      DisplayComponentEntity t = (DisplayComponentEntity)RXObject.Create(retValue, false);
-      return t;
+      return (DisplayComponentEntity)RXObject.Create(retValue, false);
     }
     
   }
@@ -87,8 +84,7 @@ public class DisplayPropertiesDoorNominal : DisplayPropertiesOpeningBase {
         retValue = new IntPtr(res.ToPointer());
       }
       GC.KeepAlive(this);
-      DisplayComponentEntity t = (DisplayComponentEntity)RXObject.Create(retValue, false);
-      return t;
+      return (DisplayComponentEntity)RXObject.Create(retValue, false);
     }
     
   }
@@ -104,8 +100,7 @@ public class DisplayPropertiesDoorNominal : DisplayPropertiesOpeningBase {
         retValue = new IntPtr(res.ToPointer());
       }
       GC.KeepAlive(this);
-      DisplayComponentEntity t = (DisplayComponentEntity)RXObject.Create(retValue, false);
-      return t;
+      return (DisplayComponentEntity)RXObject.Create(retValue, false);
     }
     
   }
@@ -121,8 +116,7 @@ public class DisplayPropertiesDoorNominal : DisplayPropertiesOpeningBase {
         retValue = new IntPtr(res.ToPointer());
       }
       GC.KeepAlive(this);
-      DisplayComponentEntity t = (DisplayComponentEntity)RXObject.Create(retValue, false);
-      return t;
+      return (DisplayComponentEntity)RXObject.Create(retValue, false);
     }
     
   }
@@ -138,8 +132,7 @@ public class DisplayPropertiesDoorNominal : DisplayPropertiesOpeningBase {
         retValue = new IntPtr(res.ToPointer());
       }
       GC.KeepAlive(this);
-      DisplayComponentEntity t = (DisplayComponentEntity)RXObject.Create(retValue, false);
-      return t;
+      return (DisplayComponentEntity)RXObject.Create(retValue, false);
     }
     
   }
@@ -155,8 +148,7 @@ public class DisplayPropertiesDoorNominal : DisplayPropertiesOpeningBase {
         retValue = new IntPtr(res.ToPointer());
       }
       GC.KeepAlive(this);
-      DisplayComponentEntity t = (DisplayComponentEntity)RXObject.Create(retValue, false);
-      return t;
+      return (DisplayComponentEntity)RXObject.Create(retValue, false);
     }
     
   }
@@ -172,8 +164,7 @@ public class DisplayPropertiesDoorNominal : DisplayPropertiesOpeningBase {
         retValue = new IntPtr(res.ToPointer());
       }
       GC.KeepAlive(this);
-      DisplayComponentEntity t = (DisplayComponentEntity)RXObject.Create(retValue, false);
-      return t;
+      return (DisplayComponentEntity)RXObject.Create(retValue, false);
     }
     
   }
@@ -189,8 +180,7 @@ public class DisplayPropertiesDoorNominal : DisplayPropertiesOpeningBase {
         retValue = new IntPtr(res.ToPointer());
       }
       GC.KeepAlive(this);
-      DisplayComponentEntity t = (DisplayComponentEntity)RXObject.Create(retValue, false);
-      return t;
+      return (DisplayComponentEntity)RXObject.Create(retValue, false);
     }
     
   }
@@ -254,7 +244,7 @@ public class DisplayPropertiesDoorNominal : DisplayPropertiesOpeningBase {
     [DebuggerStepThrough]
     set {
       unsafe {
-        Acad.ErrorStatus res = (Acad.ErrorStatus)GetImpObj()->setOpeningPercentOverride((Double)value);
+        Acad.ErrorStatus res = (Acad.ErrorStatus)GetImpObj()->setOpeningPercentOverride(value);
         Autodesk.AutoCAD.Runtime.Interop.Check((int)res);
       }
       GC.KeepAlive(this);

@@ -36,8 +36,7 @@ public class DisplayPropertiesDoorThresholdPlan : DisplayProperties {
         retValue = new IntPtr(res.ToPointer());
       }
       GC.KeepAlive(this);
-      DisplayComponentEntity t = (DisplayComponentEntity)RXObject.Create(retValue, false);
-      return t;
+      return (DisplayComponentEntity)RXObject.Create(retValue, false);
     }
     
   }
@@ -53,8 +52,7 @@ public class DisplayPropertiesDoorThresholdPlan : DisplayProperties {
         retValue = new IntPtr(res.ToPointer());
       }
       GC.KeepAlive(this);
-      DisplayComponentEntity t = (DisplayComponentEntity)RXObject.Create(retValue, false);
-      return t;
+      return (DisplayComponentEntity)RXObject.Create(retValue, false);
     }
     
   }
@@ -96,8 +94,7 @@ public class DisplayPropertiesDoorThresholdPlan : DisplayProperties {
         retValue = new IntPtr(res.ToPointer());
       }
       GC.KeepAlive(this);
-      DisplayComponentEntity t = (DisplayComponentEntity)RXObject.Create(retValue, false);
-      return t;
+      return (DisplayComponentEntity)RXObject.Create(retValue, false);
     }
     
   }
@@ -113,8 +110,7 @@ public class DisplayPropertiesDoorThresholdPlan : DisplayProperties {
         retValue = new IntPtr(res.ToPointer());
       }
       GC.KeepAlive(this);
-      DisplayComponentEntity t = (DisplayComponentEntity)RXObject.Create(retValue, false);
-      return t;
+      return (DisplayComponentEntity)RXObject.Create(retValue, false);
     }
     
   }
@@ -156,8 +152,7 @@ public class DisplayPropertiesDoorThresholdPlan : DisplayProperties {
         retValue = new IntPtr(res.ToPointer());
       }
       GC.KeepAlive(this);
-      DisplayComponentEntity t = (DisplayComponentEntity)RXObject.Create(retValue, false);
-      return t;
+      return (DisplayComponentEntity)RXObject.Create(retValue, false);
     }
     
   }
@@ -173,8 +168,7 @@ public class DisplayPropertiesDoorThresholdPlan : DisplayProperties {
         retValue = new IntPtr(res.ToPointer());
       }
       GC.KeepAlive(this);
-      DisplayComponentEntity t = (DisplayComponentEntity)RXObject.Create(retValue, false);
-      return t;
+      return (DisplayComponentEntity)RXObject.Create(retValue, false);
     }
     
   }
@@ -220,7 +214,7 @@ public class DisplayPropertiesDoorThresholdPlan : DisplayProperties {
     [DebuggerStepThrough]
     set {
       unsafe {
-        Acad.ErrorStatus res = (Acad.ErrorStatus)GetImpObj()->setThresholdExtensionA((Double)value);
+        Acad.ErrorStatus res = (Acad.ErrorStatus)GetImpObj()->setThresholdExtensionA(value);
         Autodesk.AutoCAD.Runtime.Interop.Check((int)res);
       }
       GC.KeepAlive(this);
@@ -242,7 +236,7 @@ public class DisplayPropertiesDoorThresholdPlan : DisplayProperties {
     [DebuggerStepThrough]
     set {
       unsafe {
-        Acad.ErrorStatus res = (Acad.ErrorStatus)GetImpObj()->setThresholdDepthA((Double)value);
+        Acad.ErrorStatus res = (Acad.ErrorStatus)GetImpObj()->setThresholdDepthA(value);
         Autodesk.AutoCAD.Runtime.Interop.Check((int)res);
       }
       GC.KeepAlive(this);
@@ -264,7 +258,7 @@ public class DisplayPropertiesDoorThresholdPlan : DisplayProperties {
     [DebuggerStepThrough]
     set {
       unsafe {
-        Acad.ErrorStatus res = (Acad.ErrorStatus)GetImpObj()->setThresholdExtensionB((Double)value);
+        Acad.ErrorStatus res = (Acad.ErrorStatus)GetImpObj()->setThresholdExtensionB(value);
         Autodesk.AutoCAD.Runtime.Interop.Check((int)res);
       }
       GC.KeepAlive(this);
@@ -286,7 +280,7 @@ public class DisplayPropertiesDoorThresholdPlan : DisplayProperties {
     [DebuggerStepThrough]
     set {
       unsafe {
-        Acad.ErrorStatus res = (Acad.ErrorStatus)GetImpObj()->setThresholdDepthB((Double)value);
+        Acad.ErrorStatus res = (Acad.ErrorStatus)GetImpObj()->setThresholdDepthB(value);
         Autodesk.AutoCAD.Runtime.Interop.Check((int)res);
       }
       GC.KeepAlive(this);

@@ -42,7 +42,7 @@ public class OpenFiller : OpeningBase {
     [DebuggerStepThrough]
     set {
       unsafe {
-        Acad.ErrorStatus res = (Acad.ErrorStatus)GetImpObj()->setOpenPercent((Double)value);
+        Acad.ErrorStatus res = (Acad.ErrorStatus)GetImpObj()->setOpenPercent(value);
         Autodesk.AutoCAD.Runtime.Interop.Check((int)res);
       }
       GC.KeepAlive(this);
@@ -65,7 +65,7 @@ public class OpenFiller : OpeningBase {
     [DebuggerStepThrough]
     set {
       unsafe {
-        Acad.ErrorStatus res = (Acad.ErrorStatus)GetImpObj()->setLeafWidth((Double)value);
+        Acad.ErrorStatus res = (Acad.ErrorStatus)GetImpObj()->setLeafWidth(value);
         Autodesk.AutoCAD.Runtime.Interop.Check((int)res);
       }
       GC.KeepAlive(this);

@@ -42,7 +42,7 @@ public class OpeningBase : Geo {
     [DebuggerStepThrough]
     set {
       unsafe {
-        Acad.ErrorStatus res = (Acad.ErrorStatus)GetImpObj()->setWidth((Double)value);
+        Acad.ErrorStatus res = (Acad.ErrorStatus)GetImpObj()->setWidth(value);
         Autodesk.AutoCAD.Runtime.Interop.Check((int)res);
       }
       GC.KeepAlive(this);
@@ -65,7 +65,7 @@ public class OpeningBase : Geo {
     [DebuggerStepThrough]
     set {
       unsafe {
-        Acad.ErrorStatus res = (Acad.ErrorStatus)GetImpObj()->setHeight((Double)value);
+        Acad.ErrorStatus res = (Acad.ErrorStatus)GetImpObj()->setHeight(value);
         Autodesk.AutoCAD.Runtime.Interop.Check((int)res);
       }
       GC.KeepAlive(this);
@@ -88,7 +88,7 @@ public class OpeningBase : Geo {
     [DebuggerStepThrough]
     set {
       unsafe {
-        Acad.ErrorStatus res = (Acad.ErrorStatus)GetImpObj()->setRise((Double)value);
+        Acad.ErrorStatus res = (Acad.ErrorStatus)GetImpObj()->setRise(value);
         Autodesk.AutoCAD.Runtime.Interop.Check((int)res);
       }
       GC.KeepAlive(this);
@@ -163,7 +163,7 @@ public class OpeningBase : Geo {
       Boolean retVal = false;
       if (this.AnchorId != Autodesk.AutoCAD.DatabaseServices.ObjectId.Null) {
         RXClass anchorClass = RXObject.GetClass(typeof(AnchorOpeningBaseToWall));
-        if (this.AnchorId.ObjectClass == (Autodesk.AutoCAD.Runtime.RXClass) anchorClass)
+        if (this.AnchorId.ObjectClass == anchorClass)
           retVal = true;
       }
 

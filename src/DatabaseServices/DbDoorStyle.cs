@@ -257,14 +257,12 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
       public static bool WorksWith(DoorType doorType, OpenShapeType shapeType)
       {
-         bool ret = AecDbDoorStyle.External.AecDbDoorStyleGetWorksWith((AecArch.DoorType)doorType, (AecOpenShape.ShapeType)shapeType);
-         return ret;
+         return AecDbDoorStyle.External.AecDbDoorStyleGetWorksWith((AecArch.DoorType)doorType, (AecOpenShape.ShapeType)shapeType);
       }
 
       public static bool HasLeaf(DoorType doorType)
       {
-         bool ret = AecDbDoorStyle.External.AecDbDoorStyleGetHasLeaf((AecArch.DoorType)doorType);
-         return ret;
+         return AecDbDoorStyle.External.AecDbDoorStyleGetHasLeaf((AecArch.DoorType)doorType);
       }
       #endregion
    }

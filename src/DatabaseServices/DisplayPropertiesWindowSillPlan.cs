@@ -71,8 +71,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                string ret_val = (string)new string(Module1.eag(Module1.hej()));
-                return ret_val; 
+                return new string(Module1.eag(Module1.hej()));
 	        }
 	    
         }
@@ -85,8 +84,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                string ret_val = (string)new string(Module1.eag(Module1.hei()));
-                return ret_val; 
+                return new string(Module1.eag(Module1.hei()));
 	        }
 	    
         }
@@ -133,8 +131,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                string ret_val = (string)new string(Module1.eag(Module1.hef()));
-                return ret_val; 
+                return new string(Module1.eag(Module1.hef()));
 	        }
 	    
         }
@@ -147,8 +144,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                string ret_val = (string)new string(Module1.eag(Module1.hee()));
-                return ret_val; 
+                return new string(Module1.eag(Module1.hee()));
 	        }
 	    
         }
@@ -195,8 +191,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                string ret_val = (string)new string(Module1.eag(Module1.heb()));
-                return ret_val; 
+                return new string(Module1.eag(Module1.heb()));
 	        }
 	    
         }
@@ -209,8 +204,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                string ret_val = (string)new string(Module1.eag(Module1.hea()));
-                return ret_val; 
+                return new string(Module1.eag(Module1.hea()));
 	        }
 	    
         }

@@ -187,7 +187,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 					if (valuePtr != null)
 					{
 						IntPtr valueIntPtr = (IntPtr)(void*)valuePtr;
-						MuntinsBlock result = (MuntinsBlock)(object)Autodesk.AutoCAD.Runtime.RXObject.Create(valueIntPtr, false);
+						MuntinsBlock result = (MuntinsBlock)Autodesk.AutoCAD.Runtime.RXObject.Create(valueIntPtr, false);
 						GC.KeepAlive(this);
 						return result;
 					}

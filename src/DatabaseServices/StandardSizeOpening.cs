@@ -14,7 +14,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       IntPtr pointer = this.UnmanagedObject;
       void* pval = pointer.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (AecStdSizeOpening*) pval;
     }
 
@@ -30,13 +30,13 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       get
       {
         double width = Module1.hrn(this.GetImpObj());
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return width;
       }
       set
       {
         Interop.Check(Module1.hrm(this.GetImpObj(), value));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -47,13 +47,13 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       get
       {
         double height = Module1.hrl(this.GetImpObj());
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return height;
       }
       set
       {
         Interop.Check(Module1.hrk(this.GetImpObj(), value));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -64,13 +64,13 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       get
       {
         double rise = Module1.hrj(this.GetImpObj());
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return rise;
       }
       set
       {
         Interop.Check(Module1.hri(this.GetImpObj(), value));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -81,26 +81,26 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       get
       {
         double leaf = Module1.hrh(this.GetImpObj());
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return leaf;
       }
       set
       {
         Interop.Check(Module1.hrg(this.GetImpObj(), value));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
     public unsafe void Set(double width, double height, double rise, double leaf)
     {
       Interop.Check(Module1.hrf(this.GetImpObj(), width, height, rise, leaf));
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     public unsafe void SetIsDoor([MarshalAs(UnmanagedType.U1)] bool value)
     {
       Module1.hre(this.GetImpObj(), value);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
   }
 }

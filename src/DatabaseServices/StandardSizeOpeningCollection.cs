@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 using System.Collections;
 namespace Autodesk.Aec.Arch.DatabaseServices
 {
-  public sealed /*Container*/ class StandardSizeOpeningCollection : IList
+  public sealed class StandardSizeOpeningCollection : IList
   {
     private StandardSizeOpeningList m_pList;
 
@@ -19,7 +19,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
     public void CopyTo(StandardSizeOpening[] array, int index)
     {
-      ((ICollection) this).CopyTo((Array) array, index);
+      ((ICollection) this).CopyTo(array, index);
     }
 
     void ICollection.CopyTo(Array array, int index)
@@ -27,7 +27,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       if (null == array)
         throw new ArgumentNullException(nameof (array));
       if (array.Rank != 1)
-        throw new ArgumentException((string) null, nameof (array));
+        throw new ArgumentException(null, nameof (array));
       if (index < 0)
         throw new ArgumentOutOfRangeException(nameof (index));
       if (index >= array.Length)
@@ -39,19 +39,19 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         do
         {
-          array.SetValue((object) this[i], i + index);
+          array.SetValue(this[i], i + index);
           ++i;
         }
         while (i < this.Count);
       }
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     object ICollection.SyncRoot
     {
       get
       {
-        return (object) null;
+        return null;
       }
     }
 
@@ -86,7 +86,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       get
       {
-        return (object) this[index];
+        return this[index];
       }
       set
       {
@@ -100,8 +100,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       AecDbStdSizeOpeningList* pList = this.m_pList.GetImpObj();
       AecStdSizeOpening* impObj = value.GetImpObj();
       Interop.Check(Module1.hrr(pList, impObj));
-      Interop.SetAutoDelete((DisposableWrapper) value, false);
-      GC.KeepAlive((object) this);
+      Interop.SetAutoDelete(value, false);
+      GC.KeepAlive(this);
       return this.Count - 1;
     }
 
@@ -142,8 +142,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       AecDbStdSizeOpeningList* pList = this.m_pList.GetImpObj();
       AecStdSizeOpening* impObj = value.GetImpObj();
       Interop.Check(Module1.hrq(pList, index, impObj));
-      Interop.SetAutoDelete((DisposableWrapper) value, false);
-      GC.KeepAlive((object) this);
+      Interop.SetAutoDelete(value, false);
+      GC.KeepAlive(this);
     }
 
     void IList.Insert(int index, object value)
@@ -164,7 +164,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
     public IEnumerator GetEnumerator()
     {
-      return (IEnumerator) new StandardSizeOpeningCollectionEnumerator(this);
+      return new StandardSizeOpeningCollectionEnumerator(this);
     }
 
     [Category("Miscellaneous")]
@@ -173,7 +173,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       get
       {
         int count = Module1.hrt(this.m_pList.GetImpObj());
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return count;
       }
     }
@@ -191,11 +191,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
           IntPtr pointer = new IntPtr((void*) stdSizeOpeningPtr);
           StandardSizeOpening standardSizeOpening = (StandardSizeOpening) RXObject.Create(pointer, false);
-          GC.KeepAlive((object) this);
+          GC.KeepAlive(this);
           return standardSizeOpening;
         }
-        GC.KeepAlive((object) this);
-        return (StandardSizeOpening) null;
+        GC.KeepAlive(this);
+        return null;
       }
       set
       {
@@ -209,7 +209,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       if (index < 0 || index >= count)
         throw new ArgumentOutOfRangeException(nameof (index));
       Module1.hrp(this.m_pList.GetImpObj(), index);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     public void Clear()

@@ -59,7 +59,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                CornerWindowMeasureType ret_val = (CornerWindowMeasureType)(int)Module1.heu(GetImpObj());
+                CornerWindowMeasureType ret_val = (CornerWindowMeasureType)Module1.heu(GetImpObj());
                 GC.KeepAlive(this);
 		        return ret_val; 
 	        }

@@ -158,7 +158,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                WindowType ret_val = (WindowType)(int)Module1.hfn(GetImpObj());
+                WindowType ret_val = (WindowType)Module1.hfn(GetImpObj());
                 GC.KeepAlive(this);
 		        return ret_val; 
 	        }
@@ -178,7 +178,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                OpenShapeType ret_val = (OpenShapeType)(int)Module1.hey(GetImpObj());
+                OpenShapeType ret_val = (OpenShapeType)Module1.hey(GetImpObj());
                 GC.KeepAlive(this);
 		        return ret_val; 
 	        }
