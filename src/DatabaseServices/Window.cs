@@ -7,7 +7,6 @@ using Autodesk.AutoCAD.DatabaseServices;
 using System.ComponentModel.Design.Serialization;
 using System.Windows.Media.Media3D;
 using Autodesk.AutoCAD.Geometry;
-using Autodesk.AutoCAD.Runtime;
 using Autodesk.Aec.DatabaseServices;
 
 namespace Autodesk.Aec.Arch.DatabaseServices

@@ -5,7 +5,6 @@ using Autodesk.AutoCAD.Runtime;
 using Autodesk.AutoCAD.Geometry;
 using Autodesk.AutoCAD.DatabaseServices;
 using System.ComponentModel.Design.Serialization;
-using Autodesk.AutoCAD.Runtime;
 using Autodesk.Aec.DatabaseServices;
 
 namespace Autodesk.Aec.Arch.DatabaseServices
