@@ -7,7 +7,6 @@ using Autodesk.AutoCAD.DatabaseServices;
 using System.ComponentModel.Design.Serialization;
 using System.Windows.Media.Media3D;
 using Autodesk.AutoCAD.Geometry;
-using Autodesk.AutoCAD.Runtime;
 using Autodesk.Aec.DatabaseServices;
 using System.IO;
 
@@ -37,11 +36,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                IntPtr ret_val = (System.IntPtr)Module1.hel(GetImpObj());
-                Autodesk.Aec.DatabaseServices.DisplayComponentEntity _ret_val = 
-			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(ret_val, false);
+                IntPtr componentPtr = (System.IntPtr)Module1.hel(GetImpObj());
+                Autodesk.Aec.DatabaseServices.DisplayComponentEntity component = 
+			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(componentPtr, false);
                 GC.KeepAlive(this);
-		        return _ret_val; 
+		        return component; 
 	        }
 	    
         }
@@ -54,11 +53,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                IntPtr ret_val = (System.IntPtr)Module1.hek(GetImpObj());
-                Autodesk.Aec.DatabaseServices.DisplayComponentEntity _ret_val = 
-			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(ret_val, false);
+                IntPtr componentPtr = (System.IntPtr)Module1.hek(GetImpObj());
+                Autodesk.Aec.DatabaseServices.DisplayComponentEntity component = 
+			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(componentPtr, false);
                 GC.KeepAlive(this);
-		        return _ret_val; 
+		        return component; 
 	        }
 	    
         }
@@ -71,8 +70,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                string ret_val = (string)new string(Module1.eag(Module1.hej()));
-                return ret_val; 
+                return new string(Module1.eag(Module1.hej()));
 	        }
 	    
         }
@@ -85,8 +83,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                string ret_val = (string)new string(Module1.eag(Module1.hei()));
-                return ret_val; 
+                return new string(Module1.eag(Module1.hei()));
 	        }
 	    
         }
@@ -99,11 +96,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                IntPtr ret_val = (System.IntPtr)Module1.heh(GetImpObj());
-                Autodesk.Aec.DatabaseServices.DisplayComponentEntity _ret_val = 
-			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(ret_val, false);
+                IntPtr componentPtr = (System.IntPtr)Module1.heh(GetImpObj());
+                Autodesk.Aec.DatabaseServices.DisplayComponentEntity component = 
+			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(componentPtr, false);
                 GC.KeepAlive(this);
-		        return _ret_val; 
+		        return component; 
 	        }
 	    
         }
@@ -116,11 +113,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                IntPtr ret_val = (System.IntPtr)Module1.heg(GetImpObj());
-                Autodesk.Aec.DatabaseServices.DisplayComponentEntity _ret_val = 
-			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(ret_val, false);
+                IntPtr componentPtr = (System.IntPtr)Module1.heg(GetImpObj());
+                Autodesk.Aec.DatabaseServices.DisplayComponentEntity component = 
+			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(componentPtr, false);
                 GC.KeepAlive(this);
-		        return _ret_val; 
+		        return component; 
 	        }
 	    
         }
@@ -133,8 +130,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                string ret_val = (string)new string(Module1.eag(Module1.hef()));
-                return ret_val; 
+                return new string(Module1.eag(Module1.hef()));
 	        }
 	    
         }
@@ -147,8 +143,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                string ret_val = (string)new string(Module1.eag(Module1.hee()));
-                return ret_val; 
+                return new string(Module1.eag(Module1.hee()));
 	        }
 	    
         }
@@ -161,11 +156,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                IntPtr ret_val = (System.IntPtr)Module1.hed(GetImpObj());
-                Autodesk.Aec.DatabaseServices.DisplayComponentEntity _ret_val = 
-			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(ret_val, false);
+                IntPtr componentPtr = (System.IntPtr)Module1.hed(GetImpObj());
+                Autodesk.Aec.DatabaseServices.DisplayComponentEntity component = 
+			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(componentPtr, false);
                 GC.KeepAlive(this);
-		        return _ret_val; 
+		        return component; 
 	        }
 	    
         }
@@ -178,11 +173,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                IntPtr ret_val = (System.IntPtr)Module1.hec(GetImpObj());
-                Autodesk.Aec.DatabaseServices.DisplayComponentEntity _ret_val = 
-			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(ret_val, false);
+                IntPtr componentPtr = (System.IntPtr)Module1.hec(GetImpObj());
+                Autodesk.Aec.DatabaseServices.DisplayComponentEntity component = 
+			    (Autodesk.Aec.DatabaseServices.DisplayComponentEntity) RXObject.Create(componentPtr, false);
                 GC.KeepAlive(this);
-		        return _ret_val; 
+		        return component; 
 	        }
 	    
         }
@@ -195,8 +190,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                string ret_val = (string)new string(Module1.eag(Module1.heb()));
-                return ret_val; 
+                return new string(Module1.eag(Module1.heb()));
 	        }
 	    
         }
@@ -209,8 +203,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                string ret_val = (string)new string(Module1.eag(Module1.hea()));
-                return ret_val; 
+                return new string(Module1.eag(Module1.hea()));
 	        }
 	    
         }

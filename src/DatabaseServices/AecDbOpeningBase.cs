@@ -10,31 +10,31 @@ using Acad = Autodesk.AutoCAD.Runtime;
 
 namespace Autodesk.Aec.Arch.DatabaseServices
 {
-[WrapperAttribute("AecDbOpenFiller")]
-public class OpenFiller : OpeningBase {
+[WrapperAttribute("AecDbOpeningBase")]
+public class OpeningBase : Geo {
   // Constructor for internal funcs, like GetEntity(), which will create a DBObject-derived
-  // wrapper (clsname = AecDbOpenFiller, cppname = AecDbOpenFiller)
+  // wrapper (clsname = AecDbOpeningBase, cppname = AecDbOpeningBase)
   // that points to a valid, existing item in memory.
-  protected internal OpenFiller(
+  protected internal OpeningBase(
     IntPtr unmanagedPointer, bool autoDelete
   ) :
     base (unmanagedPointer, autoDelete) {
   }
 
 
-  internal new unsafe AecDbOpenFiller* GetImpObj() {
-    return (AecDbOpenFiller*)UnmanagedObject.ToPointer();
+  internal new unsafe AecDbOpeningBase* GetImpObj() {
+    return (AecDbOpeningBase*)UnmanagedObject.ToPointer();
   }
 
   
   [Category("Dimensions")]
-  [UnitType(UnitType.Percentage)]
-  public Double OpenPercent {
+  [UnitType(UnitType.Distance)]
+  public Double Width {
     [DebuggerStepThrough]
     get {
       Double retValue;
       unsafe {
-        retValue = GetImpObj()->getOpenPercent();
+        retValue = GetImpObj()->getWidth();
       }
       GC.KeepAlive(this);
       return retValue;
@@ -42,7 +42,7 @@ public class OpenFiller : OpeningBase {
     [DebuggerStepThrough]
     set {
       unsafe {
-        Acad.ErrorStatus res = (Acad.ErrorStatus)GetImpObj()->setOpenPercent((Double)value);
+        Acad.ErrorStatus res = (Acad.ErrorStatus)GetImpObj()->setWidth(value);
         Autodesk.AutoCAD.Runtime.Interop.Check((int)res);
       }
       GC.KeepAlive(this);
@@ -52,12 +52,12 @@ public class OpenFiller : OpeningBase {
   
   [Category("Dimensions")]
   [UnitType(UnitType.Distance)]
-  public Double LeafWidth {
+  public Double Height {
     [DebuggerStepThrough]
     get {
       Double retValue;
       unsafe {
-        retValue = GetImpObj()->getLeafWidth();
+        retValue = GetImpObj()->getHeight();
       }
       GC.KeepAlive(this);
       return retValue;
@@ -65,7 +65,7 @@ public class OpenFiller : OpeningBase {
     [DebuggerStepThrough]
     set {
       unsafe {
-        Acad.ErrorStatus res = (Acad.ErrorStatus)GetImpObj()->setLeafWidth((Double)value);
+        Acad.ErrorStatus res = (Acad.ErrorStatus)GetImpObj()->setHeight(value);
         Autodesk.AutoCAD.Runtime.Interop.Check((int)res);
       }
       GC.KeepAlive(this);
@@ -75,20 +75,20 @@ public class OpenFiller : OpeningBase {
   
   [Category("Dimensions")]
   [UnitType(UnitType.Distance)]
-  public Boolean StoringRoughDimensions {
+  public Double Rise {
     [DebuggerStepThrough]
     get {
-      Int32 retValue;
+      Double retValue;
       unsafe {
-        retValue = ((GetImpObj()->isStoringRoughDimensions() == true) ? 1 : 0);
+        retValue = GetImpObj()->getRise();
       }
       GC.KeepAlive(this);
-      return(retValue != 0);
+      return retValue;
     }
     [DebuggerStepThrough]
     set {
       unsafe {
-        Acad.ErrorStatus res = (Acad.ErrorStatus)GetImpObj()->storeRoughDimensions(value);
+        Acad.ErrorStatus res = (Acad.ErrorStatus)GetImpObj()->setRise(value);
         Autodesk.AutoCAD.Runtime.Interop.Check((int)res);
       }
       GC.KeepAlive(this);
@@ -98,12 +98,12 @@ public class OpenFiller : OpeningBase {
   
   [Category("Dimensions")]
   [UnitType(UnitType.Distance)]
-  public Double FrameWidth {
+  public Double RoughWidth {
     [DebuggerStepThrough]
     get {
       Double retValue;
       unsafe {
-        retValue = GetImpObj()->getFrameWidth();
+        retValue = GetImpObj()->getRoughWidth();
       }
       GC.KeepAlive(this);
       return retValue;
@@ -113,15 +113,61 @@ public class OpenFiller : OpeningBase {
   
   [Category("Dimensions")]
   [UnitType(UnitType.Distance)]
-  public Double FrameDepth {
+  public Double RoughHeight {
     [DebuggerStepThrough]
     get {
       Double retValue;
       unsafe {
-        retValue = GetImpObj()->getFrameDepth();
+        retValue = GetImpObj()->getRoughHeight();
       }
       GC.KeepAlive(this);
       return retValue;
+    }
+  }
+
+  
+  [Category("Dimensions")]
+  [UnitType(UnitType.Distance)]
+  public Double InnerWidth {
+    [DebuggerStepThrough]
+    get {
+      Double retValue;
+      unsafe {
+        retValue = GetImpObj()->getInnerWidth();
+      }
+      GC.KeepAlive(this);
+      return retValue;
+    }
+  }
+
+  
+  [Category("Dimensions")]
+  [UnitType(UnitType.Distance)]
+  public Double InnerHeight {
+    [DebuggerStepThrough]
+    get {
+      Double retValue;
+      unsafe {
+        retValue = GetImpObj()->getInnerHeight();
+      }
+      GC.KeepAlive(this);
+      return retValue;
+    }
+  }
+
+  
+  [Category("Ui")]
+  public bool IsAnchoredToWall {
+    [DebuggerStepThrough]
+    get {
+      Boolean retVal = false;
+      if (this.AnchorId != Autodesk.AutoCAD.DatabaseServices.ObjectId.Null) {
+        RXClass anchorClass = RXObject.GetClass(typeof(AnchorOpeningBaseToWall));
+        if (this.AnchorId.ObjectClass == anchorClass)
+          retVal = true;
+      }
+
+      return retVal;
     }
   }
 

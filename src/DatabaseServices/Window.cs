@@ -7,7 +7,6 @@ using Autodesk.AutoCAD.DatabaseServices;
 using System.ComponentModel.Design.Serialization;
 using System.Windows.Media.Media3D;
 using Autodesk.AutoCAD.Geometry;
-using Autodesk.AutoCAD.Runtime;
 using Autodesk.Aec.DatabaseServices;
 
 namespace Autodesk.Aec.Arch.DatabaseServices
@@ -59,7 +58,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                CornerWindowMeasureType ret_val = (CornerWindowMeasureType)(int)Module1.heu(GetImpObj());
+                CornerWindowMeasureType ret_val = (CornerWindowMeasureType)Module1.heu(GetImpObj());
                 GC.KeepAlive(this);
 		        return ret_val; 
 	        }

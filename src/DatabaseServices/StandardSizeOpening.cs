@@ -14,7 +14,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       IntPtr pointer = this.UnmanagedObject;
       void* pval = pointer.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (AecStdSizeOpening*) pval;
     }
 
@@ -29,14 +29,14 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       get
       {
-        double num = Module1.hrn(this.GetImpObj());
-        GC.KeepAlive((object) this);
-        return num;
+        double width = Module1.hrn(this.GetImpObj());
+        GC.KeepAlive(this);
+        return width;
       }
       set
       {
         Interop.Check(Module1.hrm(this.GetImpObj(), value));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -46,14 +46,14 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       get
       {
-        double num = Module1.hrl(this.GetImpObj());
-        GC.KeepAlive((object) this);
-        return num;
+        double height = Module1.hrl(this.GetImpObj());
+        GC.KeepAlive(this);
+        return height;
       }
       set
       {
         Interop.Check(Module1.hrk(this.GetImpObj(), value));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -63,14 +63,14 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       get
       {
-        double num = Module1.hrj(this.GetImpObj());
-        GC.KeepAlive((object) this);
-        return num;
+        double rise = Module1.hrj(this.GetImpObj());
+        GC.KeepAlive(this);
+        return rise;
       }
       set
       {
         Interop.Check(Module1.hri(this.GetImpObj(), value));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -80,27 +80,27 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       get
       {
-        double num = Module1.hrh(this.GetImpObj());
-        GC.KeepAlive((object) this);
-        return num;
+        double leaf = Module1.hrh(this.GetImpObj());
+        GC.KeepAlive(this);
+        return leaf;
       }
       set
       {
         Interop.Check(Module1.hrg(this.GetImpObj(), value));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
     public unsafe void Set(double width, double height, double rise, double leaf)
     {
       Interop.Check(Module1.hrf(this.GetImpObj(), width, height, rise, leaf));
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     public unsafe void SetIsDoor([MarshalAs(UnmanagedType.U1)] bool value)
     {
       Module1.hre(this.GetImpObj(), value);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
   }
 }

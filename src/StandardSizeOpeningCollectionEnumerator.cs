@@ -16,7 +16,7 @@ internal class StandardSizeOpeningCollectionEnumerator : IEnumerator
   {
     get
     {
-      return (object) this.Current;
+      return this.Current;
     }
   }
 
@@ -33,11 +33,11 @@ internal class StandardSizeOpeningCollectionEnumerator : IEnumerator
     {
       if (this.m_i >= 0)
       {
-        int num = this.m_i;
-        if (num < this.m_col.Count)
+        int index = this.m_i;
+        if (index < this.m_col.Count)
         {
-          StandardSizeOpening standardSizeOpening = ((IList) this.m_col)[num] as StandardSizeOpening;
-          GC.KeepAlive((object) this);
+          StandardSizeOpening standardSizeOpening = ((IList) this.m_col)[index] as StandardSizeOpening;
+          GC.KeepAlive(this);
           return standardSizeOpening;
         }
       }
@@ -49,9 +49,9 @@ internal class StandardSizeOpeningCollectionEnumerator : IEnumerator
   public virtual bool MoveNext()
   {
     this.m_i = this.m_i + 1;
-    bool flag = this.m_i < this.m_col.Count;
-    GC.KeepAlive((object) this);
-    return flag;
+    bool result = this.m_i < this.m_col.Count;
+    GC.KeepAlive(this);
+    return result;
   }
 
   public virtual void Reset()

@@ -5,7 +5,6 @@ using Autodesk.AutoCAD.Runtime;
 using Autodesk.AutoCAD.Geometry;
 using Autodesk.AutoCAD.DatabaseServices;
 using System.ComponentModel.Design.Serialization;
-using Autodesk.AutoCAD.Runtime;
 using Autodesk.Aec.DatabaseServices;
 
 namespace Autodesk.Aec.Arch.DatabaseServices
@@ -158,7 +157,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                WindowType ret_val = (WindowType)(int)Module1.hfn(GetImpObj());
+                WindowType ret_val = (WindowType)Module1.hfn(GetImpObj());
                 GC.KeepAlive(this);
 		        return ret_val; 
 	        }
@@ -178,7 +177,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                OpenShapeType ret_val = (OpenShapeType)(int)Module1.hey(GetImpObj());
+                OpenShapeType ret_val = (OpenShapeType)Module1.hey(GetImpObj());
                 GC.KeepAlive(this);
 		        return ret_val; 
 	        }
