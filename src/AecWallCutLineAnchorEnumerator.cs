@@ -41,9 +41,9 @@ internal class WallCutLineAnchorCollectionEnumerator : IEnumerator
   public virtual bool MoveNext()
   {
     ++this.m_i;
-    bool flag = this.m_i < this.m_col.Count;
+    bool result = this.m_i < this.m_col.Count;
     GC.KeepAlive((object) this);
-    return flag;
+    return result;
   }
 
   public virtual void Reset() => this.m_i = -1;

@@ -43,9 +43,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       get
       {
         global::AecWallCleanupRadiusOverride* impObj = this.GetImpObj();
-        double num = global::Module1.got(impObj);
+        double cleanupRadius = global::Module1.got(impObj);
         GC.KeepAlive((object) this);
-        return num;
+        return cleanupRadius;
       }
       set
       {

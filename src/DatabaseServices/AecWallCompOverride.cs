@@ -10,11 +10,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
   {
     internal unsafe global::AecWallCompOverride* GetImpObj()
     {
-      IntPtr nint = this.UnmanagedObject;
-      void* pv = nint.ToPointer();
+      IntPtr unmanagedObject = this.UnmanagedObject;
+      void* ptr = unmanagedObject.ToPointer();
       GC.KeepAlive((object) this);
-      global::AecWallCompOverride* obj = (global::AecWallCompOverride*) pv;
-      return obj;
+      global::AecWallCompOverride* impObj = (global::AecWallCompOverride*) ptr;
+      return impObj;
     }
 
     protected internal WallComponentOverride(nint unmanagedPointer, bool autoDelete)
@@ -28,9 +28,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       get
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
-        short num = (short) global::Module1.gso(impObj);
+        short componentId = (short) global::Module1.gso(impObj);
         GC.KeepAlive((object) this);
-        return num;
+        return componentId;
       }
       set
       {
@@ -44,9 +44,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       global::AecWallCompOverride* impObj = this.GetImpObj();
       global::AecDbWall* impObj1 = wall.GetImpObj();
-      int num = global::Module1.gsm(impObj, impObj1);
+      int componentIndex = global::Module1.gsm(impObj, impObj1);
       GC.KeepAlive((object) this);
-      return num;
+      return componentIndex;
     }
 
     [Category("Miscellaneous")]
@@ -71,9 +71,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       global::AecWallCompOverride* impObj1 = this.GetImpObj();
       global::AecDbWall* impObj2 = wall.GetImpObj();
-      bool flag = global::Module1.gsj(impObj1, impObj2, elevation);
+      bool exists = global::Module1.gsj(impObj1, impObj2, elevation);
       GC.KeepAlive((object) this);
-      return flag;
+      return exists;
     }
 
     [Category("Miscellaneous")]
@@ -141,15 +141,15 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     public unsafe void SetPolyline(Wall wall, Autodesk.Aec.Geometry.Polyline2d pline)
     {
       global::AecWallCompOverride* impObj1 = this.GetImpObj();
-      global::AecGePolyline2d* pv;
+      global::AecGePolyline2d* polyline;
       if (pline != null)
       {
-        IntPtr nint = ((DisposableWrapper) pline).UnmanagedObject;
-        pv = (global::AecGePolyline2d*) nint.ToPointer();
+        IntPtr unmanagedObject = ((DisposableWrapper) pline).UnmanagedObject;
+        polyline = (global::AecGePolyline2d*) unmanagedObject.ToPointer();
       }
       else
-        pv = (global::AecGePolyline2d*) 0;
-      global::AecGePolyline2d* impObj2 = pv;
+        polyline = (global::AecGePolyline2d*) 0;
+      global::AecGePolyline2d* impObj2 = polyline;
       global::AecDbWall* impObj3 = wall.GetImpObj();
       Interop.Check((int) global::Module1.gsc(impObj1, impObj3, impObj2));
       GC.KeepAlive((object) this);
@@ -178,9 +178,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     public unsafe bool GetHasOverridePriority(bool atStart)
     {
       global::AecWallCompOverride* impObj = this.GetImpObj();
-      int num = global::Module1.grx(impObj, atStart) ? 1 : 0;
+      int hasPriority = global::Module1.grx(impObj, atStart) ? 1 : 0;
       GC.KeepAlive((object) this);
-      return num != 0;
+      return hasPriority != 0;
     }
 
     public unsafe void SetHasOverridePriority(bool hasPriority, bool atStart)
@@ -209,9 +209,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       get
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
-        int num = global::Module1.grs(impObj) ? 1 : 0;
+        int edited = global::Module1.grs(impObj) ? 1 : 0;
         GC.KeepAlive((object) this);
-        return num != 0;
+        return edited != 0;
       }
     }
 
@@ -227,18 +227,18 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       get
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
-        int num = global::Module1.grq(impObj) ? 1 : 0;
+        int edited = global::Module1.grq(impObj) ? 1 : 0;
         GC.KeepAlive((object) this);
-        return num != 0;
+        return edited != 0;
       }
     }
 
     public unsafe bool GetNoCleanupAt(bool atStart)
     {
       global::AecWallCompOverride* impObj = this.GetImpObj();
-      int num = global::Module1.gro(impObj, atStart) ? 1 : 0;
+      int noCleanup = global::Module1.gro(impObj, atStart) ? 1 : 0;
       GC.KeepAlive((object) this);
-      return num != 0;
+      return noCleanup != 0;
     }
 
     public unsafe void SetNoCleanupAt(bool noCleanup, bool atStart)

@@ -27,8 +27,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         throw new ArgumentOutOfRangeException("start");
       if (array.Rank != 1 || index >= array.Length || this.Count + index > array.Length)
         throw new ArgumentException();
-      for (int index1 = 0; index1 < this.Count; ++index1)
-        ((IList) array)[index1 + index] = (object) this[index1];
+      for (int i = 0; i < this.Count; ++i)
+        ((IList) array)[i + index] = (object) this[i];
       GC.KeepAlive((object) this);
     }
 
@@ -111,9 +111,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       get
       {
         global::AecDbWall* impObj = this.m_wall.GetImpObj();
-        int num = global::Module1.gst(impObj);
+        int count = global::Module1.gst(impObj);
         GC.KeepAlive((object) this);
-        return num;
+        return count;
       }
     }
 

@@ -10,11 +10,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
   {
     internal unsafe global::AecWallCutLineAnchor* GetImpObj()
     {
-      IntPtr nint = this.UnmanagedObject;
-      void* pv = nint.ToPointer();
+      IntPtr unmanagedObject = this.UnmanagedObject;
+      void* ptr = unmanagedObject.ToPointer();
       GC.KeepAlive((object) this);
-      global::AecWallCutLineAnchor* obj = (global::AecWallCutLineAnchor*) pv;
-      return obj;
+      global::AecWallCutLineAnchor* impObj = (global::AecWallCutLineAnchor*) ptr;
+      return impObj;
     }
 
     protected internal WallCutLineAnchor(nint unmanagedPointer, bool autoDelete)
@@ -29,9 +29,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       get
       {
         global::AecWallCutLineAnchor* impObj = this.GetImpObj();
-        double num = global::Module1.gpr(impObj);
+        double distanceOffset = global::Module1.gpr(impObj);
         GC.KeepAlive((object) this);
-        return num;
+        return distanceOffset;
       }
     }
 
@@ -42,9 +42,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       get
       {
         global::AecWallCutLineAnchor* impObj = this.GetImpObj();
-        double num = global::Module1.gpq(impObj);
+        double heightOffset = global::Module1.gpq(impObj);
         GC.KeepAlive((object) this);
-        return num;
+        return heightOffset;
       }
     }
 

@@ -24,8 +24,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         throw new ArgumentOutOfRangeException("start");
       if (array.Rank != 1 || index >= array.Length || this.Count + index > array.Length)
         throw new ArgumentException();
-      for (int index1 = 0; index1 < this.Count; ++index1)
-        ((IList) array)[index1 + index] = (object) this[index1];
+      for (int i = 0; i < this.Count; ++i)
+        ((IList) array)[i + index] = (object) this[i];
       GC.KeepAlive((object) this);
     }
 
@@ -108,9 +108,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       get
       {
         global::AecWallCutLine* impObj = this.m_pCutLine.GetImpObj();
-        int num = global::Module1.gph(impObj);
+        int count = global::Module1.gph(impObj);
         GC.KeepAlive((object) this);
-        return num;
+        return count;
       }
     }
 

@@ -10,11 +10,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
   {
     internal unsafe global::AecWallElev* GetImpObj()
     {
-      IntPtr nint = this.UnmanagedObject;
-      void* pv = nint.ToPointer();
+      IntPtr unmanagedObject = this.UnmanagedObject;
+      void* ptr = unmanagedObject.ToPointer();
       GC.KeepAlive((object) this);
-      global::AecWallElev* obj = (global::AecWallElev*) pv;
-      return obj;
+      global::AecWallElev* impObj = (global::AecWallElev*) ptr;
+      return impObj;
     }
 
     protected internal WallElevation(nint unmanagedPointer, bool autoDelete)
@@ -47,9 +47,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       get
       {
         global::AecWallElev* impObj = this.GetImpObj();
-        double num = global::Module1.gqa(impObj);
+        double elevationOffset = global::Module1.gqa(impObj);
         GC.KeepAlive((object) this);
-        return num;
+        return elevationOffset;
       }
       set
       {
@@ -62,18 +62,18 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     public unsafe double ActualHeight(double baseHeight, double minY, double maxY)
     {
       global::AecWallElev* impObj = this.GetImpObj();
-      double num = global::Module1.gpy(impObj, baseHeight, minY, maxY);
+      double actualHeight = global::Module1.gpy(impObj, baseHeight, minY, maxY);
       GC.KeepAlive((object) this);
-      return num;
+      return actualHeight;
     }
 
     public unsafe double ActualHeight(Wall wall)
     {
       global::AecWallElev* impObj1 = this.GetImpObj();
       global::AecDbWall* impObj2 = wall.GetImpObj();
-      double num = global::Module1.gpy(impObj1, impObj2);
+      double actualHeight = global::Module1.gpy(impObj1, impObj2);
       GC.KeepAlive((object) this);
-      return num;
+      return actualHeight;
     }
   }
 }

@@ -8,11 +8,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
   {
     internal unsafe global::AecWallStyleOverride* GetImpObj()
     {
-      IntPtr nint = this.UnmanagedObject;
-      void* pv = nint.ToPointer();
+      IntPtr unmanagedObject = this.UnmanagedObject;
+      void* ptr = unmanagedObject.ToPointer();
       GC.KeepAlive((object) this);
-      global::AecWallStyleOverride* obj = (global::AecWallStyleOverride*) pv;
-      return obj;
+      global::AecWallStyleOverride* impObj = (global::AecWallStyleOverride*) ptr;
+      return impObj;
     }
 
     protected internal WallStyleOverride(nint unmanagedPointer, bool autoDelete)

@@ -82,22 +82,22 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       get
       {
-        global::AcGeCurve3d* c;
-        double r = 0.0;
+        global::AcGeCurve3d* curve;
+        double radius = 0.0;
         if (Module1.goq(GetImpObj()) == global::AecArch.WallType.kArc)
         {
-          c = Module1.goe(GetImpObj(), false);
-          if (null != c)
+          curve = Module1.goe(GetImpObj(), false);
+          if (null != curve)
           {
-            r = Module1.god((global::AcGeCircArc3d*)c);
-            Module1.eyq((global::AcGeEntity3d*)c);
-            Module1.delete((void*)c, 16UL);
+            radius = Module1.god((global::AcGeCircArc3d*)curve);
+            Module1.eyq((global::AcGeEntity3d*)curve);
+            Module1.delete((void*)curve, 16UL);
           }
           else
             throw new global::System.InvalidOperationException();
         }
         GC.KeepAlive(this);
-        return r;
+        return radius;
       }
       set
       {

@@ -24,15 +24,15 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 throw new ArgumentOutOfRangeException(nameof(index));
             if (Count + index > length)
                 throw new ArgumentException();
-            int num = 0;
+            int i = 0;
             if (0 < Count)
             {
                 do
                 {
-                    array.SetValue(this[num], num + index);
-                    ++num;
+                    array.SetValue(this[i], i + index);
+                    ++i;
                 }
-                while (num < Count);
+                while (i < Count);
             }
             GC.KeepAlive(this);
         }
@@ -47,8 +47,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 global::AecDbWall* wallPtr = this.m_pWall.GetImpObj();
                 void* wallCustomGeometryPtr;
                 {
-                    IntPtr m = value.UnmanagedObject;
-                     wallCustomGeometryPtr = m.ToPointer();
+                    IntPtr unmanagedObject = value.UnmanagedObject;
+                     wallCustomGeometryPtr = unmanagedObject.ToPointer();
                 }
                 Interop.Check((int)Module1.gtf(wallPtr, (global::AecWallCustomGeometry*)wallCustomGeometryPtr));
             }
@@ -111,9 +111,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             {
                 unsafe
                 {
-                    int num = Module1.gml(this.m_pWall.GetImpObj());
+                    int count = Module1.gml(this.m_pWall.GetImpObj());
                     GC.KeepAlive(this);
-                    return num;
+                    return count;
                 }
             }
         }
@@ -159,8 +159,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             unsafe
             {
-                for (int num = Module1.gml(this.m_pWall.GetImpObj()) - 1; num >= 0; --num)
-                    Module1.gte(this.m_pWall.GetImpObj(), num);
+                for (int i = Module1.gml(this.m_pWall.GetImpObj()) - 1; i >= 0; --i)
+                    Module1.gte(this.m_pWall.GetImpObj(), i);
                 GC.KeepAlive(this);
             }
         }

@@ -160,11 +160,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			this.Remove((Autodesk.Aec.Geometry.Polyline2d)value);
 		}
 
-		object System.Collections.IList.this[int A_0]
+		object System.Collections.IList.this[int index]
 		{
 			get
 			{
-				return this[A_0];
+				return this[index];
 			}
 			set
 			{
@@ -228,15 +228,15 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public unsafe void Clear()
 		{
-			int num = this.Count - 1;
-			if (num > -1)
+			int i = this.Count - 1;
+			if (i > -1)
 			{
 				do
 				{
-					AccessBridge.AecDbEndcapStyle_removeEndcap(this.m_pStyle.GetImpObj(), num);
-					num--;
+					AccessBridge.AecDbEndcapStyle_removeEndcap(this.m_pStyle.GetImpObj(), i);
+					i--;
 				}
-				while (num > -1);
+				while (i > -1);
 			}
 			System.GC.KeepAlive(this);
 		}

@@ -11,10 +11,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
         internal unsafe global::AecWallInterference* GetImpObj()
         {
-            IntPtr m = this.UnmanagedObject;
-            void* mPtr = m.ToPointer();
+            IntPtr unmanagedObject = this.UnmanagedObject;
+            void* ptr = unmanagedObject.ToPointer();
             GC.KeepAlive(this);
-            return (global::AecWallInterference*)mPtr;
+            return (global::AecWallInterference*)ptr;
         }
         protected internal WallInterference(IntPtr unmanagedPointer, bool autoDelete)
           : base(unmanagedPointer, autoDelete)
@@ -72,15 +72,15 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             int length = array.Length;
             if (array.Rank != 1 || index >= length || this.Count + index > length)
                 throw new ArgumentException();
-            int num = 0;
+            int i = 0;
             if (0 < this.Count)
             {
                 do
                 {
-                    array.SetValue(this[num], num + index);
-                    ++num;
+                    array.SetValue(this[i], i + index);
+                    ++i;
                 }
-                while (num < this.Count);
+                while (i < this.Count);
             }
             GC.KeepAlive(this);
         }
@@ -147,9 +147,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             {
                 unsafe
                 {
-                    int num = Module1.gmg(this.m_pWall.GetImpObj());
+                    int count = Module1.gmg(this.m_pWall.GetImpObj());
                     GC.KeepAlive(this);
-                    return num;
+                    return count;
                 }
             }
         }
@@ -160,8 +160,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             {
                 unsafe
                 {
-                    int num = this.Count;
-                    if (index < 0 || index >= num)
+                    int count = this.Count;
+                    if (index < 0 || index >= count)
                         throw new ArgumentOutOfRangeException(nameof(index));
                     global::AecWallInterference* wallInterferencePtr = Module1.gue(this.m_pWall.GetImpObj(), index);
                     if (wallInterferencePtr != null)
@@ -184,8 +184,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             unsafe
             {
-                int num = this.Count;
-                if (index < 0 || index >= num)
+                int count = this.Count;
+                if (index < 0 || index >= count)
                     throw new ArgumentOutOfRangeException(nameof(index));
                 Module1.guc(this.m_pWall.GetImpObj(), index);
                 GC.KeepAlive(this);
@@ -195,8 +195,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             unsafe
             {
-                for (int num = this.Count - 1; num > -1; --num)
-                    Module1.guc(this.m_pWall.GetImpObj(), num);
+                for (int i = this.Count - 1; i > -1; --i)
+                    Module1.guc(this.m_pWall.GetImpObj(), i);
                 GC.KeepAlive(this);
             }
         }

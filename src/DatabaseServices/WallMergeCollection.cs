@@ -10,10 +10,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
         internal unsafe global::AecWallMergeInfo* GetImpObj()
         {
-            IntPtr m = this.UnmanagedObject;
-            void* mPtr = m.ToPointer();
+            IntPtr unmanagedObject = this.UnmanagedObject;
+            void* ptr = unmanagedObject.ToPointer();
             GC.KeepAlive(this);
-            return (global::AecWallMergeInfo*)mPtr;
+            return (global::AecWallMergeInfo*)ptr;
         }
         protected internal WallMerge(IntPtr unmanagedPointer, bool autoDelete)
           : base(unmanagedPointer, autoDelete)
@@ -38,15 +38,15 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             int length = array.Length;
             if (array.Rank != 1 || index >= length || this.Count + index > length)
                 throw new ArgumentException();
-            int num = 0;
+            int i = 0;
             if (0 < this.Count)
             {
                 do
                 {
-                    array.SetValue(this[num], num + index);
-                    ++num;
+                    array.SetValue(this[i], i + index);
+                    ++i;
                 }
-                while (num < this.Count);
+                while (i < this.Count);
             }
             GC.KeepAlive(this);
         }
@@ -113,9 +113,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             {
                 unsafe
                 {
-                    int num = Module1.gul(this.m_pWall.GetImpObj());
+                    int count = Module1.gul(this.m_pWall.GetImpObj());
                     GC.KeepAlive(this);
-                    return num;
+                    return count;
                 }
             }
         }
@@ -126,8 +126,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             {
                 unsafe
                 {
-                    int num = this.Count;
-                    if (index < 0 || index >= num)
+                    int count = this.Count;
+                    if (index < 0 || index >= count)
                         throw new ArgumentOutOfRangeException(nameof(index));
                     global::AecWallMergeInfo* wallMergeInfoPtr = Module1.guk(this.m_pWall.GetImpObj(), index);
                     if (wallMergeInfoPtr != null)
@@ -150,8 +150,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             unsafe
             {
-                int num = this.Count;
-                if (index < 0 || index >= num)
+                int count = this.Count;
+                if (index < 0 || index >= count)
                     throw new ArgumentOutOfRangeException(nameof(index));
                 Module1.gui(this.m_pWall.GetImpObj(), index);
                 GC.KeepAlive(this);
@@ -161,8 +161,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             unsafe
             {
-                for (int num = this.Count - 1; num > -1; --num)
-                    Module1.gui(this.m_pWall.GetImpObj(), num);
+                for (int i = this.Count - 1; i > -1; --i)
+                    Module1.gui(this.m_pWall.GetImpObj(), i);
                 GC.KeepAlive(this);
             }
         }

@@ -40,8 +40,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			set
 			{
 				AecDbWallModStyle* impObj = this.GetImpObj();
-				AecGePolyline2d* value2 = (value == null) ? null : ((AecGePolyline2d*)value.UnmanagedObject.ToPointer());
-				Interop.Check((int)AccessBridge.AecDbWallModStyle_putCompModDef(impObj, value2));
+				AecGePolyline2d* polyline = (value == null) ? null : ((AecGePolyline2d*)value.UnmanagedObject.ToPointer());
+				Interop.Check((int)AccessBridge.AecDbWallModStyle_putCompModDef(impObj, polyline));
 				Interop.SetAutoDelete(value, false);
 				System.GC.KeepAlive(this);
 			}

@@ -93,9 +93,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             get { return false; }
         }
 
-        object IList.this[int A_0]
+        object IList.this[int index]
         {
-            get { return (this[A_0]); }
+            get { return (this[index]); }
             set
             {
                 _ = (WallPlanSectionProfile)value;
@@ -107,18 +107,18 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             AecWallPlanSection* impObj = this.m_pSection.GetImpObj();
             Profile profile = item.Profile;
-            AecGeProfile* profile2;
+            AecGeProfile* nativeProfile;
             if (profile != null)
             {
                 IntPtr unmanagedObject = profile.UnmanagedObject;
-                profile2 = (AecGeProfile*)((void*)unmanagedObject);
+                nativeProfile = (AecGeProfile*)((void*)unmanagedObject);
             }
             else
             {
-                profile2 = null;
+                nativeProfile = null;
             }
             int componentIndex = item.ComponentIndex;
-            WallPlanSectionAddProfile(impObj, profile2, componentIndex);
+            WallPlanSectionAddProfile(impObj, nativeProfile, componentIndex);
             Interop.SetAutoDelete(item.Profile, false);
             GC.KeepAlive(this);
             return this.Count - 1;
@@ -198,18 +198,18 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             AecWallPlanSection* impObj = this.m_pSection.GetImpObj();
             Profile profile = item.Profile;
-            AecGeProfile* profile2;
+            AecGeProfile* nativeProfile;
             if (profile != null)
             {
                 IntPtr unmanagedObject = profile.UnmanagedObject;
-                profile2 = (AecGeProfile*)((void*)unmanagedObject);
+                nativeProfile = (AecGeProfile*)((void*)unmanagedObject);
             }
             else
             {
-                profile2 = null;
+                nativeProfile = null;
             }
             int componentIndex = item.ComponentIndex;
-            Interop.Check((int)WallPlanSectionSetProfileAtComponentIndex(impObj, profile2, componentIndex));
+            Interop.Check((int)WallPlanSectionSetProfileAtComponentIndex(impObj, nativeProfile, componentIndex));
             Interop.SetAutoDelete(item.Profile, false);
             GC.KeepAlive(this);
         }

@@ -103,15 +103,15 @@ namespace Autodesk
 						}
 						if ((array.Rank == 1) && (index <= array.Length) && (Count + index <= array.Length))
 						{
-							int num;
-							num = 0;
+							int i;
+							i = 0;
 							if (0 < Count)
 							{
 								do
 								{
-									((System.Collections.IList)(array))[num + index] = (object)(this[num]);
-									num++;
-								} while(num < Count);
+									((System.Collections.IList)(array))[i + index] = (object)(this[i]);
+									i++;
+								} while(i < Count);
 							}
 							GC.KeepAlive(this);
 						}
@@ -202,15 +202,15 @@ namespace Autodesk
 					{
 						return new global::WallStyleComponentCollectionEnumerator(this);
 					}
-					object System.Collections.IList.this[int A_0]
+					object System.Collections.IList.this[int index]
 					{
 						get
 						{
-							return this[A_0];
+							return this[index];
 						}
 						set
 						{
-							this[A_0] = (WallStyleComponent)(value);
+							this[index] = (WallStyleComponent)(value);
 						}
 					}
 					[System.ComponentModel.Category("Miscellaneous")]
@@ -282,15 +282,15 @@ namespace Autodesk
 					}
 					public void Clear()
 					{
-						int j;
-						j = Count - 1;
-						if (j > -1)
+						int i;
+						i = Count - 1;
+						if (i > -1)
 						{
 							do
 							{
-								Module1.gyd(m_pStyle.GetImpObj(),j);
-								j--;
-							} while(j > -1);
+								Module1.gyd(m_pStyle.GetImpObj(),i);
+								i--;
+							} while(i > -1);
 						}
 						GC.KeepAlive(this);
 					}
@@ -412,9 +412,9 @@ namespace Autodesk
 							AecDbDispCompPlanEnts* retVal = originalRetVal;
 							
 							retValPtr = new System.IntPtr(retVal);
-							var retVal1 = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
+							var displayComponent = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
 							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
-							return retVal1;
+							return displayComponent;
 						}
 					}
 					[System.ComponentModel.Category("Miscellaneous")]
@@ -427,9 +427,9 @@ namespace Autodesk
 							AecDbDispCompPlanEnts* retVal = originalRetVal;
 							
 							retValPtr = new System.IntPtr(retVal);
-							var retVal1 = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
+							var displayComponent = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
 							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
-							return retVal1;
+							return displayComponent;
 						}
 					}
 					[System.ComponentModel.Category("Miscellaneous")]
@@ -442,9 +442,9 @@ namespace Autodesk
 							AecDbDispCompPlanEnts* retVal = originalRetVal;
 							
 							retValPtr = new System.IntPtr(retVal);
-							var retVal1 = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
+							var displayComponent = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
 							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
-							return retVal1;
+							return displayComponent;
 						}
 					}
 					[System.ComponentModel.Category("Miscellaneous")]
@@ -457,9 +457,9 @@ namespace Autodesk
 							AecDbDispCompPlanHtch* retVal = originalRetVal;
 							
 							retValPtr = new System.IntPtr(retVal);
-							var retVal1 = (Autodesk.Aec.DatabaseServices.DisplayComponentHatch)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
+							var displayComponent = (Autodesk.Aec.DatabaseServices.DisplayComponentHatch)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
 							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
-							return retVal1;
+							return displayComponent;
 						}
 					}
 					[System.ComponentModel.Category("Miscellaneous")]
@@ -718,17 +718,17 @@ namespace Autodesk
 					{
 						if ((index >= 0) && (index <= FixedComponentCount - 1))
 						{
-							byte retVal1;
+							byte mitred;
 							if (!Module1.gkv(GetImpObj(),index))
 							{
-								retVal1 = (byte)0;
+								mitred = (byte)0;
 							}
 							else
 							{
-								retVal1 = (byte)1;
+								mitred = (byte)1;
 							}
 							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
-							return (retVal1 == (byte)0) ? false : true;
+							return (mitred == (byte)0) ? false : true;
 						}
 						throw new ArgumentOutOfRangeException("index");
 					}
@@ -870,9 +870,9 @@ namespace Autodesk
 							AecDbDispCompSchmEnts* retVal = originalRetVal;
 							
 							retValPtr = new System.IntPtr(retVal);
-							var retVal1 = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
+							var displayComponent = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
 							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
-							return retVal1;
+							return displayComponent;
 						}
 					}
 					[System.ComponentModel.Category("Miscellaneous")]
@@ -885,9 +885,9 @@ namespace Autodesk
 							AecDbDispCompSchmEnts* retVal = originalRetVal;
 							
 							retValPtr = new System.IntPtr(retVal);
-							var retVal1 = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
+							var displayComponent = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
 							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
-							return retVal1;
+							return displayComponent;
 						}
 					}
 					[System.ComponentModel.Category("Miscellaneous")]
@@ -900,9 +900,9 @@ namespace Autodesk
 							AecDbDispCompSchmEnts* retVal = originalRetVal;
 							
 							retValPtr = new System.IntPtr(retVal);
-							var retVal1 = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
+							var displayComponent = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
 							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
-							return retVal1;
+							return displayComponent;
 						}
 					}
 					[System.ComponentModel.Category("Miscellaneous")]

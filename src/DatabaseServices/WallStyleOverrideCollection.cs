@@ -22,15 +22,15 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             int length = array.Length;
             if (array.Rank != 1 || index >= length || this.Count + index > length)
                 throw new ArgumentException();
-            int num = 0;
+            int i = 0;
             if (0 < this.Count)
             {
                 do
                 {
-                    array.SetValue(this[num], num + index);
-                    ++num;
+                    array.SetValue(this[i], i + index);
+                    ++i;
                 }
-                while (num < this.Count);
+                while (i < this.Count);
             }
             GC.KeepAlive(this);
         }
@@ -97,9 +97,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             {
                 unsafe
                 {
-                    int num = Module1.gqn(this.m_pWall.GetImpObj());
+                    int count = Module1.gqn(this.m_pWall.GetImpObj());
                     GC.KeepAlive(this);
-                    return num;
+                    return count;
                 }
             }
         }
@@ -110,8 +110,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             {
                 unsafe
                 {
-                    int num = this.Count;
-                    if (index < 0 || index >= num)
+                    int count = this.Count;
+                    if (index < 0 || index >= count)
                         throw new ArgumentOutOfRangeException(nameof(index));
                     global::AecWallStyleOverride* styleOverride = Module1.gqm(this.m_pWall.GetImpObj(), index);
                     if (styleOverride != null)
@@ -134,8 +134,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             unsafe
             {
-                int num = this.Count;
-                if (index < 0 || index >= num)
+                int count = this.Count;
+                if (index < 0 || index >= count)
                     throw new ArgumentOutOfRangeException(nameof(index));
                 Module1.gqk(this.m_pWall.GetImpObj(), index);
                 GC.KeepAlive(this);
@@ -145,8 +145,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             unsafe
             {
-                for (int num = this.Count - 1; num > -1; --num)
-                    Module1.gqk(this.m_pWall.GetImpObj(), num);
+                for (int i = this.Count - 1; i > -1; --i)
+                    Module1.gqk(this.m_pWall.GetImpObj(), i);
                 GC.KeepAlive(this);
             }
         }

@@ -12,8 +12,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices.WallSystem
     {
         internal unsafe AecWallSystemGraph* GetImpObj()
         {
-            IntPtr intPtr = this.UnmanagedObject;
-            void* ptr = intPtr.ToPointer();
+            IntPtr unmanagedObject = this.UnmanagedObject;
+            void* ptr = unmanagedObject.ToPointer();
             GC.KeepAlive(this);
             return (AecWallSystemGraph*) ptr;
         }
