@@ -29,7 +29,7 @@ internal class WallCutLineAnchorCollectionEnumerator : IEnumerator
         if (i < this.m_col.Count)
         {
           WallCutLineAnchor current = this.m_col[i];
-          GC.KeepAlive((object) this);
+          GC.KeepAlive(this);
           return current;
         }
       }
@@ -42,7 +42,7 @@ internal class WallCutLineAnchorCollectionEnumerator : IEnumerator
   {
     ++this.m_i;
     bool result = this.m_i < this.m_col.Count;
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
     return result;
   }
 

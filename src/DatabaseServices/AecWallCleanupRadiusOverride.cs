@@ -25,14 +25,14 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecWallCleanupRadiusOverride* impObj = this.GetImpObj();
         AecWallCleanupRadiusOverride.JointLoc jointLoc = global::Module1.gov(impObj);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return (WallCleanupRadiusOverrideJointLocation) jointLoc;
       }
       set
       {
         global::AecWallCleanupRadiusOverride* impObj = this.GetImpObj();
         Interop.Check((int) global::Module1.gou(impObj, (AecWallCleanupRadiusOverride.JointLoc) value));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -44,14 +44,14 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecWallCleanupRadiusOverride* impObj = this.GetImpObj();
         double cleanupRadius = global::Module1.got(impObj);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return cleanupRadius;
       }
       set
       {
         global::AecWallCleanupRadiusOverride* impObj = this.GetImpObj();
         Interop.Check((int) global::Module1.gos(impObj, value));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
   }

@@ -12,7 +12,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       IntPtr unmanagedObject = this.UnmanagedObject;
       void* ptr = unmanagedObject.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       global::AecWallCompOverride* impObj = (global::AecWallCompOverride*) ptr;
       return impObj;
     }
@@ -29,14 +29,14 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
         short componentId = (short) global::Module1.gso(impObj);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return componentId;
       }
       set
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
         Interop.Check((int) Module1.gsn(impObj, (ushort) value));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -45,7 +45,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       global::AecWallCompOverride* impObj = this.GetImpObj();
       global::AecDbWall* impObj1 = wall.GetImpObj();
       int componentIndex = global::Module1.gsm(impObj, impObj1);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return componentIndex;
     }
 
@@ -56,14 +56,14 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
         AecWallCompOverride.FaceType faceType = global::Module1.gsl(impObj);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return (WallComponentOverrideFaceType) faceType;
       }
       set
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
         Interop.Check((int) global::Module1.gsk(impObj, (AecWallCompOverride.FaceType) value));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -72,7 +72,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       global::AecWallCompOverride* impObj1 = this.GetImpObj();
       global::AecDbWall* impObj2 = wall.GetImpObj();
       bool exists = global::Module1.gsj(impObj1, impObj2, elevation);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return exists;
     }
 
@@ -83,7 +83,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
         AnchorToCurveX anchorToCurveX = (AnchorToCurveX) RXObject.Create(new IntPtr((void*) global::Module1.gsi(impObj)), false);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return anchorToCurveX;
       }
     }
@@ -95,7 +95,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
         AnchorToCurveY anchorToCurveY = (AnchorToCurveY) RXObject.Create(new IntPtr((void*) global::Module1.gsh(impObj)), false);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return anchorToCurveY;
       }
     }
@@ -107,7 +107,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
         WallElevation wallElevation = (WallElevation) RXObject.Create(new IntPtr((void*) global::Module1.gsg(impObj)), false);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return wallElevation;
       }
     }
@@ -119,7 +119,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
         WallElevation wallElevation = (WallElevation) RXObject.Create(new IntPtr((void*) global::Module1.gsf(impObj)), false);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return wallElevation;
       }
     }
@@ -128,14 +128,14 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       global::AecWallCompOverride* impObj = this.GetImpObj();
       global::Module1.gse(impObj);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     public unsafe void MirrorParameters()
     {
       global::AecWallCompOverride* impObj = this.GetImpObj();
       global::Module1.gsd(impObj);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     public unsafe void SetPolyline(Wall wall, Autodesk.Aec.Geometry.Polyline2d pline)
@@ -152,7 +152,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       global::AecGePolyline2d* impObj2 = polyline;
       global::AecDbWall* impObj3 = wall.GetImpObj();
       Interop.Check((int) global::Module1.gsc(impObj1, impObj3, impObj2));
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     public unsafe Autodesk.Aec.Geometry.Polyline2d GetPolyline(Wall wall, int gsMarker)
@@ -161,7 +161,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       global::AecDbWall* impObj2 = wall.GetImpObj();
       IntPtr i = new IntPtr((void*) global::Module1.gsb(impObj1, impObj2, gsMarker));
       Autodesk.Aec.Geometry.Polyline2d polyline2d = (Autodesk.Aec.Geometry.Polyline2d) RXObject.Create(i, false);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return polyline2d;
     }
 
@@ -171,7 +171,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       global::AecDbWall* impObj2 = wall.GetImpObj();
       IntPtr i = new IntPtr((void*) global::Module1.gsa(impObj1, impObj2, gsMarker));
       Autodesk.Aec.Geometry.Polyline2d polyline2d = (Autodesk.Aec.Geometry.Polyline2d) RXObject.Create(i, false);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return polyline2d;
     }
 
@@ -179,7 +179,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       global::AecWallCompOverride* impObj = this.GetImpObj();
       int hasPriority = global::Module1.grx(impObj, atStart) ? 1 : 0;
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return hasPriority != 0;
     }
 
@@ -187,14 +187,14 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       global::AecWallCompOverride* impObj = this.GetImpObj();
       global::Module1.grw(impObj, hasPriority, atStart);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     public unsafe void SetOverridePriority(int newPriority, bool atStart)
     {
       global::AecWallCompOverride* impObj = this.GetImpObj();
       global::Module1.gru(impObj, newPriority, atStart);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     [Category("Miscellaneous")]
@@ -204,13 +204,13 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
         global::Module1.grt(impObj, value);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
       get
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
         int edited = global::Module1.grs(impObj) ? 1 : 0;
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return edited != 0;
       }
     }
@@ -222,13 +222,13 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
         global::Module1.grr(impObj, value);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
       get
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
         int edited = global::Module1.grq(impObj) ? 1 : 0;
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return edited != 0;
       }
     }
@@ -237,7 +237,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       global::AecWallCompOverride* impObj = this.GetImpObj();
       int noCleanup = global::Module1.gro(impObj, atStart) ? 1 : 0;
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return noCleanup != 0;
     }
 
@@ -245,7 +245,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       global::AecWallCompOverride* impObj = this.GetImpObj();
       global::Module1.grp(impObj, noCleanup, atStart);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
   }
 }

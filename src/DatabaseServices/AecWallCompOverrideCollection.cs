@@ -29,7 +29,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         throw new ArgumentException();
       for (int i = 0; i < this.Count; ++i)
         ((IList) array)[i + index] = (object) this[i];
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     object ICollection.SyncRoot => (object) null;
@@ -46,7 +46,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       global::AecWallCompOverride* impObj2 = item.GetImpObj();
       Interop.Check((int) global::Module1.gsr(impObj1, impObj2));
       Interop.SetAutoDelete((DisposableWrapper) item, false);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return this.Count - 1;
     }
 
@@ -112,7 +112,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecDbWall* impObj = this.m_wall.GetImpObj();
         int count = global::Module1.gst(impObj);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return count;
       }
     }
@@ -129,7 +129,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         global::AecWallCompOverride* wallCompOverridePtr = global::Module1.gss(impObj, index);
         IntPtr i = new IntPtr((void*) wallCompOverridePtr);
         WallComponentOverride componentOverride = (WallComponentOverride) RXObject.Create(i, false);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return componentOverride;
       }
       set => throw new InvalidOperationException();
@@ -142,7 +142,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         throw new ArgumentOutOfRangeException(nameof (index));
       global::AecDbWall* impObj = this.m_wall.GetImpObj();
       global::Module1.gsq(impObj, index);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     public unsafe void Clear()
@@ -152,7 +152,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         global::AecDbWall* impObj = this.m_wall.GetImpObj();
         global::Module1.gsq(impObj, index);
       }
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
   }
 }

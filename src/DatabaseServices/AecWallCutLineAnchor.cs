@@ -12,7 +12,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       IntPtr unmanagedObject = this.UnmanagedObject;
       void* ptr = unmanagedObject.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       global::AecWallCutLineAnchor* impObj = (global::AecWallCutLineAnchor*) ptr;
       return impObj;
     }
@@ -30,7 +30,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecWallCutLineAnchor* impObj = this.GetImpObj();
         double distanceOffset = global::Module1.gpr(impObj);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return distanceOffset;
       }
     }
@@ -43,7 +43,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecWallCutLineAnchor* impObj = this.GetImpObj();
         double heightOffset = global::Module1.gpq(impObj);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return heightOffset;
       }
     }
@@ -55,7 +55,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecWallCutLineAnchor* impObj = this.GetImpObj();
         AecWallCutLineAnchor.OffsetType offsetType = global::Module1.gpp(impObj);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return (WallCutLineAnchorOffsetType) offsetType;
       }
     }
@@ -67,7 +67,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecWallCutLineAnchor* impObj = this.GetImpObj();
         AecWallCutLineAnchor.OffsetType offsetType = global::Module1.gpo(impObj);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return (WallCutLineAnchorOffsetType) offsetType;
       }
     }
@@ -80,14 +80,14 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       global::AecWallCutLineAnchor* impObj = this.GetImpObj();
       global::Module1.gpn(impObj, dist, (AecWallCutLineAnchor.OffsetType) distanceOffsetType, height, (AecWallCutLineAnchor.OffsetType) heightOffsetType);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     public unsafe void Reverse()
     {
       global::AecWallCutLineAnchor* impObj = this.GetImpObj();
       global::Module1.gpm(impObj);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
   }
 }

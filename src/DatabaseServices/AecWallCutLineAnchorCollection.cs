@@ -26,7 +26,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         throw new ArgumentException();
       for (int i = 0; i < this.Count; ++i)
         ((IList) array)[i + index] = (object) this[i];
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     object ICollection.SyncRoot => (object) null;
@@ -53,7 +53,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       global::AecWallCutLineAnchor* impObj2 = item.GetImpObj();
       Interop.Check((int) global::Module1.gpv(impObj1, impObj2));
       Interop.SetAutoDelete((DisposableWrapper) item, false);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return this.Count - 1;
     }
 
@@ -84,7 +84,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       global::AecWallCutLineAnchor* impObj2 = item.GetImpObj();
       Interop.Check((int) global::Module1.gpu(impObj1, index, impObj2));
       Interop.SetAutoDelete((DisposableWrapper) item, false);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     void IList.Insert(int index, object value) => this.Insert(index, (WallCutLineAnchor) value);
@@ -109,7 +109,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecWallCutLine* impObj = this.m_pCutLine.GetImpObj();
         int count = global::Module1.gph(impObj);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return count;
       }
     }
@@ -128,10 +128,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
           IntPtr i = new IntPtr((void*) cutLineAnchorPtr);
           WallCutLineAnchor cutLineAnchor = (WallCutLineAnchor) RXObject.Create(i, false);
-          GC.KeepAlive((object) this);
+          GC.KeepAlive(this);
           return cutLineAnchor;
         }
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return (WallCutLineAnchor) null;
       }
       set => throw new InvalidOperationException();
@@ -144,7 +144,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         throw new ArgumentOutOfRangeException(nameof (index));
       global::AecWallCutLine* impObj = this.m_pCutLine.GetImpObj();
       global::Module1.gpt(impObj, index);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     public unsafe void Clear()
@@ -154,7 +154,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         global::AecWallCutLine* impObj = this.m_pCutLine.GetImpObj();
         global::Module1.gpt(impObj, index);
       }
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
   }
 }

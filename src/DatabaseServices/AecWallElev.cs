@@ -12,7 +12,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       IntPtr unmanagedObject = this.UnmanagedObject;
       void* ptr = unmanagedObject.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       global::AecWallElev* impObj = (global::AecWallElev*) ptr;
       return impObj;
     }
@@ -29,14 +29,14 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecWallElev* impObj = this.GetImpObj();
         AecWallElev.ElevationType elevationType = global::Module1.gqc(impObj);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return (WallElevationType) elevationType;
       }
       set
       {
         global::AecWallElev* impObj = this.GetImpObj();
         Interop.Check((int) global::Module1.gqb(impObj, (AecWallElev.ElevationType) value));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -48,14 +48,14 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecWallElev* impObj = this.GetImpObj();
         double elevationOffset = global::Module1.gqa(impObj);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return elevationOffset;
       }
       set
       {
         global::AecWallElev* impObj = this.GetImpObj();
         Interop.Check((int) global::Module1.gpz(impObj, value));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -63,7 +63,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       global::AecWallElev* impObj = this.GetImpObj();
       double actualHeight = global::Module1.gpy(impObj, baseHeight, minY, maxY);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return actualHeight;
     }
 
@@ -72,7 +72,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       global::AecWallElev* impObj1 = this.GetImpObj();
       global::AecDbWall* impObj2 = wall.GetImpObj();
       double actualHeight = global::Module1.gpy(impObj1, impObj2);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return actualHeight;
     }
   }

@@ -24,14 +24,14 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecWallStyleEndcapOverride* impObj = this.GetImpObj();
         AecWallStyleEndcapOverride.EndcapLoc endcapLoc = global::Module1.gqh(impObj);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return (WallStyleEndcapOverrideLocation) endcapLoc;
       }
       set
       {
         global::AecWallStyleEndcapOverride* impObj = this.GetImpObj();
         Interop.Check((int) global::Module1.gqg(impObj, (AecWallStyleEndcapOverride.EndcapLoc) value));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
   }

@@ -10,7 +10,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       IntPtr unmanagedObject = this.UnmanagedObject;
       void* ptr = unmanagedObject.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       global::AecWallStyleOverride* impObj = (global::AecWallStyleOverride*) ptr;
       return impObj;
     }

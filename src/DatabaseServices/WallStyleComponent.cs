@@ -21,7 +21,7 @@ namespace Autodesk
 					internal new AecWallStyleComp* GetImpObj()
 					{
 						var pAsUnknown = unchecked ((void*)this.UnmanagedObject);
-						GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+						GC.KeepAlive(this);
 						return (AecWallStyleComp*)pAsUnknown;
 					}
 					protected internal WallStyleComponent (System.IntPtr unmanagedPointer, bool autoDelete) : base (unmanagedPointer, autoDelete)
@@ -33,7 +33,7 @@ namespace Autodesk
 						get
 						{
 							var retVal = Module1.gxm(GetImpObj()          );
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return new string(retVal);
 						}
 					}
@@ -43,14 +43,14 @@ namespace Autodesk
 						get
 						{
 							var retVal = Module1.gxk(GetImpObj()          );
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return retVal;
 						}
 						set
 						{
 							var setWallComponentPrio = Module1.gxj(GetImpObj()         ,value);
 							Interop.Check((int)setWallComponentPrio);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 					}
 					[System.ComponentModel.Category("General")]
@@ -59,7 +59,7 @@ namespace Autodesk
 						get
 						{
 							var retVal = (short)Module1.gxg(GetImpObj()           );
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return retVal;
 						}
 					}
@@ -70,13 +70,13 @@ namespace Autodesk
 						{
 							var setCompType = Module1.gxf(GetImpObj()        ,(AecWallStyleComp.ComponentType)value);
 							Interop.Check((int)setCompType);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 					}
 					public void ResetDimensionCharacteristics()
 					{
 						Module1.gxc(GetImpObj()                              );
-						GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+						GC.KeepAlive(this);
 					}
 				}
 
@@ -340,7 +340,7 @@ namespace Autodesk
 					internal new AecDbDispPropsWallModel* GetImpObj()
 					{
 						var pAsUnknown = unchecked ((void*)this.UnmanagedObject);
-						GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+						GC.KeepAlive(this);
 						return (AecDbDispPropsWallModel*)pAsUnknown;
 					}
 					protected internal DisplayPropertiesWallModel (System.IntPtr unmanagedPointer, bool autoDelete) : base (unmanagedPointer, autoDelete)
@@ -360,13 +360,13 @@ namespace Autodesk
 							{
 								retVal = (byte)1;
 							}
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return (retVal == (byte)0) ? false : true;
 						}
 						set
 						{
 							Module1.gkg(GetImpObj()                       ,value);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 					}
 				}
@@ -377,7 +377,7 @@ namespace Autodesk
 					internal new AecDbDispPropsWallPlan* GetImpObj()
 					{
 						var pAsUnknown = unchecked ((void*)this.UnmanagedObject);
-						GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+						GC.KeepAlive(this);
 						return (AecDbDispPropsWallPlan*)pAsUnknown;
 					}
 					protected internal DisplayPropertiesWallPlan (System.IntPtr unmanagedPointer, bool autoDelete) : base (unmanagedPointer, autoDelete)
@@ -413,7 +413,7 @@ namespace Autodesk
 							
 							retValPtr = new System.IntPtr(retVal);
 							var displayComponent = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return displayComponent;
 						}
 					}
@@ -428,7 +428,7 @@ namespace Autodesk
 							
 							retValPtr = new System.IntPtr(retVal);
 							var displayComponent = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return displayComponent;
 						}
 					}
@@ -443,7 +443,7 @@ namespace Autodesk
 							
 							retValPtr = new System.IntPtr(retVal);
 							var displayComponent = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return displayComponent;
 						}
 					}
@@ -458,7 +458,7 @@ namespace Autodesk
 							
 							retValPtr = new System.IntPtr(retVal);
 							var displayComponent = (Autodesk.Aec.DatabaseServices.DisplayComponentHatch)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return displayComponent;
 						}
 					}
@@ -512,14 +512,14 @@ namespace Autodesk
 						get
 						{
 							var retVal = Module1.gln(GetImpObj()     );
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return retVal;
 						}
 						set
 						{
 							var setCutPlaneElevation = Module1.glm(GetImpObj()      ,value);
 							Interop.Check((int)setCutPlaneElevation);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 					}
 					[System.ComponentModel.Category("Miscellaneous")]
@@ -529,7 +529,7 @@ namespace Autodesk
 						{
 							var setDisplayInnerLinesAbove = Module1.glk(GetImpObj()                                 ,value);
 							Interop.Check((int)setDisplayInnerLinesAbove);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 						get
 						{
@@ -542,7 +542,7 @@ namespace Autodesk
 							{
 								retVal = (byte)1;
 							}
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return (retVal == (byte)0) ? false : true;
 						}
 					}
@@ -553,7 +553,7 @@ namespace Autodesk
 						{
 							var setDisplayInnerLinesBelow = Module1.gli(GetImpObj()                                 ,value);
 							Interop.Check((int)setDisplayInnerLinesBelow);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 						get
 						{
@@ -566,7 +566,7 @@ namespace Autodesk
 							{
 								retVal = (byte)1;
 							}
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return (retVal == (byte)0) ? false : true;
 						}
 					}
@@ -577,7 +577,7 @@ namespace Autodesk
 						{
 							var setDoNotDisplayEndcaps = Module1.glg(GetImpObj()                                 ,value);
 							Interop.Check((int)setDoNotDisplayEndcaps);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 						get
 						{
@@ -590,7 +590,7 @@ namespace Autodesk
 							{
 								retVal = (byte)1;
 							}
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return (retVal == (byte)0) ? false : true;
 						}
 					}
@@ -601,7 +601,7 @@ namespace Autodesk
 						{
 							var setDoNotCutDoorFrames = Module1.gle(GetImpObj()                                 ,value);
 							Interop.Check((int)setDoNotCutDoorFrames);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 						get
 						{
@@ -614,7 +614,7 @@ namespace Autodesk
 							{
 								retVal = (byte)1;
 							}
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return (retVal == (byte)0) ? false : true;
 						}
 					}
@@ -625,7 +625,7 @@ namespace Autodesk
 						{
 							var setDoNotCutWindowFrames = Module1.glc(GetImpObj()     ,value);
 							Interop.Check((int)setDoNotCutWindowFrames);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 						get
 						{
@@ -638,7 +638,7 @@ namespace Autodesk
 							{
 								retVal = (byte)1;
 							}
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return (retVal == (byte)0) ? false : true;
 						}
 					}
@@ -649,7 +649,7 @@ namespace Autodesk
 						{
 							var setAlwaysCutBelowOpenings = Module1.gla(GetImpObj()                                 ,value);
 							Interop.Check((int)setAlwaysCutBelowOpenings);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 						get
 						{
@@ -662,7 +662,7 @@ namespace Autodesk
 							{
 								retVal = (byte)1;
 							}
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return (retVal == (byte)0) ? false : true;
 						}
 					}
@@ -673,7 +673,7 @@ namespace Autodesk
 						{
 							var setAlwaysCutBelowOpeningsAbove = Module1.gky(GetImpObj()     ,value);
 							Interop.Check((int)setAlwaysCutBelowOpeningsAbove);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 						get
 						{
@@ -686,7 +686,7 @@ namespace Autodesk
 							{
 								retVal = (byte)1;
 							}
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return (retVal == (byte)0) ? false : true;
 						}
 					}
@@ -697,7 +697,7 @@ namespace Autodesk
 						{
 							var setComponentDrawOrderByPriority = Module1.gkw(GetImpObj()                                 , value);
 							Interop.Check((int)setComponentDrawOrderByPriority);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 						get
 						{
@@ -710,7 +710,7 @@ namespace Autodesk
 							{
 								retVal = (byte)1;
 							}
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return (retVal == (byte)0) ? false : true;
 						}
 					}
@@ -727,7 +727,7 @@ namespace Autodesk
 							{
 								mitred = (byte)1;
 							}
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return (mitred == (byte)0) ? false : true;
 						}
 						throw new ArgumentOutOfRangeException("index");
@@ -738,7 +738,7 @@ namespace Autodesk
 						{
 							var setMitreComponentJointAt = Module1.gku(GetImpObj(),index,doIt);
 							Interop.Check((int)setMitreComponentJointAt);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 						else
 						{
@@ -752,7 +752,7 @@ namespace Autodesk
 						{
 							var setDoTrueBodyCut = Module1.gks(GetImpObj()     ,value);
 							Interop.Check((int)setDoTrueBodyCut);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 						get
 						{
@@ -765,7 +765,7 @@ namespace Autodesk
 							{
 								retVal = (byte)1;
 							}
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return (retVal == (byte)0) ? false : true;
 						}
 					}
@@ -776,7 +776,7 @@ namespace Autodesk
 						{
 							var setEnableAdditionalCutPlanes = Module1.gkq(GetImpObj()     ,value);
 							Interop.Check((int)setEnableAdditionalCutPlanes);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 						get
 						{
@@ -789,7 +789,7 @@ namespace Autodesk
 							{
 								retVal = (byte)1;
 							}
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return (retVal == (byte)0) ? false : true;
 						}
 					}
@@ -800,7 +800,7 @@ namespace Autodesk
 						{
 							var setDisableAutomaticCutplanes = Module1.gko(GetImpObj()                                 ,value);
 							Interop.Check((int)setDisableAutomaticCutplanes);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 						get
 						{
@@ -813,7 +813,7 @@ namespace Autodesk
 							{
 								retVal = (byte)1;
 							}
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return (retVal == (byte)0) ? false : true;
 						}
 					}
@@ -824,7 +824,7 @@ namespace Autodesk
 						{
 							var setUseConfigCutPlane = Module1.gkm(GetImpObj()                                 ,value);
 							Interop.Check((int)setUseConfigCutPlane);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 						get
 						{
@@ -837,14 +837,14 @@ namespace Autodesk
 							{
 								retVal = (byte)1;
 							}
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return (retVal == (byte)0) ? false : true;
 						}
 					}
 					public void PostDxfInFix()
 					{
 						Module1.gkj(GetImpObj()                              );
-						GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+						GC.KeepAlive(this);
 					}
 				}
 
@@ -854,7 +854,7 @@ namespace Autodesk
 					internal new AecDbDispPropsWallSchem* GetImpObj()
 					{
 						var pAsUnknown = unchecked ((void*)this.UnmanagedObject);
-						GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+						GC.KeepAlive(this);
 						return (AecDbDispPropsWallSchem*)pAsUnknown;
 					}
 					protected internal DisplayPropertiesWallSchema (System.IntPtr unmanagedPointer, bool autoDelete) : base (unmanagedPointer, autoDelete)
@@ -871,7 +871,7 @@ namespace Autodesk
 							
 							retValPtr = new System.IntPtr(retVal);
 							var displayComponent = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return displayComponent;
 						}
 					}
@@ -886,7 +886,7 @@ namespace Autodesk
 							
 							retValPtr = new System.IntPtr(retVal);
 							var displayComponent = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return displayComponent;
 						}
 					}
@@ -901,7 +901,7 @@ namespace Autodesk
 							
 							retValPtr = new System.IntPtr(retVal);
 							var displayComponent = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return displayComponent;
 						}
 					}
@@ -989,7 +989,7 @@ namespace Autodesk
 					internal new AecWallCustomGeometry* GetImpObj()
 					{
 						var pAsUnknown = unchecked ((void*)this.UnmanagedObject);
-						GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+						GC.KeepAlive(this);
 						return (AecWallCustomGeometry*)pAsUnknown;
 					}
 					protected internal WallCustomGeometry (System.IntPtr unmanagedPointer, bool autoDelete) : base (unmanagedPointer, autoDelete)
@@ -1001,14 +1001,14 @@ namespace Autodesk
 						get
 						{
 							var retVal = (short)Module1.gsx(GetImpObj()           );
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return retVal;
 						}
 						set
 						{
 							var setComponentId = Module1.gsw(GetImpObj()     ,(ushort)value);
 							Interop.Check((int)setComponentId);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 					}
 					[System.ComponentModel.Category("General")]
@@ -1017,14 +1017,14 @@ namespace Autodesk
 						get
 						{
 							var retVal = (global::Autodesk.Aec.Arch.DatabaseServices.WallCustomGeometryOperationType)Module1.gsv(GetImpObj()           );
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return retVal;
 						}
 						set
 						{
 							var setCustomGeometryOperationType = Module1.gsu(GetImpObj()     ,(AecWallCustomGeometry.OperationType)value);
 							Interop.Check((int)setCustomGeometryOperationType);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 					}
 				}
