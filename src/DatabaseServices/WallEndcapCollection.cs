@@ -1,196 +1,212 @@
 using System;
 using System.ComponentModel;
-using System.Collections;
-using Autodesk.AutoCAD.Runtime;
+using System.Diagnostics.CodeAnalysis;
+using System.Drawing.Design;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.Geometry;
-using Autodesk.AutoCAD.ApplicationServices;
+using Autodesk.AutoCAD.Runtime;
 using Autodesk.Aec;
+using Autodesk.Aec.DatabaseServices;
+using Autodesk.Aec.Arch.DatabaseServices;
 using Autodesk.Aec.Geometry;
+using Autodesk.Aec.Modeler;
 
 namespace Autodesk.Aec.Arch.DatabaseServices
 {
-#pragma warning disable 1591
 	public sealed class WallEndcapCollection : System.Collections.IList
 	{
-		internal WallEndcapCollection(WallEndcapStyle pStyle)
+		internal WallEndcapCollection(WallEndcapStyle pStyle) : base()
 		{
-			m_pStyle = pStyle;
+			this.m_pStyle = pStyle;
 		}
 
-		#region ICollection methods
-
-		public void CopyTo(Polyline2d[] array, int start)
+		public void CopyTo(Autodesk.Aec.Geometry.Polyline2d[] array, int start)
 		{
 			((System.Collections.ICollection)this).CopyTo(array, start);
 		}
 
-		void System.Collections.ICollection.CopyTo(Array array, int index)
+		void System.Collections.ICollection.CopyTo(System.Array array, int index)
 		{
-			//Implements the ICollection.CopyTo
-
 			if (null == array)
 			{
-				throw new ArgumentNullException("array");
+				throw new System.ArgumentNullException("array");
 			}
-
 			if (index < 0)
 			{
-				throw new ArgumentOutOfRangeException("start");
+				throw new System.ArgumentOutOfRangeException("start");
 			}
-
-			if (array.Rank != 1 || index >= array.Length
-				|| Count + index > array.Length)
+			if (array.Rank == 1 && index < array.Length && this.Count + index <= array.Length)
 			{
-				throw new ArgumentException();
+				int i = 0;
+				if (i < this.Count)
+				{
+					do
+					{
+						((System.Collections.IList)array)[i + index] = this[i];
+						i++;
+					}
+					while (i < this.Count);
+				}
+				System.GC.KeepAlive(this);
+				return;
 			}
-
-			for (int i = 0; i < Count; ++i)
-			{
-				array.SetValue(this[i], index + i);
-			}
+			throw new System.ArgumentException();
 		}
 
 		object System.Collections.ICollection.SyncRoot
 		{
-			get { return null; }
+			get
+			{
+				return null;
+			}
 		}
 
-		bool System.Collections.ICollection.IsSynchronized { get { return false; } }
-
-		#endregion ICollection methods
-
-		#region IList methods
-
-		bool System.Collections.IList.IsFixedSize { get { return false; } }
-
-		bool System.Collections.IList.IsReadOnly { get { return false; } }
-
-		public unsafe int Add(Polyline2d item, int componentIndex)
+		bool System.Collections.ICollection.IsSynchronized
 		{
-			AecGePolyline2d* pItem = (null == item) ? null : (AecGePolyline2d*)item.UnmanagedObject.ToPointer();
-			Interop.Check(m_pStyle.GetImpObj()->AecWallEndcapStyleAddComponent(pItem, componentIndex));
-			Interop.SetAutoDelete(item, false);
-			int nIndex = Count - 1;
-			return nIndex;
+			get
+			{
+				return false;
+			}
 		}
 
-		public int Add(Polyline2d item)
+		bool System.Collections.IList.IsFixedSize
+		{
+			get
+			{
+				return false;
+			}
+		}
+
+		bool System.Collections.IList.IsReadOnly
+		{
+			get
+			{
+				return false;
+			}
+		}
+
+		public unsafe int Add(Autodesk.Aec.Geometry.Polyline2d item, int componentIndex)
+		{
+			AecDbEndcapStyle* impObj = this.m_pStyle.GetImpObj();
+			AecGePolyline2d* value = (item == null) ? null : ((AecGePolyline2d*)item.UnmanagedObject.ToPointer());
+			Interop.Check((int)AccessBridge.AecDbEndcapStyle_addEndcap(impObj, value, componentIndex));
+			Interop.SetAutoDelete(item, false);
+			System.GC.KeepAlive(this);
+			return this.Count - 1;
+		}
+
+		public int Add(Autodesk.Aec.Geometry.Polyline2d item)
 		{
 			throw new System.InvalidOperationException();
 		}
 
 		int System.Collections.IList.Add(object value)
 		{
-			return this.Add((Polyline2d)value);
+			_ = (Autodesk.Aec.Geometry.Polyline2d)value;
+			throw new System.InvalidOperationException();
 		}
 
-		public bool Contains(Polyline2d item)
+		public bool Contains(Autodesk.Aec.Geometry.Polyline2d item)
 		{
 			throw new System.InvalidOperationException();
 		}
 
 		bool System.Collections.IList.Contains(object value)
 		{
-			return this.Contains((Polyline2d)value);
+			_ = (Autodesk.Aec.Geometry.Polyline2d)value;
+			throw new System.InvalidOperationException();
 		}
 
-		public int IndexOf(Polyline2d item)
+		public int IndexOf(Autodesk.Aec.Geometry.Polyline2d item)
 		{
 			throw new System.InvalidOperationException();
 		}
 
 		int System.Collections.IList.IndexOf(object value)
 		{
-			return this.IndexOf((Polyline2d)value);
+			_ = (Autodesk.Aec.Geometry.Polyline2d)value;
+			throw new System.InvalidOperationException();
 		}
 
-		public unsafe void Insert(int index, Polyline2d item, int componentIndex)
+		public unsafe void Insert(int index, Autodesk.Aec.Geometry.Polyline2d item, int componentIndex)
 		{
-			AecGePolyline2d* pItem = (null == item) ? null : (AecGePolyline2d*)item.UnmanagedObject.ToPointer();
-			Interop.Check(m_pStyle.GetImpObj()->AecWallEndcapStyleInsertComponent(index, pItem, componentIndex));
+			AecDbEndcapStyle* impObj = this.m_pStyle.GetImpObj();
+			AecGePolyline2d* value = (item == null) ? null : ((AecGePolyline2d*)item.UnmanagedObject.ToPointer());
+			Interop.Check((int)AccessBridge.AecDbEndcapStyle_insertEndcap(impObj, index, value, componentIndex));
 			Interop.SetAutoDelete(item, false);
+			System.GC.KeepAlive(this);
 		}
 
-		public void Insert(int index, Polyline2d item)
+		public void Insert(int index, Autodesk.Aec.Geometry.Polyline2d item)
 		{
 			throw new System.InvalidOperationException();
 		}
 
 		void System.Collections.IList.Insert(int index, object value)
 		{
-			this.Insert(index, (Polyline2d)value);
+			_ = (Autodesk.Aec.Geometry.Polyline2d)value;
+			throw new System.InvalidOperationException();
 		}
 
-		public unsafe void Remove(Polyline2d item)
+		public void Remove(Autodesk.Aec.Geometry.Polyline2d item)
 		{
-			int nIndex = IndexOf(item);
-			if (nIndex == -1)
-			{
-				throw new System.ArgumentException(null, "item");
-			}
-
-			m_pStyle.GetImpObj()->AecWallEndcapStyleRemoveComponent(nIndex);
+			throw new System.InvalidOperationException();
 		}
 
 		void System.Collections.IList.Remove(object value)
 		{
-			this.Remove((Polyline2d)value);
+			this.Remove((Autodesk.Aec.Geometry.Polyline2d)value);
 		}
 
-		object System.Collections.IList.this[int i]
+		object System.Collections.IList.this[int index]
 		{
-			get { return this[i]; }
-			set { this[i] = (Polyline2d)value; }
+			get
+			{
+				return this[index];
+			}
+			set
+			{
+				_ = (Autodesk.Aec.Geometry.Polyline2d)value;
+				throw new System.InvalidOperationException();
+			}
 		}
 
-		#endregion Ilist methods
-
-		public IEnumerator GetEnumerator()
+		public System.Collections.IEnumerator GetEnumerator()
 		{
 			return new WallEndcapCollectionEnumerator(this);
 		}
 
-		/// <summary>
-		/// Return the number of items in the collection.
-		/// </summary>
-		[System.ComponentModel.Category("Miscellaneous")]
+		[Category("Miscellaneous")]
 		public unsafe int Count
 		{
 			get
 			{
-				return m_pStyle.GetImpObj()->AecWallEndcapStyleGetComponentsCount();
+				int result = AccessBridge.AecDbEndcapStyle_endcapCount(this.m_pStyle.GetImpObj());
+				System.GC.KeepAlive(this);
+				return result;
 			}
 		}
 
-		/// <summary>
-		/// Return the item at the given index
-		/// </summary>
-		/// <param name="index">The index to retrieve from</param>
-        /// <exception cref="ArgumentOutOfRangeException">index is out of the valid range</exception>
-		[System.ComponentModel.Category("Miscellaneous")]
-		public unsafe Polyline2d this[int index]
+		[Category("Miscellaneous")]
+		public unsafe Autodesk.Aec.Geometry.Polyline2d this[int index]
 		{
 			get
 			{
-				int nCount = Count;
-				if (index < 0 || index >= nCount)
+				if (index < 0 || index >= this.Count)
 				{
-					throw new ArgumentOutOfRangeException("index");
+					throw new System.ArgumentOutOfRangeException("index");
 				}
-
-				Polyline2d pReturnVal;
-				AecGePolyline2d* pAecPL = m_pStyle.GetImpObj()->AecWallEndcapStyleGetComponent(index);
-				if(pAecPL != null)
+				AecGePolyline2d* ptr = AccessBridge.AecDbEndcapStyle_Endcap(this.m_pStyle.GetImpObj(), index);
+				if (ptr == null)
 				{
-					IntPtr p = new IntPtr(pAecPL);
-					pReturnVal = (Polyline2d)RXObject.Create(p, false );
+					System.GC.KeepAlive(this);
+					return null;
 				}
-				else
-				{
-					pReturnVal = null;
-				}
-
-				return pReturnVal;
+				Autodesk.Aec.Geometry.Polyline2d result = (Autodesk.Aec.Geometry.Polyline2d)RXObject.Create((System.IntPtr)((void*)ptr), false);
+				System.GC.KeepAlive(this);
+				return result;
 			}
 			set
 			{
@@ -200,23 +216,31 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public unsafe void RemoveAt(int index)
 		{
-			int nCount = Count;
-			if (index < 0 || index >= nCount)
+			int count = this.Count;
+			if (index >= 0 && index < count)
 			{
-				throw new ArgumentOutOfRangeException("index");
+				AccessBridge.AecDbEndcapStyle_removeEndcap(this.m_pStyle.GetImpObj(), index);
+				System.GC.KeepAlive(this);
+				return;
 			}
-			m_pStyle.GetImpObj()->AecWallEndcapStyleRemoveComponent(index);
+			throw new System.ArgumentOutOfRangeException("index");
 		}
 
 		public unsafe void Clear()
 		{
-			for (int i = Count; --i > -1; )
+			int i = this.Count - 1;
+			if (i > -1)
 			{
-				m_pStyle.GetImpObj()->AecWallEndcapStyleRemoveComponent(i);
+				do
+				{
+					AccessBridge.AecDbEndcapStyle_removeEndcap(this.m_pStyle.GetImpObj(), i);
+					i--;
+				}
+				while (i > -1);
 			}
+			System.GC.KeepAlive(this);
 		}
 
-		internal WallEndcapStyle m_pStyle;
+		private WallEndcapStyle m_pStyle;
 	}
-#pragma warning restore 1591
 }

@@ -1,212 +1,165 @@
+using Autodesk.AutoCAD.Runtime;
 using System;
 using System.Collections;
 using System.ComponentModel;
-using Autodesk.AutoCAD.Runtime;
-using Autodesk.AutoCAD.Geometry;
-using Autodesk.AutoCAD.DatabaseServices;
-using Autodesk.AutoCAD.ApplicationServices;
-using Autodesk.Aec.DatabaseServices;
 
 namespace Autodesk.Aec.Arch.DatabaseServices
 {
-    public sealed class WallModifierCollection : System.Collections.IList
+    public sealed class WallModifierCollection : IList
     {
-		/// <summary>
-		/// Constructor
-		/// </summary>
+        private Wall m_pWall;
         internal WallModifierCollection(Wall pWall)
-            : base()
         {
             m_pWall = pWall;
         }
-
-        #region ICollection methods
-
-        public void CopyTo(WallModifier[] array, int index)
+        public void CopyTo(Autodesk.Aec.Arch.DatabaseServices.WallModifier[] array, int index) => ((ICollection)this).CopyTo((Array)array, index);
+        unsafe void ICollection.CopyTo(Array array, int index)
         {
-            ((System.Collections.ICollection)this).CopyTo(array, index);
-        }
-
-        void System.Collections.ICollection.CopyTo(Array array, int index)
-        {
-            //Implements the ICollection.CopyTo
-
-            if(null == array)
-            {
-                throw new ArgumentNullException("array");
-            }
-
-            if(array.Rank != 1)
-            {
-                throw new ArgumentException(null , "array");
-            }
-            if(index < 0 || index >= array.Length)
-            {
-                throw new ArgumentOutOfRangeException("index");
-            }
-
-            if(Count + index > array.Length)
-            {
+            if (null == array)
+                throw new ArgumentNullException(nameof(array));
+            int length = array.Length;
+            if (array.Rank != 1)
+                throw new ArgumentException(null, nameof(array));
+            if (index < 0 || index >= length)
+                throw new ArgumentOutOfRangeException(nameof(index));
+            if (Count + index > length)
                 throw new ArgumentException();
-            }
-
-            for(int i = 0; i < Count; ++i)
+            int i = 0;
+            if (0 < Count)
             {
-                array.SetValue(this[i], index + i);
+                do
+                {
+                    array.SetValue(this[i], i + index);
+                    ++i;
+                }
+                while (i < Count);
+            }
+            GC.KeepAlive(this);
+        }
+        object ICollection.SyncRoot => (object)null;
+        bool ICollection.IsSynchronized => false;
+        bool IList.IsFixedSize => false;
+        bool IList.IsReadOnly => false;
+        public unsafe int Add(Autodesk.Aec.Arch.DatabaseServices.WallModifier value)
+        {
+            unsafe
+            {
+                global::AecDbWall* wallPtr = this.m_pWall.GetImpObj();
+                void* wallModifierPtr;
+                {
+                    IntPtr unmanagedObject = value.UnmanagedObject;
+                     wallModifierPtr = unmanagedObject.ToPointer();
+                }
+                Interop.Check((int)Module1.gvn(wallPtr, (global::AecWallModifier*)wallModifierPtr));
+            }
+            Interop.SetAutoDelete((DisposableWrapper)value, false);
+            GC.KeepAlive(this);
+            return this.Count - 1;
+        }
+        int IList.Add(object value) => Add((Autodesk.Aec.Arch.DatabaseServices.WallModifier)value);
+        public bool Contains(Autodesk.Aec.Arch.DatabaseServices.WallModifier value  )
+        {
+            throw new InvalidOperationException();
+        }
+        bool IList.Contains(object value)
+        {
+            Autodesk.Aec.Arch.DatabaseServices.WallModifier modifier = (Autodesk.Aec.Arch.DatabaseServices.WallModifier)value;
+            throw new InvalidOperationException();
+        }
+        public int IndexOf(Autodesk.Aec.Arch.DatabaseServices.WallModifier value)
+        {
+            throw new InvalidOperationException();
+        }
+        int IList.IndexOf(object value)
+        {
+            Autodesk.Aec.Arch.DatabaseServices.WallModifier modifier = (Autodesk.Aec.Arch.DatabaseServices.WallModifier)value;
+            throw new InvalidOperationException();
+        }
+        public void Insert(int index, Autodesk.Aec.Arch.DatabaseServices.WallModifier value)
+        {
+            throw new InvalidOperationException();
+
+        }
+        void IList.Insert(int index, object value)
+        {
+            Autodesk.Aec.Arch.DatabaseServices.WallModifier modifier = (Autodesk.Aec.Arch.DatabaseServices.WallModifier)value;
+            throw new InvalidOperationException();
+        }
+        public void Remove(Autodesk.Aec.Arch.DatabaseServices.WallModifier value)
+        {
+            throw new InvalidOperationException();
+        }
+        void IList.Remove(object value)
+        {
+            Autodesk.Aec.Arch.DatabaseServices.WallModifier modifier = (Autodesk.Aec.Arch.DatabaseServices.WallModifier)value;
+            throw new InvalidOperationException();
+        }
+        object IList.this[int index]
+        {
+            get => (object)this[index];
+            set
+            {
+                Autodesk.Aec.Arch.DatabaseServices.WallModifier modifier = (Autodesk.Aec.Arch.DatabaseServices.WallModifier)value;
+                throw new InvalidOperationException();
             }
         }
-
-        object System.Collections.ICollection.SyncRoot
-        {
-            get { return null; }
-        }
-
-        bool System.Collections.ICollection.IsSynchronized { get { return false; } }
-
-        #endregion ICollection methods
-
-        #region IList methods
-
-        bool System.Collections.IList.IsFixedSize { get { return false; } }
-
-        bool System.Collections.IList.IsReadOnly { get { return false; } }
-
-        object System.Collections.IList.this[int i]
-        {
-            get { return this[i]; }
-            set { this[i] = (WallModifier)value; }
-        }
-
-        /// <summary>
-        /// Adds a WallModifier to the end of the collection
-        /// </summary>
-        /// <param name="value">The <Acad>WallModifier</Acad> to add to the collection.</param>
-        /// <returns>If successful, the index of the newly-added item</returns>
-        public unsafe int Add(WallModifier value)
-        {
-            AecWallModifier* pWallModifier = (AecWallModifier*)(value.UnmanagedObject.ToPointer());
-            Interop.Check(m_pWall.GetImpObj()->AecWallAddModifier(pWallModifier));
-            Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(value, false);
-            int nIndex = Count - 1;
-            return nIndex;
-        }
-
-        int System.Collections.IList.Add(object value)
-        {
-            return this.Add((WallModifier)value);
-        }
-
-        public bool Contains(WallModifier value)
-        {
-            throw new System.InvalidOperationException();
-        }
-
-        bool System.Collections.IList.Contains(object value)
-        {
-            return this.Contains((WallModifier)value);
-        }
-
-        public int IndexOf(WallModifier value)
-        {
-            throw new System.InvalidOperationException();
-        }
-
-        int System.Collections.IList.IndexOf(object value)
-        {
-            return this.IndexOf((WallModifier)value);
-        }
-
-        public void Insert(int index, WallModifier value)
-        {
-            throw new System.InvalidOperationException();
-        }
-
-        void System.Collections.IList.Insert(int index, object value)
-        {
-            this.Insert(index, (WallModifier)value);
-        }
-
-        public void Remove(WallModifier value)
-        {
-            throw new System.InvalidOperationException();
-        }
-
-        void System.Collections.IList.Remove(object value)
-        {
-            this.Remove((WallModifier)value);
-        }
-
-        #endregion Ilist methods
-
-        public IEnumerator GetEnumerator()
-        {
-            return new WallModifierCollectionEnumerator(this);
-        }
-
-        /// <summary>
-        /// Return the number of items in the collection.
-        /// </summary>
-        [System.ComponentModel.Category("Miscellaneous")]
+        public IEnumerator GetEnumerator() => (IEnumerator)new WallModifierCollectionEnumerator(this);
+        [Category("Miscellaneous")]
         public unsafe int Count
         {
             get
             {
-                return m_pWall.GetImpObj()->AecWallGetModifierCount();
+                unsafe
+                {
+                    int count = Module1.gmh(this.m_pWall.GetImpObj());
+                    GC.KeepAlive(this);
+                    return count;
+                }
             }
         }
-
-        /// <summary>
-        /// Return the item at the given index
-		/// </summary>
-        /// <param name="index">The index to retrieve from</param>
-        /// <exception cref="ArgumentOutOfRangeException">index is out of the valid range</exception>
-        [System.ComponentModel.Category("Miscellaneous")]
-        public unsafe WallModifier this[int index]
+        [Category("Miscellaneous")]
+        public unsafe Autodesk.Aec.Arch.DatabaseServices.WallModifier this[int index]
         {
             get
             {
-                if((index < 0) || (index >= m_pWall.GetImpObj()->AecWallGetModifierCount()))
+                if (index < 0 || index >= Module1.gmh(this.m_pWall.GetImpObj()))
+                    throw new ArgumentOutOfRangeException(nameof(index));
+                unsafe
                 {
-                    throw new ArgumentOutOfRangeException("index");
+                    global::AecWallModifier* mod = Module1.gvo(this.m_pWall.GetImpObj(), index);
+                    if (mod != null)
+                    {
+                        IntPtr modPtr = new IntPtr((void*)mod);
+                        Autodesk.Aec.Arch.DatabaseServices.WallModifier rxObject = (Autodesk.Aec.Arch.DatabaseServices.WallModifier)RXObject.Create(modPtr, false);
+                        GC.KeepAlive(this);
+                        return rxObject;
+                    }
+                    GC.KeepAlive(this);
+                    return (Autodesk.Aec.Arch.DatabaseServices.WallModifier)null;
                 }
-
-                WallModifier pReturnVal;
-                AecWallModifier* pAecWallMod = m_pWall.GetImpObj()->AecWallGetModifier(index);
-                if(pAecWallMod != null)
-                {
-                    IntPtr pTmp = new IntPtr(pAecWallMod);
-                    pReturnVal = (WallModifier)RXObject.Create(pTmp, false );
-                }
-                else
-                {
-                    pReturnVal = null;
-                }
-                return pReturnVal;
             }
             set
             {
-                throw new System.InvalidOperationException();
+                throw new InvalidOperationException();
+
             }
         }
-
-        /// <summary>
-        /// Removes an item from a given position in the collection
-        /// </summary>
-        /// <param name="index">The index of the item to remove.</param>
         public unsafe void RemoveAt(int index)
         {
-
-            m_pWall.GetImpObj()->AecWallRemoveModifier(index);
-        }
-
-        public unsafe void Clear()
-        {
-            for (int i = m_pWall.GetImpObj()->AecWallGetModifierCount(); --i >= 0; )
+            unsafe
             {
-                m_pWall.GetImpObj()->AecWallRemoveModifier(i);
+                Module1.gvm(m_pWall.GetImpObj(), index);
+                GC.KeepAlive(this);
             }
         }
-
-        internal Wall m_pWall;
+        public unsafe void Clear()
+        {
+            unsafe
+            {
+                for (int i = Module1.gmh(this.m_pWall.GetImpObj()) - 1; i >= 0; --i)
+                    Module1.gvm(this.m_pWall.GetImpObj(), i);
+                GC.KeepAlive(this);
+            }
+        }
     }
 }

@@ -5,30 +5,14 @@ using System.ComponentModel;
 
 namespace Autodesk.Aec.Arch.DatabaseServices
 {
-    [Wrapper("AecWallMergeInfo")]
-    public class WallMerge : Autodesk.Aec.DatabaseServices.ImpObject
+    public sealed class WallStyleOverrideCollection : IList
     {
-        internal unsafe global::AecWallMergeInfo* GetImpObj()
+        private Wall m_pWall;
+        internal WallStyleOverrideCollection(Wall pWall)
         {
-            IntPtr m = this.UnmanagedObject;
-            void* mPtr = m.ToPointer();
-            GC.KeepAlive(this);
-            return (global::AecWallMergeInfo*)mPtr;
+            m_pWall = pWall;
         }
-        protected internal WallMerge(IntPtr unmanagedPointer, bool autoDelete)
-          : base(unmanagedPointer, autoDelete)
-        {
-        }
-    }
-
-    public sealed class WallMergeCollection : IList
-    {
-        Wall m_pWall;
-        internal WallMergeCollection(Wall pWall)
-        {
-            this.m_pWall = pWall;
-        }
-        public void CopyTo(WallMerge[] array, int start) => ((ICollection)this).CopyTo((Array)array, start);
+        public void CopyTo(Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride[] array, int start) => ((ICollection)this).CopyTo((Array)array, start);
         unsafe void ICollection.CopyTo(Array array, int index)
         {
             if (null == array)
@@ -38,15 +22,15 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             int length = array.Length;
             if (array.Rank != 1 || index >= length || this.Count + index > length)
                 throw new ArgumentException();
-            int num = 0;
+            int i = 0;
             if (0 < this.Count)
             {
                 do
                 {
-                    array.SetValue(this[num], num + index);
-                    ++num;
+                    array.SetValue(this[i], i + index);
+                    ++i;
                 }
-                while (num < this.Count);
+                while (i < this.Count);
             }
             GC.KeepAlive(this);
         }
@@ -54,58 +38,58 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         bool ICollection.IsSynchronized => false;
         bool IList.IsFixedSize => false;
         bool IList.IsReadOnly => false;
-        public unsafe int Add(WallMerge item)
+        public unsafe int Add(Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride item)
         {
             global::AecDbWall* impObj = this.m_pWall.GetImpObj();
-            global::AecWallMergeInfo* mergeInfoPtr = item.GetImpObj();
-            Interop.Check((int)Module1.guj(impObj, mergeInfoPtr));
+            global::AecWallStyleOverride* impObj1 = item.GetImpObj();
+            Interop.Check((int)Module1.gql(impObj, impObj1));
             Interop.SetAutoDelete((DisposableWrapper)item, false);
             GC.KeepAlive(this);
             return this.Count - 1;
         }
-        int IList.Add(object value) => Add((WallMerge)value);
-        public bool Contains(WallMerge item)
+        int IList.Add(object value) => Add((Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride)value);
+        public bool Contains(Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride item)
         {
             throw new InvalidOperationException();
         }
         bool IList.Contains(object value)
         {
-            WallMerge wallMerge = (WallMerge)value;
+            Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride styleOverride = (Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride)value;
             throw new InvalidOperationException();
         }
-        public int IndexOf(WallMerge item)
+        public int IndexOf(Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride item)
         {
             throw new InvalidOperationException();
         }
         int IList.IndexOf(object value)
         {
-            WallMerge wallMerge = (WallMerge)value;
+            Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride styleOverride = (Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride)value;
             throw new InvalidOperationException();
         }
-        public void Insert(int index, WallMerge item)
+        public void Insert(int index, Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride item)
         {
             throw new InvalidOperationException();
         }
         void IList.Insert(int index, object value)
         {
-            WallMerge wallMerge = (WallMerge)value;
+            Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride styleOverride = (Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride)value;
             throw new InvalidOperationException();
         }
-        public void Remove(WallMerge item)
+        public void Remove(Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride item)
         {
             throw new InvalidOperationException();
         }
-        void IList.Remove(object value) => Remove((WallMerge)value);
-        public IEnumerator GetEnumerator() => (IEnumerator)new WallMergeCollectionEnumerator(this);
+        void IList.Remove(object value) => Remove((Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride)value);
         object IList.this[int index]
         {
             get => (object)this[index];
             set
             {
-                WallMerge wallMerge = (WallMerge)value;
+                Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride styleOverride = (Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride)value;
                 throw new InvalidOperationException();
             }
         }
+        public IEnumerator GetEnumerator() => (IEnumerator)new WallStyleOverrideCollectionEnumerator(this);
         [Category("Miscellaneous")]
         public unsafe int Count
         {
@@ -113,32 +97,32 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             {
                 unsafe
                 {
-                    int num = Module1.gul(this.m_pWall.GetImpObj());
+                    int count = Module1.gqn(this.m_pWall.GetImpObj());
                     GC.KeepAlive(this);
-                    return num;
+                    return count;
                 }
             }
         }
         [Category("Miscellaneous")]
-        public unsafe WallMerge this[int index]
+        public unsafe Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride this[int index]
         {
             get
             {
                 unsafe
                 {
-                    int num = this.Count;
-                    if (index < 0 || index >= num)
+                    int count = this.Count;
+                    if (index < 0 || index >= count)
                         throw new ArgumentOutOfRangeException(nameof(index));
-                    global::AecWallMergeInfo* wallMergeInfoPtr = Module1.guk(this.m_pWall.GetImpObj(), index);
-                    if (wallMergeInfoPtr != null)
+                    global::AecWallStyleOverride* styleOverride = Module1.gqm(this.m_pWall.GetImpObj(), index);
+                    if (styleOverride != null)
                     {
-                        IntPtr wallMergeInfoIntPtr = new IntPtr((void*)wallMergeInfoPtr);
-                        WallMerge rxObject = (WallMerge)RXObject.Create(wallMergeInfoIntPtr, false);
+                        IntPtr styleOverridePtr = new IntPtr((void*)styleOverride);
+                        Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride rxObject = (Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride)RXObject.Create(styleOverridePtr, false);
                         GC.KeepAlive(this);
                         return rxObject;
                     }
                     GC.KeepAlive(this);
-                    return (WallMerge)null;
+                    return (Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride)null;
                 }
             }
             set
@@ -150,10 +134,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             unsafe
             {
-                int num = this.Count;
-                if (index < 0 || index >= num)
+                int count = this.Count;
+                if (index < 0 || index >= count)
                     throw new ArgumentOutOfRangeException(nameof(index));
-                Module1.gui(this.m_pWall.GetImpObj(), index);
+                Module1.gqk(this.m_pWall.GetImpObj(), index);
                 GC.KeepAlive(this);
             }
         }
@@ -161,8 +145,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             unsafe
             {
-                for (int num = this.Count - 1; num > -1; --num)
-                    Module1.gui(this.m_pWall.GetImpObj(), num);
+                for (int i = this.Count - 1; i > -1; --i)
+                    Module1.gqk(this.m_pWall.GetImpObj(), i);
                 GC.KeepAlive(this);
             }
         }

@@ -10,11 +10,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
   {
     internal unsafe global::AecWallCutLineAnchor* GetImpObj()
     {
-      IntPtr nint = this.UnmanagedObject;
-      void* pv = nint.ToPointer();
-      GC.KeepAlive((object) this);
-      global::AecWallCutLineAnchor* obj = (global::AecWallCutLineAnchor*) pv;
-      return obj;
+      IntPtr unmanagedObject = this.UnmanagedObject;
+      void* ptr = unmanagedObject.ToPointer();
+      GC.KeepAlive(this);
+      global::AecWallCutLineAnchor* impObj = (global::AecWallCutLineAnchor*) ptr;
+      return impObj;
     }
 
     protected internal WallCutLineAnchor(nint unmanagedPointer, bool autoDelete)
@@ -29,9 +29,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       get
       {
         global::AecWallCutLineAnchor* impObj = this.GetImpObj();
-        double num = global::Module1.gpr(impObj);
-        GC.KeepAlive((object) this);
-        return num;
+        double distanceOffset = global::Module1.gpr(impObj);
+        GC.KeepAlive(this);
+        return distanceOffset;
       }
     }
 
@@ -42,9 +42,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       get
       {
         global::AecWallCutLineAnchor* impObj = this.GetImpObj();
-        double num = global::Module1.gpq(impObj);
-        GC.KeepAlive((object) this);
-        return num;
+        double heightOffset = global::Module1.gpq(impObj);
+        GC.KeepAlive(this);
+        return heightOffset;
       }
     }
 
@@ -55,7 +55,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecWallCutLineAnchor* impObj = this.GetImpObj();
         AecWallCutLineAnchor.OffsetType offsetType = global::Module1.gpp(impObj);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return (WallCutLineAnchorOffsetType) offsetType;
       }
     }
@@ -67,7 +67,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecWallCutLineAnchor* impObj = this.GetImpObj();
         AecWallCutLineAnchor.OffsetType offsetType = global::Module1.gpo(impObj);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return (WallCutLineAnchorOffsetType) offsetType;
       }
     }
@@ -80,14 +80,14 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       global::AecWallCutLineAnchor* impObj = this.GetImpObj();
       global::Module1.gpn(impObj, dist, (AecWallCutLineAnchor.OffsetType) distanceOffsetType, height, (AecWallCutLineAnchor.OffsetType) heightOffsetType);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     public unsafe void Reverse()
     {
       global::AecWallCutLineAnchor* impObj = this.GetImpObj();
       global::Module1.gpm(impObj);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
   }
 }

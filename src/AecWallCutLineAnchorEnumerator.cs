@@ -29,7 +29,7 @@ internal class WallCutLineAnchorCollectionEnumerator : IEnumerator
         if (i < this.m_col.Count)
         {
           WallCutLineAnchor current = this.m_col[i];
-          GC.KeepAlive((object) this);
+          GC.KeepAlive(this);
           return current;
         }
       }
@@ -41,9 +41,9 @@ internal class WallCutLineAnchorCollectionEnumerator : IEnumerator
   public virtual bool MoveNext()
   {
     ++this.m_i;
-    bool flag = this.m_i < this.m_col.Count;
-    GC.KeepAlive((object) this);
-    return flag;
+    bool result = this.m_i < this.m_col.Count;
+    GC.KeepAlive(this);
+    return result;
   }
 
   public virtual void Reset() => this.m_i = -1;

@@ -10,11 +10,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
   {
     internal unsafe global::AecWallCompOverride* GetImpObj()
     {
-      IntPtr nint = this.UnmanagedObject;
-      void* pv = nint.ToPointer();
-      GC.KeepAlive((object) this);
-      global::AecWallCompOverride* obj = (global::AecWallCompOverride*) pv;
-      return obj;
+      IntPtr unmanagedObject = this.UnmanagedObject;
+      void* ptr = unmanagedObject.ToPointer();
+      GC.KeepAlive(this);
+      global::AecWallCompOverride* impObj = (global::AecWallCompOverride*) ptr;
+      return impObj;
     }
 
     protected internal WallComponentOverride(nint unmanagedPointer, bool autoDelete)
@@ -28,15 +28,15 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       get
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
-        short num = (short) global::Module1.gso(impObj);
-        GC.KeepAlive((object) this);
-        return num;
+        short componentId = (short) global::Module1.gso(impObj);
+        GC.KeepAlive(this);
+        return componentId;
       }
       set
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
         Interop.Check((int) Module1.gsn(impObj, (ushort) value));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -44,9 +44,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       global::AecWallCompOverride* impObj = this.GetImpObj();
       global::AecDbWall* impObj1 = wall.GetImpObj();
-      int num = global::Module1.gsm(impObj, impObj1);
-      GC.KeepAlive((object) this);
-      return num;
+      int componentIndex = global::Module1.gsm(impObj, impObj1);
+      GC.KeepAlive(this);
+      return componentIndex;
     }
 
     [Category("Miscellaneous")]
@@ -56,14 +56,14 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
         AecWallCompOverride.FaceType faceType = global::Module1.gsl(impObj);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return (WallComponentOverrideFaceType) faceType;
       }
       set
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
         Interop.Check((int) global::Module1.gsk(impObj, (AecWallCompOverride.FaceType) value));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -71,9 +71,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       global::AecWallCompOverride* impObj1 = this.GetImpObj();
       global::AecDbWall* impObj2 = wall.GetImpObj();
-      bool flag = global::Module1.gsj(impObj1, impObj2, elevation);
-      GC.KeepAlive((object) this);
-      return flag;
+      bool exists = global::Module1.gsj(impObj1, impObj2, elevation);
+      GC.KeepAlive(this);
+      return exists;
     }
 
     [Category("Miscellaneous")]
@@ -83,7 +83,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
         AnchorToCurveX anchorToCurveX = (AnchorToCurveX) RXObject.Create(new IntPtr((void*) global::Module1.gsi(impObj)), false);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return anchorToCurveX;
       }
     }
@@ -95,7 +95,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
         AnchorToCurveY anchorToCurveY = (AnchorToCurveY) RXObject.Create(new IntPtr((void*) global::Module1.gsh(impObj)), false);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return anchorToCurveY;
       }
     }
@@ -107,7 +107,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
         WallElevation wallElevation = (WallElevation) RXObject.Create(new IntPtr((void*) global::Module1.gsg(impObj)), false);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return wallElevation;
       }
     }
@@ -119,7 +119,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
         WallElevation wallElevation = (WallElevation) RXObject.Create(new IntPtr((void*) global::Module1.gsf(impObj)), false);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return wallElevation;
       }
     }
@@ -128,31 +128,31 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       global::AecWallCompOverride* impObj = this.GetImpObj();
       global::Module1.gse(impObj);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     public unsafe void MirrorParameters()
     {
       global::AecWallCompOverride* impObj = this.GetImpObj();
       global::Module1.gsd(impObj);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     public unsafe void SetPolyline(Wall wall, Autodesk.Aec.Geometry.Polyline2d pline)
     {
       global::AecWallCompOverride* impObj1 = this.GetImpObj();
-      global::AecGePolyline2d* pv;
+      global::AecGePolyline2d* polyline;
       if (pline != null)
       {
-        IntPtr nint = ((DisposableWrapper) pline).UnmanagedObject;
-        pv = (global::AecGePolyline2d*) nint.ToPointer();
+        IntPtr unmanagedObject = ((DisposableWrapper) pline).UnmanagedObject;
+        polyline = (global::AecGePolyline2d*) unmanagedObject.ToPointer();
       }
       else
-        pv = (global::AecGePolyline2d*) 0;
-      global::AecGePolyline2d* impObj2 = pv;
+        polyline = (global::AecGePolyline2d*) 0;
+      global::AecGePolyline2d* impObj2 = polyline;
       global::AecDbWall* impObj3 = wall.GetImpObj();
       Interop.Check((int) global::Module1.gsc(impObj1, impObj3, impObj2));
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     public unsafe Autodesk.Aec.Geometry.Polyline2d GetPolyline(Wall wall, int gsMarker)
@@ -161,7 +161,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       global::AecDbWall* impObj2 = wall.GetImpObj();
       IntPtr i = new IntPtr((void*) global::Module1.gsb(impObj1, impObj2, gsMarker));
       Autodesk.Aec.Geometry.Polyline2d polyline2d = (Autodesk.Aec.Geometry.Polyline2d) RXObject.Create(i, false);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return polyline2d;
     }
 
@@ -171,30 +171,30 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       global::AecDbWall* impObj2 = wall.GetImpObj();
       IntPtr i = new IntPtr((void*) global::Module1.gsa(impObj1, impObj2, gsMarker));
       Autodesk.Aec.Geometry.Polyline2d polyline2d = (Autodesk.Aec.Geometry.Polyline2d) RXObject.Create(i, false);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return polyline2d;
     }
 
     public unsafe bool GetHasOverridePriority(bool atStart)
     {
       global::AecWallCompOverride* impObj = this.GetImpObj();
-      int num = global::Module1.grx(impObj, atStart) ? 1 : 0;
-      GC.KeepAlive((object) this);
-      return num != 0;
+      int hasPriority = global::Module1.grx(impObj, atStart) ? 1 : 0;
+      GC.KeepAlive(this);
+      return hasPriority != 0;
     }
 
     public unsafe void SetHasOverridePriority(bool hasPriority, bool atStart)
     {
       global::AecWallCompOverride* impObj = this.GetImpObj();
       global::Module1.grw(impObj, hasPriority, atStart);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     public unsafe void SetOverridePriority(int newPriority, bool atStart)
     {
       global::AecWallCompOverride* impObj = this.GetImpObj();
       global::Module1.gru(impObj, newPriority, atStart);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     [Category("Miscellaneous")]
@@ -204,14 +204,14 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
         global::Module1.grt(impObj, value);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
       get
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
-        int num = global::Module1.grs(impObj) ? 1 : 0;
-        GC.KeepAlive((object) this);
-        return num != 0;
+        int edited = global::Module1.grs(impObj) ? 1 : 0;
+        GC.KeepAlive(this);
+        return edited != 0;
       }
     }
 
@@ -222,30 +222,30 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
         global::Module1.grr(impObj, value);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
       get
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
-        int num = global::Module1.grq(impObj) ? 1 : 0;
-        GC.KeepAlive((object) this);
-        return num != 0;
+        int edited = global::Module1.grq(impObj) ? 1 : 0;
+        GC.KeepAlive(this);
+        return edited != 0;
       }
     }
 
     public unsafe bool GetNoCleanupAt(bool atStart)
     {
       global::AecWallCompOverride* impObj = this.GetImpObj();
-      int num = global::Module1.gro(impObj, atStart) ? 1 : 0;
-      GC.KeepAlive((object) this);
-      return num != 0;
+      int noCleanup = global::Module1.gro(impObj, atStart) ? 1 : 0;
+      GC.KeepAlive(this);
+      return noCleanup != 0;
     }
 
     public unsafe void SetNoCleanupAt(bool noCleanup, bool atStart)
     {
       global::AecWallCompOverride* impObj = this.GetImpObj();
       global::Module1.grp(impObj, noCleanup, atStart);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
   }
 }

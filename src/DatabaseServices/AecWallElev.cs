@@ -10,11 +10,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
   {
     internal unsafe global::AecWallElev* GetImpObj()
     {
-      IntPtr nint = this.UnmanagedObject;
-      void* pv = nint.ToPointer();
-      GC.KeepAlive((object) this);
-      global::AecWallElev* obj = (global::AecWallElev*) pv;
-      return obj;
+      IntPtr unmanagedObject = this.UnmanagedObject;
+      void* ptr = unmanagedObject.ToPointer();
+      GC.KeepAlive(this);
+      global::AecWallElev* impObj = (global::AecWallElev*) ptr;
+      return impObj;
     }
 
     protected internal WallElevation(nint unmanagedPointer, bool autoDelete)
@@ -29,14 +29,14 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       {
         global::AecWallElev* impObj = this.GetImpObj();
         AecWallElev.ElevationType elevationType = global::Module1.gqc(impObj);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return (WallElevationType) elevationType;
       }
       set
       {
         global::AecWallElev* impObj = this.GetImpObj();
         Interop.Check((int) global::Module1.gqb(impObj, (AecWallElev.ElevationType) value));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -47,33 +47,33 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       get
       {
         global::AecWallElev* impObj = this.GetImpObj();
-        double num = global::Module1.gqa(impObj);
-        GC.KeepAlive((object) this);
-        return num;
+        double elevationOffset = global::Module1.gqa(impObj);
+        GC.KeepAlive(this);
+        return elevationOffset;
       }
       set
       {
         global::AecWallElev* impObj = this.GetImpObj();
         Interop.Check((int) global::Module1.gpz(impObj, value));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
     public unsafe double ActualHeight(double baseHeight, double minY, double maxY)
     {
       global::AecWallElev* impObj = this.GetImpObj();
-      double num = global::Module1.gpy(impObj, baseHeight, minY, maxY);
-      GC.KeepAlive((object) this);
-      return num;
+      double actualHeight = global::Module1.gpy(impObj, baseHeight, minY, maxY);
+      GC.KeepAlive(this);
+      return actualHeight;
     }
 
     public unsafe double ActualHeight(Wall wall)
     {
       global::AecWallElev* impObj1 = this.GetImpObj();
       global::AecDbWall* impObj2 = wall.GetImpObj();
-      double num = global::Module1.gpy(impObj1, impObj2);
-      GC.KeepAlive((object) this);
-      return num;
+      double actualHeight = global::Module1.gpy(impObj1, impObj2);
+      GC.KeepAlive(this);
+      return actualHeight;
     }
   }
 }

@@ -21,7 +21,7 @@ namespace Autodesk
 					internal new AecWallStyleComp* GetImpObj()
 					{
 						var pAsUnknown = unchecked ((void*)this.UnmanagedObject);
-						GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+						GC.KeepAlive(this);
 						return (AecWallStyleComp*)pAsUnknown;
 					}
 					protected internal WallStyleComponent (System.IntPtr unmanagedPointer, bool autoDelete) : base (unmanagedPointer, autoDelete)
@@ -33,7 +33,7 @@ namespace Autodesk
 						get
 						{
 							var retVal = Module1.gxm(GetImpObj()          );
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return new string(retVal);
 						}
 					}
@@ -43,14 +43,14 @@ namespace Autodesk
 						get
 						{
 							var retVal = Module1.gxk(GetImpObj()          );
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return retVal;
 						}
 						set
 						{
 							var setWallComponentPrio = Module1.gxj(GetImpObj()         ,value);
 							Interop.Check((int)setWallComponentPrio);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 					}
 					[System.ComponentModel.Category("General")]
@@ -59,7 +59,7 @@ namespace Autodesk
 						get
 						{
 							var retVal = (short)Module1.gxg(GetImpObj()           );
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return retVal;
 						}
 					}
@@ -70,13 +70,13 @@ namespace Autodesk
 						{
 							var setCompType = Module1.gxf(GetImpObj()        ,(AecWallStyleComp.ComponentType)value);
 							Interop.Check((int)setCompType);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 					}
 					public void ResetDimensionCharacteristics()
 					{
 						Module1.gxc(GetImpObj()                              );
-						GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+						GC.KeepAlive(this);
 					}
 				}
 
@@ -103,15 +103,15 @@ namespace Autodesk
 						}
 						if ((array.Rank == 1) && (index <= array.Length) && (Count + index <= array.Length))
 						{
-							int num;
-							num = 0;
+							int i;
+							i = 0;
 							if (0 < Count)
 							{
 								do
 								{
-									((System.Collections.IList)(array))[num + index] = (object)(this[num]);
-									num++;
-								} while(num < Count);
+									((System.Collections.IList)(array))[i + index] = (object)(this[i]);
+									i++;
+								} while(i < Count);
 							}
 							GC.KeepAlive(this);
 						}
@@ -202,15 +202,15 @@ namespace Autodesk
 					{
 						return new global::WallStyleComponentCollectionEnumerator(this);
 					}
-					object System.Collections.IList.this[int A_0]
+					object System.Collections.IList.this[int index]
 					{
 						get
 						{
-							return this[A_0];
+							return this[index];
 						}
 						set
 						{
-							this[A_0] = (WallStyleComponent)(value);
+							this[index] = (WallStyleComponent)(value);
 						}
 					}
 					[System.ComponentModel.Category("Miscellaneous")]
@@ -282,15 +282,15 @@ namespace Autodesk
 					}
 					public void Clear()
 					{
-						int j;
-						j = Count - 1;
-						if (j > -1)
+						int i;
+						i = Count - 1;
+						if (i > -1)
 						{
 							do
 							{
-								Module1.gyd(m_pStyle.GetImpObj(),j);
-								j--;
-							} while(j > -1);
+								Module1.gyd(m_pStyle.GetImpObj(),i);
+								i--;
+							} while(i > -1);
 						}
 						GC.KeepAlive(this);
 					}
@@ -340,7 +340,7 @@ namespace Autodesk
 					internal new AecDbDispPropsWallModel* GetImpObj()
 					{
 						var pAsUnknown = unchecked ((void*)this.UnmanagedObject);
-						GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+						GC.KeepAlive(this);
 						return (AecDbDispPropsWallModel*)pAsUnknown;
 					}
 					protected internal DisplayPropertiesWallModel (System.IntPtr unmanagedPointer, bool autoDelete) : base (unmanagedPointer, autoDelete)
@@ -360,13 +360,13 @@ namespace Autodesk
 							{
 								retVal = (byte)1;
 							}
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return (retVal == (byte)0) ? false : true;
 						}
 						set
 						{
 							Module1.gkg(GetImpObj()                       ,value);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 					}
 				}
@@ -377,7 +377,7 @@ namespace Autodesk
 					internal new AecDbDispPropsWallPlan* GetImpObj()
 					{
 						var pAsUnknown = unchecked ((void*)this.UnmanagedObject);
-						GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+						GC.KeepAlive(this);
 						return (AecDbDispPropsWallPlan*)pAsUnknown;
 					}
 					protected internal DisplayPropertiesWallPlan (System.IntPtr unmanagedPointer, bool autoDelete) : base (unmanagedPointer, autoDelete)
@@ -412,9 +412,9 @@ namespace Autodesk
 							AecDbDispCompPlanEnts* retVal = originalRetVal;
 							
 							retValPtr = new System.IntPtr(retVal);
-							var retVal1 = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
-							return retVal1;
+							var displayComponent = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
+							GC.KeepAlive(this);
+							return displayComponent;
 						}
 					}
 					[System.ComponentModel.Category("Miscellaneous")]
@@ -427,9 +427,9 @@ namespace Autodesk
 							AecDbDispCompPlanEnts* retVal = originalRetVal;
 							
 							retValPtr = new System.IntPtr(retVal);
-							var retVal1 = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
-							return retVal1;
+							var displayComponent = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
+							GC.KeepAlive(this);
+							return displayComponent;
 						}
 					}
 					[System.ComponentModel.Category("Miscellaneous")]
@@ -442,9 +442,9 @@ namespace Autodesk
 							AecDbDispCompPlanEnts* retVal = originalRetVal;
 							
 							retValPtr = new System.IntPtr(retVal);
-							var retVal1 = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
-							return retVal1;
+							var displayComponent = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
+							GC.KeepAlive(this);
+							return displayComponent;
 						}
 					}
 					[System.ComponentModel.Category("Miscellaneous")]
@@ -457,9 +457,9 @@ namespace Autodesk
 							AecDbDispCompPlanHtch* retVal = originalRetVal;
 							
 							retValPtr = new System.IntPtr(retVal);
-							var retVal1 = (Autodesk.Aec.DatabaseServices.DisplayComponentHatch)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
-							return retVal1;
+							var displayComponent = (Autodesk.Aec.DatabaseServices.DisplayComponentHatch)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
+							GC.KeepAlive(this);
+							return displayComponent;
 						}
 					}
 					[System.ComponentModel.Category("Miscellaneous")]
@@ -512,14 +512,14 @@ namespace Autodesk
 						get
 						{
 							var retVal = Module1.gln(GetImpObj()     );
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return retVal;
 						}
 						set
 						{
 							var setCutPlaneElevation = Module1.glm(GetImpObj()      ,value);
 							Interop.Check((int)setCutPlaneElevation);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 					}
 					[System.ComponentModel.Category("Miscellaneous")]
@@ -529,7 +529,7 @@ namespace Autodesk
 						{
 							var setDisplayInnerLinesAbove = Module1.glk(GetImpObj()                                 ,value);
 							Interop.Check((int)setDisplayInnerLinesAbove);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 						get
 						{
@@ -542,7 +542,7 @@ namespace Autodesk
 							{
 								retVal = (byte)1;
 							}
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return (retVal == (byte)0) ? false : true;
 						}
 					}
@@ -553,7 +553,7 @@ namespace Autodesk
 						{
 							var setDisplayInnerLinesBelow = Module1.gli(GetImpObj()                                 ,value);
 							Interop.Check((int)setDisplayInnerLinesBelow);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 						get
 						{
@@ -566,7 +566,7 @@ namespace Autodesk
 							{
 								retVal = (byte)1;
 							}
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return (retVal == (byte)0) ? false : true;
 						}
 					}
@@ -577,7 +577,7 @@ namespace Autodesk
 						{
 							var setDoNotDisplayEndcaps = Module1.glg(GetImpObj()                                 ,value);
 							Interop.Check((int)setDoNotDisplayEndcaps);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 						get
 						{
@@ -590,7 +590,7 @@ namespace Autodesk
 							{
 								retVal = (byte)1;
 							}
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return (retVal == (byte)0) ? false : true;
 						}
 					}
@@ -601,7 +601,7 @@ namespace Autodesk
 						{
 							var setDoNotCutDoorFrames = Module1.gle(GetImpObj()                                 ,value);
 							Interop.Check((int)setDoNotCutDoorFrames);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 						get
 						{
@@ -614,7 +614,7 @@ namespace Autodesk
 							{
 								retVal = (byte)1;
 							}
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return (retVal == (byte)0) ? false : true;
 						}
 					}
@@ -625,7 +625,7 @@ namespace Autodesk
 						{
 							var setDoNotCutWindowFrames = Module1.glc(GetImpObj()     ,value);
 							Interop.Check((int)setDoNotCutWindowFrames);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 						get
 						{
@@ -638,7 +638,7 @@ namespace Autodesk
 							{
 								retVal = (byte)1;
 							}
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return (retVal == (byte)0) ? false : true;
 						}
 					}
@@ -649,7 +649,7 @@ namespace Autodesk
 						{
 							var setAlwaysCutBelowOpenings = Module1.gla(GetImpObj()                                 ,value);
 							Interop.Check((int)setAlwaysCutBelowOpenings);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 						get
 						{
@@ -662,7 +662,7 @@ namespace Autodesk
 							{
 								retVal = (byte)1;
 							}
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return (retVal == (byte)0) ? false : true;
 						}
 					}
@@ -673,7 +673,7 @@ namespace Autodesk
 						{
 							var setAlwaysCutBelowOpeningsAbove = Module1.gky(GetImpObj()     ,value);
 							Interop.Check((int)setAlwaysCutBelowOpeningsAbove);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 						get
 						{
@@ -686,7 +686,7 @@ namespace Autodesk
 							{
 								retVal = (byte)1;
 							}
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return (retVal == (byte)0) ? false : true;
 						}
 					}
@@ -697,7 +697,7 @@ namespace Autodesk
 						{
 							var setComponentDrawOrderByPriority = Module1.gkw(GetImpObj()                                 , value);
 							Interop.Check((int)setComponentDrawOrderByPriority);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 						get
 						{
@@ -710,7 +710,7 @@ namespace Autodesk
 							{
 								retVal = (byte)1;
 							}
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return (retVal == (byte)0) ? false : true;
 						}
 					}
@@ -718,17 +718,17 @@ namespace Autodesk
 					{
 						if ((index >= 0) && (index <= FixedComponentCount - 1))
 						{
-							byte retVal1;
+							byte mitred;
 							if (!Module1.gkv(GetImpObj(),index))
 							{
-								retVal1 = (byte)0;
+								mitred = (byte)0;
 							}
 							else
 							{
-								retVal1 = (byte)1;
+								mitred = (byte)1;
 							}
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
-							return (retVal1 == (byte)0) ? false : true;
+							GC.KeepAlive(this);
+							return (mitred == (byte)0) ? false : true;
 						}
 						throw new ArgumentOutOfRangeException("index");
 					}
@@ -738,7 +738,7 @@ namespace Autodesk
 						{
 							var setMitreComponentJointAt = Module1.gku(GetImpObj(),index,doIt);
 							Interop.Check((int)setMitreComponentJointAt);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 						else
 						{
@@ -752,7 +752,7 @@ namespace Autodesk
 						{
 							var setDoTrueBodyCut = Module1.gks(GetImpObj()     ,value);
 							Interop.Check((int)setDoTrueBodyCut);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 						get
 						{
@@ -765,7 +765,7 @@ namespace Autodesk
 							{
 								retVal = (byte)1;
 							}
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return (retVal == (byte)0) ? false : true;
 						}
 					}
@@ -776,7 +776,7 @@ namespace Autodesk
 						{
 							var setEnableAdditionalCutPlanes = Module1.gkq(GetImpObj()     ,value);
 							Interop.Check((int)setEnableAdditionalCutPlanes);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 						get
 						{
@@ -789,7 +789,7 @@ namespace Autodesk
 							{
 								retVal = (byte)1;
 							}
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return (retVal == (byte)0) ? false : true;
 						}
 					}
@@ -800,7 +800,7 @@ namespace Autodesk
 						{
 							var setDisableAutomaticCutplanes = Module1.gko(GetImpObj()                                 ,value);
 							Interop.Check((int)setDisableAutomaticCutplanes);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 						get
 						{
@@ -813,7 +813,7 @@ namespace Autodesk
 							{
 								retVal = (byte)1;
 							}
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return (retVal == (byte)0) ? false : true;
 						}
 					}
@@ -824,7 +824,7 @@ namespace Autodesk
 						{
 							var setUseConfigCutPlane = Module1.gkm(GetImpObj()                                 ,value);
 							Interop.Check((int)setUseConfigCutPlane);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 						get
 						{
@@ -837,14 +837,14 @@ namespace Autodesk
 							{
 								retVal = (byte)1;
 							}
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return (retVal == (byte)0) ? false : true;
 						}
 					}
 					public void PostDxfInFix()
 					{
 						Module1.gkj(GetImpObj()                              );
-						GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+						GC.KeepAlive(this);
 					}
 				}
 
@@ -854,7 +854,7 @@ namespace Autodesk
 					internal new AecDbDispPropsWallSchem* GetImpObj()
 					{
 						var pAsUnknown = unchecked ((void*)this.UnmanagedObject);
-						GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+						GC.KeepAlive(this);
 						return (AecDbDispPropsWallSchem*)pAsUnknown;
 					}
 					protected internal DisplayPropertiesWallSchema (System.IntPtr unmanagedPointer, bool autoDelete) : base (unmanagedPointer, autoDelete)
@@ -870,9 +870,9 @@ namespace Autodesk
 							AecDbDispCompSchmEnts* retVal = originalRetVal;
 							
 							retValPtr = new System.IntPtr(retVal);
-							var retVal1 = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
-							return retVal1;
+							var displayComponent = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
+							GC.KeepAlive(this);
+							return displayComponent;
 						}
 					}
 					[System.ComponentModel.Category("Miscellaneous")]
@@ -885,9 +885,9 @@ namespace Autodesk
 							AecDbDispCompSchmEnts* retVal = originalRetVal;
 							
 							retValPtr = new System.IntPtr(retVal);
-							var retVal1 = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
-							return retVal1;
+							var displayComponent = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
+							GC.KeepAlive(this);
+							return displayComponent;
 						}
 					}
 					[System.ComponentModel.Category("Miscellaneous")]
@@ -900,9 +900,9 @@ namespace Autodesk
 							AecDbDispCompSchmEnts* retVal = originalRetVal;
 							
 							retValPtr = new System.IntPtr(retVal);
-							var retVal1 = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
-							return retVal1;
+							var displayComponent = (Autodesk.Aec.DatabaseServices.DisplayComponentEntity)(Autodesk.AutoCAD.Runtime.RXObject.Create(retValPtr, false));
+							GC.KeepAlive(this);
+							return displayComponent;
 						}
 					}
 					[System.ComponentModel.Category("Miscellaneous")]
@@ -989,7 +989,7 @@ namespace Autodesk
 					internal new AecWallCustomGeometry* GetImpObj()
 					{
 						var pAsUnknown = unchecked ((void*)this.UnmanagedObject);
-						GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+						GC.KeepAlive(this);
 						return (AecWallCustomGeometry*)pAsUnknown;
 					}
 					protected internal WallCustomGeometry (System.IntPtr unmanagedPointer, bool autoDelete) : base (unmanagedPointer, autoDelete)
@@ -1001,14 +1001,14 @@ namespace Autodesk
 						get
 						{
 							var retVal = (short)Module1.gsx(GetImpObj()           );
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return retVal;
 						}
 						set
 						{
 							var setComponentId = Module1.gsw(GetImpObj()     ,(ushort)value);
 							Interop.Check((int)setComponentId);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 					}
 					[System.ComponentModel.Category("General")]
@@ -1017,14 +1017,14 @@ namespace Autodesk
 						get
 						{
 							var retVal = (global::Autodesk.Aec.Arch.DatabaseServices.WallCustomGeometryOperationType)Module1.gsv(GetImpObj()           );
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 							return retVal;
 						}
 						set
 						{
 							var setCustomGeometryOperationType = Module1.gsu(GetImpObj()     ,(AecWallCustomGeometry.OperationType)value);
 							Interop.Check((int)setCustomGeometryOperationType);
-							GC.KeepAlive((Autodesk.AutoCAD.Runtime.RXObject)this);
+							GC.KeepAlive(this);
 						}
 					}
 				}

@@ -5,14 +5,30 @@ using System.ComponentModel;
 
 namespace Autodesk.Aec.Arch.DatabaseServices
 {
-    public sealed class WallStyleOverrideCollection : IList
+    [Wrapper("AecWallMergeInfo")]
+    public class WallMerge : Autodesk.Aec.DatabaseServices.ImpObject
     {
-        private Wall m_pWall;
-        internal WallStyleOverrideCollection(Wall pWall)
+        internal unsafe global::AecWallMergeInfo* GetImpObj()
         {
-            m_pWall = pWall;
+            IntPtr unmanagedObject = this.UnmanagedObject;
+            void* ptr = unmanagedObject.ToPointer();
+            GC.KeepAlive(this);
+            return (global::AecWallMergeInfo*)ptr;
         }
-        public void CopyTo(Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride[] array, int start) => ((ICollection)this).CopyTo((Array)array, start);
+        protected internal WallMerge(IntPtr unmanagedPointer, bool autoDelete)
+          : base(unmanagedPointer, autoDelete)
+        {
+        }
+    }
+
+    public sealed class WallMergeCollection : IList
+    {
+        Wall m_pWall;
+        internal WallMergeCollection(Wall pWall)
+        {
+            this.m_pWall = pWall;
+        }
+        public void CopyTo(WallMerge[] array, int start) => ((ICollection)this).CopyTo((Array)array, start);
         unsafe void ICollection.CopyTo(Array array, int index)
         {
             if (null == array)
@@ -22,15 +38,15 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             int length = array.Length;
             if (array.Rank != 1 || index >= length || this.Count + index > length)
                 throw new ArgumentException();
-            int num = 0;
+            int i = 0;
             if (0 < this.Count)
             {
                 do
                 {
-                    array.SetValue(this[num], num + index);
-                    ++num;
+                    array.SetValue(this[i], i + index);
+                    ++i;
                 }
-                while (num < this.Count);
+                while (i < this.Count);
             }
             GC.KeepAlive(this);
         }
@@ -38,58 +54,58 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         bool ICollection.IsSynchronized => false;
         bool IList.IsFixedSize => false;
         bool IList.IsReadOnly => false;
-        public unsafe int Add(Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride item)
+        public unsafe int Add(WallMerge item)
         {
             global::AecDbWall* impObj = this.m_pWall.GetImpObj();
-            global::AecWallStyleOverride* impObj1 = item.GetImpObj();
-            Interop.Check((int)Module1.gql(impObj, impObj1));
+            global::AecWallMergeInfo* mergeInfoPtr = item.GetImpObj();
+            Interop.Check((int)Module1.guj(impObj, mergeInfoPtr));
             Interop.SetAutoDelete((DisposableWrapper)item, false);
             GC.KeepAlive(this);
             return this.Count - 1;
         }
-        int IList.Add(object value) => Add((Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride)value);
-        public bool Contains(Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride item)
+        int IList.Add(object value) => Add((WallMerge)value);
+        public bool Contains(WallMerge item)
         {
             throw new InvalidOperationException();
         }
         bool IList.Contains(object value)
         {
-            Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride styleOverride = (Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride)value;
+            WallMerge wallMerge = (WallMerge)value;
             throw new InvalidOperationException();
         }
-        public int IndexOf(Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride item)
+        public int IndexOf(WallMerge item)
         {
             throw new InvalidOperationException();
         }
         int IList.IndexOf(object value)
         {
-            Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride styleOverride = (Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride)value;
+            WallMerge wallMerge = (WallMerge)value;
             throw new InvalidOperationException();
         }
-        public void Insert(int index, Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride item)
+        public void Insert(int index, WallMerge item)
         {
             throw new InvalidOperationException();
         }
         void IList.Insert(int index, object value)
         {
-            Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride styleOverride = (Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride)value;
+            WallMerge wallMerge = (WallMerge)value;
             throw new InvalidOperationException();
         }
-        public void Remove(Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride item)
+        public void Remove(WallMerge item)
         {
             throw new InvalidOperationException();
         }
-        void IList.Remove(object value) => Remove((Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride)value);
+        void IList.Remove(object value) => Remove((WallMerge)value);
+        public IEnumerator GetEnumerator() => (IEnumerator)new WallMergeCollectionEnumerator(this);
         object IList.this[int index]
         {
             get => (object)this[index];
             set
             {
-                Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride styleOverride = (Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride)value;
+                WallMerge wallMerge = (WallMerge)value;
                 throw new InvalidOperationException();
             }
         }
-        public IEnumerator GetEnumerator() => (IEnumerator)new WallStyleOverrideCollectionEnumerator(this);
         [Category("Miscellaneous")]
         public unsafe int Count
         {
@@ -97,32 +113,32 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             {
                 unsafe
                 {
-                    int num = Module1.gqn(this.m_pWall.GetImpObj());
+                    int count = Module1.gul(this.m_pWall.GetImpObj());
                     GC.KeepAlive(this);
-                    return num;
+                    return count;
                 }
             }
         }
         [Category("Miscellaneous")]
-        public unsafe Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride this[int index]
+        public unsafe WallMerge this[int index]
         {
             get
             {
                 unsafe
                 {
-                    int num = this.Count;
-                    if (index < 0 || index >= num)
+                    int count = this.Count;
+                    if (index < 0 || index >= count)
                         throw new ArgumentOutOfRangeException(nameof(index));
-                    global::AecWallStyleOverride* styleOverride = Module1.gqm(this.m_pWall.GetImpObj(), index);
-                    if (styleOverride != null)
+                    global::AecWallMergeInfo* wallMergeInfoPtr = Module1.guk(this.m_pWall.GetImpObj(), index);
+                    if (wallMergeInfoPtr != null)
                     {
-                        IntPtr styleOverridePtr = new IntPtr((void*)styleOverride);
-                        Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride rxObject = (Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride)RXObject.Create(styleOverridePtr, false);
+                        IntPtr wallMergeInfoIntPtr = new IntPtr((void*)wallMergeInfoPtr);
+                        WallMerge rxObject = (WallMerge)RXObject.Create(wallMergeInfoIntPtr, false);
                         GC.KeepAlive(this);
                         return rxObject;
                     }
                     GC.KeepAlive(this);
-                    return (Autodesk.Aec.Arch.DatabaseServices.WallStyleOverride)null;
+                    return (WallMerge)null;
                 }
             }
             set
@@ -134,10 +150,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             unsafe
             {
-                int num = this.Count;
-                if (index < 0 || index >= num)
+                int count = this.Count;
+                if (index < 0 || index >= count)
                     throw new ArgumentOutOfRangeException(nameof(index));
-                Module1.gqk(this.m_pWall.GetImpObj(), index);
+                Module1.gui(this.m_pWall.GetImpObj(), index);
                 GC.KeepAlive(this);
             }
         }
@@ -145,8 +161,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             unsafe
             {
-                for (int num = this.Count - 1; num > -1; --num)
-                    Module1.gqk(this.m_pWall.GetImpObj(), num);
+                for (int i = this.Count - 1; i > -1; --i)
+                    Module1.gui(this.m_pWall.GetImpObj(), i);
                 GC.KeepAlive(this);
             }
         }
