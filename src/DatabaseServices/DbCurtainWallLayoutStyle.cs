@@ -29,7 +29,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set 
 			{
-				Interop.Check(AecDbCurtainWallLayoutStyle.setDefaultBaseHeight(this.GetImpObj(), value));
+				Interop.Check((int)AecDbCurtainWallLayoutStyle.setDefaultBaseHeight(this.GetImpObj(), value));
 			}
 		}
 
@@ -44,7 +44,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set 
 			{
-				Interop.Check(AecDbCurtainWallLayoutStyle.setDefaultRooflineOffset(this.GetImpObj(), value));
+				Interop.Check((int)AecDbCurtainWallLayoutStyle.setDefaultRooflineOffset(this.GetImpObj(), value));
 			}
 		}
 
@@ -59,7 +59,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set 
 			{
-				Interop.Check(AecDbCurtainWallLayoutStyle.setDefaultFloorlineOffset(this.GetImpObj(), value));
+				Interop.Check((int)AecDbCurtainWallLayoutStyle.setDefaultFloorlineOffset(this.GetImpObj(), value));
 			}
 		}
 
@@ -74,7 +74,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set 
 			{
-				Interop.Check(AecDbCurtainWallLayoutStyle.setDefaultFlags(this.GetImpObj(),(ushort)(value)));
+				Interop.Check((int)AecDbCurtainWallLayoutStyle.setDefaultFlags(this.GetImpObj(),(ushort)(value)));
 			}
 		}
 	}

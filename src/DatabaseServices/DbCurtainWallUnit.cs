@@ -29,7 +29,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set 
 			{
-				Interop.Check(AecDbCurtainWallUnit.setHeight(this.GetImpObj(), value));
+				Interop.Check((int)AecDbCurtainWallUnit.setHeight(this.GetImpObj(), value));
 			}
 		}
 
@@ -44,7 +44,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set 
 			{
-				Interop.Check(AecDbCurtainWallUnit.setLength(this.GetImpObj(), value));
+				Interop.Check((int)AecDbCurtainWallUnit.setLength(this.GetImpObj(), value));
 			}
 		}
 	}

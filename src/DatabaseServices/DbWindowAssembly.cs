@@ -31,7 +31,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set 
 			{
-				Interop.Check(AecDbWindowAssembly.setHeight(this.GetImpObj(), value));
+				Interop.Check((int)AecDbWindowAssembly.setHeight(this.GetImpObj(), value));
 			}
 		}
 
@@ -46,7 +46,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set 
 			{
-				Interop.Check(AecDbWindowAssembly.setLength(this.GetImpObj(), value));
+				Interop.Check((int)AecDbWindowAssembly.setLength(this.GetImpObj(), value));
 			}
 		}
 
@@ -61,7 +61,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set 
 			{
-				Interop.Check(AecDbWindowAssembly.setRise(this.GetImpObj(), value));
+				Interop.Check((int)AecDbWindowAssembly.setRise(this.GetImpObj(), value));
 			}
 		}
 

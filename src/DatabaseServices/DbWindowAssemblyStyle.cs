@@ -29,7 +29,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set 
 			{
-				Interop.Check(AecDbWindowAssemblyStyle.setDefaultWidth(this.GetImpObj(), value));				
+				Interop.Check((int)AecDbWindowAssemblyStyle.setDefaultWidth(this.GetImpObj(), value));				
 			}
 		}
 
@@ -44,7 +44,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set 
 			{
-				Interop.Check(AecDbWindowAssemblyStyle.setDefaultHeight(this.GetImpObj(), value));				
+				Interop.Check((int)AecDbWindowAssemblyStyle.setDefaultHeight(this.GetImpObj(), value));				
 			}
 		}
 
@@ -59,7 +59,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set 
 			{
-				Interop.Check(AecDbWindowAssemblyStyle.setDefaultRise(this.GetImpObj(), value));				
+				Interop.Check((int)AecDbWindowAssemblyStyle.setDefaultRise(this.GetImpObj(), value));				
 			}
 		}
 
@@ -74,7 +74,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set 
 			{
-				Interop.Check(AecDbWindowAssemblyStyle.setDefaultFlags(this.GetImpObj(), (ushort)(value)));				
+				Interop.Check((int)AecDbWindowAssemblyStyle.setDefaultFlags(this.GetImpObj(), (ushort)(value)));				
 			}
 		}	
 
@@ -90,7 +90,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			set 
 			{
 				Interop.Check(
-					AecDbWindowAssemblyStyle.setOpenShape(this.GetImpObj(), (AecOpenShape.ShapeType)value));				
+					(int)AecDbWindowAssemblyStyle.setOpenShape(this.GetImpObj(), (AecOpenShape.ShapeType)value));				
 			}
 		}
 	}

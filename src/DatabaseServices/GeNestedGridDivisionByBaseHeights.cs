@@ -29,7 +29,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set 
 			{
-				Interop.Check(AecGeNestedGridDivisionByBaseHeights.setBaselineOffset(this.GetImpObj(),value));
+				Interop.Check((int)AecGeNestedGridDivisionByBaseHeights.setBaselineOffset(this.GetImpObj(),value));
 			}
 		}
 
@@ -44,7 +44,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set 
 			{
-				Interop.Check(AecGeNestedGridDivisionByBaseHeights.setBaseHeightOffset(this.GetImpObj(),value));
+				Interop.Check((int)AecGeNestedGridDivisionByBaseHeights.setBaseHeightOffset(this.GetImpObj(),value));
 			}
 		}
 
@@ -59,7 +59,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set 
 			{
-				Interop.Check(AecGeNestedGridDivisionByBaseHeights.setDivisionsType(this.GetImpObj(), (AecGeNestedGridDivisionByBaseHeights.BaseDivisions)value));
+				Interop.Check((int)AecGeNestedGridDivisionByBaseHeights.setDivisionsType(this.GetImpObj(), (AecGeNestedGridDivisionByBaseHeights.BaseDivisions)value));
 			}
 		}		
 	}

@@ -29,7 +29,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set 
 			{
-				Interop.Check(AecGeNestedGridDivisionByRise.setRiseOffset(this.GetImpObj(),value));
+				Interop.Check((int)AecGeNestedGridDivisionByRise.setRiseOffset(this.GetImpObj(),value));
 			}
 		}
 	}

@@ -29,7 +29,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set
 			{
-				Interop.Check(AecGeNestedGridInfillArch.setYDepth(this.GetImpObj(), value));
+				Interop.Check((int)AecGeNestedGridInfillArch.setYDepth(this.GetImpObj(), value));
 			}
 	    }
 	}
