@@ -33,7 +33,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
          {
             AecDbCeilingGrid* thisPtr = GetImpObj();
             AecDbLayoutGrid2d* gridPtr = (null == grid ? (AecDbLayoutGrid2d*)null : (AecDbLayoutGrid2d*)grid.UnmanagedObject.ToPointer());
-            Autodesk.AutoCAD.Runtime.Interop.Check(AecDbCeilingGrid.External.AecDbCeilingGridConvertFrom(thisPtr, gridPtr));
+            Autodesk.AutoCAD.Runtime.Interop.Check((int)AecDbCeilingGrid.External.AecDbCeilingGridConvertFrom(thisPtr, gridPtr));
             GC.KeepAlive(this);
          }
       }
