@@ -55,7 +55,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set
 			{
-				global::Autodesk.AutoCAD.Runtime.Interop.Check(InstanceBasedValue.NativeSetBaseValue(GetImpObj(), value));
+				global::Autodesk.AutoCAD.Runtime.Interop.Check((int)InstanceBasedValue.NativeSetBaseValue(GetImpObj(), value));
 				GC.KeepAlive(this);
 			}
 		}
@@ -72,7 +72,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set
 			{
-				global::Autodesk.AutoCAD.Runtime.Interop.Check(InstanceBasedValue.NativeSetOperand(GetImpObj(), value));
+				global::Autodesk.AutoCAD.Runtime.Interop.Check((int)InstanceBasedValue.NativeSetOperand(GetImpObj(), value));
 				GC.KeepAlive(this);
 			}
 		}
@@ -88,7 +88,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set
 			{
-				global::Autodesk.AutoCAD.Runtime.Interop.Check(InstanceBasedValue.NativeSetOperatorType(GetImpObj(), (AecInstanceBasedValue.OperatorType)value));
+				global::Autodesk.AutoCAD.Runtime.Interop.Check((int)InstanceBasedValue.NativeSetOperatorType(GetImpObj(), (AecInstanceBasedValue.OperatorType)value));
 				GC.KeepAlive(this);
 			}
 		}

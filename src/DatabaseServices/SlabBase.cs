@@ -112,7 +112,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set
             {
-                Interop.Check(SlabBase.setVerticalOffset(this.GetImpObj(), value));
+                Interop.Check((int)SlabBase.setVerticalOffset(this.GetImpObj(), value));
                 GC.KeepAlive(this);
             }
         }
@@ -129,7 +129,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set
             {
-                Interop.Check(SlabBase.setHorizontalOffset(this.GetImpObj(), value));
+                Interop.Check((int)SlabBase.setHorizontalOffset(this.GetImpObj(), value));
                 GC.KeepAlive(this);
             }
         }
@@ -153,7 +153,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set
             {
-                Interop.Check(SlabBase.setBaseThickness(this.GetImpObj(), value));
+                Interop.Check((int)SlabBase.setBaseThickness(this.GetImpObj(), value));
                 GC.KeepAlive(this);
             }
         }
@@ -170,7 +170,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set
             {
-                Interop.Check(SlabBase.setSlope(this.GetImpObj(), value));
+                Interop.Check((int)SlabBase.setSlope(this.GetImpObj(), value));
                 GC.KeepAlive(this);
             }
         }
@@ -213,7 +213,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     
         public unsafe void UpdateSlab()
         {
-            Interop.Check(SlabBase.updateThis(this.GetImpObj()));
+            Interop.Check((int)SlabBase.updateThis(this.GetImpObj()));
             GC.KeepAlive(this);
         }
 

@@ -35,7 +35,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     
         public unsafe void SetFasciaOrientation([MarshalAs (UnmanagedType.U1)] bool isSquareCut)
         {
-            Interop.Check(SlabEdgeStyle.setFasciaOrientation(this.GetImpObj(), isSquareCut));
+            Interop.Check((int)SlabEdgeStyle.setFasciaOrientation(this.GetImpObj(), isSquareCut));
             GC.KeepAlive(this);
         }
 
@@ -50,7 +50,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set
             {
-                Interop.Check(SlabEdgeStyle.setIsFitFascia(this.GetImpObj(), value));
+                Interop.Check((int)SlabEdgeStyle.setIsFitFascia(this.GetImpObj(), value));
                 GC.KeepAlive(this);
             }
         }
@@ -66,7 +66,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set
             {
-                Interop.Check(SlabEdgeStyle.setIsFitSoffit(this.GetImpObj(), value));
+                Interop.Check((int)SlabEdgeStyle.setIsFitSoffit(this.GetImpObj(), value));
                 GC.KeepAlive(this);
             }
         }
@@ -83,7 +83,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set
             {
-                Interop.Check(SlabEdgeStyle.setFasciaAngle(this.GetImpObj(), value));
+                Interop.Check((int)SlabEdgeStyle.setFasciaAngle(this.GetImpObj(), value));
                 GC.KeepAlive(this);
             }
         }
@@ -100,7 +100,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set
             {
-                Interop.Check(SlabEdgeStyle.setSoffitAngle(this.GetImpObj(), value));
+                Interop.Check((int)SlabEdgeStyle.setSoffitAngle(this.GetImpObj(), value));
                 GC.KeepAlive(this);
             }
         }
@@ -117,7 +117,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set
             {
-                Interop.Check(SlabEdgeStyle.setOverhang(this.GetImpObj(), value));
+                Interop.Check((int)SlabEdgeStyle.setOverhang(this.GetImpObj(), value));
                 GC.KeepAlive(this);
             }
         }
@@ -134,7 +134,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set
             {
-                Interop.Check(SlabEdgeStyle.setSoffitHorizontalOffset(this.GetImpObj(), value));
+                Interop.Check((int)SlabEdgeStyle.setSoffitHorizontalOffset(this.GetImpObj(), value));
                 GC.KeepAlive(this);
             }
         }
@@ -151,7 +151,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set
             {
-                Interop.Check(SlabEdgeStyle.setSoffitVerticalOffset(this.GetImpObj(), value));
+                Interop.Check((int)SlabEdgeStyle.setSoffitVerticalOffset(this.GetImpObj(), value));
                 GC.KeepAlive(this);
             }
         }
@@ -168,7 +168,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set
             {
-                Interop.Check(SlabEdgeStyle.setSoffitBaselineOffset(this.GetImpObj(), value));
+                Interop.Check((int)SlabEdgeStyle.setSoffitBaselineOffset(this.GetImpObj(), value));
                 GC.KeepAlive(this);
             }
         }
@@ -184,7 +184,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set
             {
-                Interop.Check(SlabEdgeStyle.setUseOverhang(this.GetImpObj(), value));
+                Interop.Check((int)SlabEdgeStyle.setUseOverhang(this.GetImpObj(), value));
                 GC.KeepAlive(this);
             }
         }
@@ -200,7 +200,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set
             {
-                Interop.Check(SlabEdgeStyle.setUseOrientation(this.GetImpObj(), value));
+                Interop.Check((int)SlabEdgeStyle.setUseOrientation(this.GetImpObj(), value));
                 GC.KeepAlive(this);
             }
         }
@@ -216,7 +216,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set
             {
-                Interop.Check(SlabEdgeStyle.setUseAngle(this.GetImpObj(), value));
+                Interop.Check((int)SlabEdgeStyle.setUseAngle(this.GetImpObj(), value));
                 GC.KeepAlive(this);
             }
         }
@@ -232,7 +232,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set
             {
-                Interop.Check(SlabEdgeStyle.setIsFascia(this.GetImpObj(), value));
+                Interop.Check((int)SlabEdgeStyle.setIsFascia(this.GetImpObj(), value));
                 GC.KeepAlive(this);
             }
         }
@@ -248,7 +248,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set
             {
-                Interop.Check(SlabEdgeStyle.setIsSoffit(this.GetImpObj(), value));
+                Interop.Check((int)SlabEdgeStyle.setIsSoffit(this.GetImpObj(), value));
                 GC.KeepAlive(this);
             }
         }

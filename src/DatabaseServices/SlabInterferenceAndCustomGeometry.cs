@@ -57,7 +57,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set
 			{
-				Interop.Check(Module1.fel(GetImpObj(), (AecSlabInterference.InterferenceOption)value));
+				Interop.Check((int)Module1.fel(GetImpObj(), (AecSlabInterference.InterferenceOption)value));
 				GC.KeepAlive(this);
 			}
 		}
@@ -121,7 +121,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			AecDbSlabBase* slabImpObj = m_pSlab.GetImpObj();
 			AecSlabInterference* interferenceImpObj = value.GetImpObj();
-			Interop.Check(Module1.fet(slabImpObj, interferenceImpObj));
+			Interop.Check((int)Module1.fet(slabImpObj, interferenceImpObj));
 			Interop.SetAutoDelete(value, false);
 			GC.KeepAlive(this);
 			return Count - 1;
@@ -210,7 +210,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		}
 		public unsafe void RemoveAt(int index)
 		{
-			Interop.Check(Module1.fes(m_pSlab.GetImpObj(), index));
+			Interop.Check((int)Module1.fes(m_pSlab.GetImpObj(), index));
 			GC.KeepAlive(this);
 		}
 		public unsafe void Clear()
@@ -220,7 +220,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			{
 				do
 				{
-					Interop.Check(Module1.fes(m_pSlab.GetImpObj(), index));
+					Interop.Check((int)Module1.fes(m_pSlab.GetImpObj(), index));
 					index--;
 				}
 				while (index >= 0);
@@ -287,7 +287,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			AecDbSlabBase* slabImpObj = m_pBase.GetImpObj();
 			AecSlabCustomGeometry* geometryImpObj = value.GetImpObj();
-			Interop.Check(Module1.fea(slabImpObj, geometryImpObj));
+			Interop.Check((int)Module1.fea(slabImpObj, geometryImpObj));
 			Interop.SetAutoDelete(value, false);
 			GC.KeepAlive(this);
 			return Count - 1;
@@ -382,7 +382,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			if (index >= 0 && index < Module1.exv(m_pBase.GetImpObj()))
 			{
-				Interop.Check(Module1.fdz(m_pBase.GetImpObj(), index));
+				Interop.Check((int)Module1.fdz(m_pBase.GetImpObj(), index));
 				GC.KeepAlive(this);
 				return;
 			}
@@ -420,7 +420,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set
 			{
-				Interop.Check(Module1.fed(GetImpObj(), (ushort)value));
+				Interop.Check((int)Module1.fed(GetImpObj(), (ushort)value));
 				GC.KeepAlive(this);
 			}
 		}
@@ -436,7 +436,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set
 			{
-				Interop.Check(Module1.feb(GetImpObj(), (AecSlabCustomGeometry.OperationType)value));
+				Interop.Check((int)Module1.feb(GetImpObj(), (AecSlabCustomGeometry.OperationType)value));
 				GC.KeepAlive(this);
 			}
 		}

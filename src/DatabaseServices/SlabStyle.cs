@@ -324,7 +324,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set
 			{
-				Interop.Check(Module1.fhi(GetImpObj(), value));
+				Interop.Check((int)Module1.fhi(GetImpObj(), value));
 				GC.KeepAlive(this);
 			}
 		}
@@ -341,7 +341,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set
 			{
-				Interop.Check(Module1.fhg(GetImpObj(), value));
+				Interop.Check((int)Module1.fhg(GetImpObj(), value));
 				GC.KeepAlive(this);
 			}
 		}
@@ -358,7 +358,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set
 			{
-				Interop.Check(Module1.fhe(GetImpObj(), value));
+				Interop.Check((int)Module1.fhe(GetImpObj(), value));
 				GC.KeepAlive(this);
 			}
 		}
@@ -375,7 +375,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set
 			{
-				Interop.Check(Module1.fgy(GetImpObj(), value));
+				Interop.Check((int)Module1.fgy(GetImpObj(), value));
 				GC.KeepAlive(this);
 			}
 		}
@@ -401,7 +401,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
 			{
-				Interop.Check(Module1.fgw(GetImpObj(), value));
+				Interop.Check((int)Module1.fgw(GetImpObj(), value));
 				GC.KeepAlive(this);
 			}
 		}
@@ -427,7 +427,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
 			{
-				Interop.Check(Module1.fgu(GetImpObj(), value));
+				Interop.Check((int)Module1.fgu(GetImpObj(), value));
 				GC.KeepAlive(this);
 			}
 		}
@@ -453,7 +453,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
 			{
-				Interop.Check(Module1.fgs(GetImpObj(), value));
+				Interop.Check((int)Module1.fgs(GetImpObj(), value));
 				GC.KeepAlive(this);
 			}
 		}
@@ -479,7 +479,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
 			{
-				Interop.Check(Module1.fgq(GetImpObj(), value));
+				Interop.Check((int)Module1.fgq(GetImpObj(), value));
 				GC.KeepAlive(this);
 			}
 		}
@@ -505,7 +505,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
 			{
-				Interop.Check(Module1.fgo(GetImpObj(), value));
+				Interop.Check((int)Module1.fgo(GetImpObj(), value));
 				GC.KeepAlive(this);
 			}
 		}
@@ -531,7 +531,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
 			{
-				Interop.Check(Module1.fgm(GetImpObj(), value));
+				Interop.Check((int)Module1.fgm(GetImpObj(), value));
 				GC.KeepAlive(this);
 			}
 		}

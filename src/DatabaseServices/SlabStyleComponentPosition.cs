@@ -36,7 +36,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public unsafe void SetFixedOffset(double fixedOffset)
 		{
-			global::Autodesk.AutoCAD.Runtime.Interop.Check(SlabStyleComponentPosition.NativeSetFixedOffset(GetImpObj(), fixedOffset));
+			global::Autodesk.AutoCAD.Runtime.Interop.Check((int)SlabStyleComponentPosition.NativeSetFixedOffset(GetImpObj(), fixedOffset));
 			GC.KeepAlive(this);
 		}
 
@@ -49,7 +49,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public unsafe void SetFixedThickness(double fixedThickness)
 		{
-			global::Autodesk.AutoCAD.Runtime.Interop.Check(SlabStyleComponentPosition.NativeSetFixedThickness(GetImpObj(), fixedThickness));
+			global::Autodesk.AutoCAD.Runtime.Interop.Check((int)SlabStyleComponentPosition.NativeSetFixedThickness(GetImpObj(), fixedThickness));
 			GC.KeepAlive(this);
 		}
 
