@@ -41,9 +41,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 return null;
             }
 
-            Autodesk.Aec.Modeler.Body local_0 = Autodesk.Aec.Modeler.Body.Create((System.IntPtr)((void*)pResult), false);
+            Autodesk.Aec.Modeler.Body body = Autodesk.Aec.Modeler.Body.Create((System.IntPtr)((void*)pResult), false);
             System.GC.KeepAlive(this);
-            return local_0;
+            return body;
         }
 
         /// <summary>

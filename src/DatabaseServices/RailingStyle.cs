@@ -414,8 +414,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set {
                 global::AecDbRailingStyle * __this = this.GetImpObj();
-                global::AecRailing * __obj = ((value == null) ? default(global::AecRailing *) : value.GetImpObj());
-                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setGuardrailTemplate(__this, __obj));
+                global::AecRailing * __template = ((value == null) ? default(global::AecRailing *) : value.GetImpObj());
+                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setGuardrailTemplate(__this, __template));
                 Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(((global::Autodesk.AutoCAD.Runtime.DisposableWrapper)value), false);
                 global::System.GC.KeepAlive(this);
             }
@@ -430,8 +430,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set {
                 global::AecDbRailingStyle * __this = this.GetImpObj();
-                global::AecRailing * __obj = ((value == null) ? default(global::AecRailing *) : value.GetImpObj());
-                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setHandrailTemplate(__this, __obj));
+                global::AecRailing * __template = ((value == null) ? default(global::AecRailing *) : value.GetImpObj());
+                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setHandrailTemplate(__this, __template));
                 Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(((global::Autodesk.AutoCAD.Runtime.DisposableWrapper)value), false);
                 global::System.GC.KeepAlive(this);
             }
@@ -446,8 +446,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set {
                 global::AecDbRailingStyle * __this = this.GetImpObj();
-                global::AecRailing * __obj = ((value == null) ? default(global::AecRailing *) : value.GetImpObj());
-                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setBottomrailTemplate(__this, __obj));
+                global::AecRailing * __template = ((value == null) ? default(global::AecRailing *) : value.GetImpObj());
+                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setBottomrailTemplate(__this, __template));
                 Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(((global::Autodesk.AutoCAD.Runtime.DisposableWrapper)value), false);
                 global::System.GC.KeepAlive(this);
             }
@@ -462,8 +462,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set {
                 global::AecDbRailingStyle * __this = this.GetImpObj();
-                global::AecBaluster * __obj = ((value == null) ? default(global::AecBaluster *) : value.GetImpObj());
-                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setBalusterTemplate(__this, __obj));
+                global::AecBaluster * __template = ((value == null) ? default(global::AecBaluster *) : value.GetImpObj());
+                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setBalusterTemplate(__this, __template));
                 Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(((global::Autodesk.AutoCAD.Runtime.DisposableWrapper)value), false);
                 global::System.GC.KeepAlive(this);
             }
@@ -478,8 +478,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set {
                 global::AecDbRailingStyle * __this = this.GetImpObj();
-                global::AecRailingPost * __obj = ((value == null) ? default(global::AecRailingPost *) : value.GetImpObj());
-                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setPostTemplate(__this, __obj));
+                global::AecRailingPost * __template = ((value == null) ? default(global::AecRailingPost *) : value.GetImpObj());
+                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setPostTemplate(__this, __template));
                 Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(((global::Autodesk.AutoCAD.Runtime.DisposableWrapper)value), false);
                 global::System.GC.KeepAlive(this);
             }
@@ -494,8 +494,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set {
                 global::AecDbRailingStyle * __this = this.GetImpObj();
-                global::AecRailingPost * __obj = ((value == null) ? default(global::AecRailingPost *) : value.GetImpObj());
-                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setFirstPostTemplate(__this, __obj));
+                global::AecRailingPost * __template = ((value == null) ? default(global::AecRailingPost *) : value.GetImpObj());
+                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setFirstPostTemplate(__this, __template));
                 Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(((global::Autodesk.AutoCAD.Runtime.DisposableWrapper)value), false);
                 global::System.GC.KeepAlive(this);
             }
@@ -510,8 +510,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set {
                 global::AecDbRailingStyle * __this = this.GetImpObj();
-                global::AecRailingPost * __obj = ((value == null) ? default(global::AecRailingPost *) : value.GetImpObj());
-                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setLastPostTemplate(__this, __obj));
+                global::AecRailingPost * __template = ((value == null) ? default(global::AecRailingPost *) : value.GetImpObj());
+                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setLastPostTemplate(__this, __template));
                 Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(((global::Autodesk.AutoCAD.Runtime.DisposableWrapper)value), false);
                 global::System.GC.KeepAlive(this);
             }
@@ -526,8 +526,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set {
                 global::AecDbRailingStyle * __this = this.GetImpObj();
-                global::AecRailingPost * __obj = ((value == null) ? default(global::AecRailingPost *) : value.GetImpObj());
-                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setDynamicPostTemplate(__this, __obj));
+                global::AecRailingPost * __template = ((value == null) ? default(global::AecRailingPost *) : value.GetImpObj());
+                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setDynamicPostTemplate(__this, __template));
                 Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(((global::Autodesk.AutoCAD.Runtime.DisposableWrapper)value), false);
                 global::System.GC.KeepAlive(this);
             }
