@@ -25,7 +25,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe double HandrailOffset
 		{
 			get { return Module1.hlc(GetImpObj()); }
-			set { Module1.hld(GetImpObj(), (double)value);
+			set { Module1.hld(GetImpObj(), value);
 }
 		}
 
@@ -35,7 +35,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe double HandrailHeight
 		{
 			get { return Module1.hla(GetImpObj()); }
-			set { Module1.hlb(GetImpObj(), (double)value);
+			set { Module1.hlb(GetImpObj(), value);
 }
 		}
 
@@ -54,7 +54,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe double GuardrailHeight
 		{
 			get { return Module1.hkw(GetImpObj()); }
-			set { Module1.hkx(GetImpObj(), (double)value);
+			set { Module1.hkx(GetImpObj(), value);
 }
 		}
 
@@ -64,7 +64,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe double BottomrailHeight
 		{
 			get { return Module1.hku(GetImpObj()); }
-			set { Module1.hkv(GetImpObj(), (double)value);
+			set { Module1.hkv(GetImpObj(), value);
 }
 		}
 
@@ -74,7 +74,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe double GuardrailSlopingHeight
 		{
 			get { return Module1.hks(GetImpObj()); }
-			set { Module1.hkt(GetImpObj(), (double)value);
+			set { Module1.hkt(GetImpObj(), value);
 }
 		}
 
@@ -84,7 +84,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe double HandrailSlopingHeight
 		{
 			get { return Module1.hkq(GetImpObj()); }
-			set { Module1.hkr(GetImpObj(), (double)value);
+			set { Module1.hkr(GetImpObj(), value);
 }
 		}
 
@@ -94,7 +94,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe double BottomrailSlopingHeight
 		{
 			get { return Module1.hko(GetImpObj()); }
-			set { Module1.hkp(GetImpObj(), (double)value);
+			set { Module1.hkp(GetImpObj(), value);
 }
 		}
 
@@ -104,7 +104,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe double BottomrailSpacing
 		{
 			get { return Module1.hkn(GetImpObj()); }
-			set { Interop.Check(Module1.hkm(GetImpObj(), (double)value));
+			set { Interop.Check(Module1.hkm(GetImpObj(), value));
 }
 		}
 
@@ -114,7 +114,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe double BottomrailOffset
 		{
 			get { return Module1.hkl(GetImpObj()); }
-			set { Module1.hkk(GetImpObj(), (double)value);
+			set { Module1.hkk(GetImpObj(), value);
 }
 		}
 
@@ -132,7 +132,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe int BottomrailCount
 		{
 			get { return Module1.hkh(GetImpObj()); }
-			set { Interop.Check(Module1.hkg(GetImpObj(), (int)value));
+			set { Interop.Check(Module1.hkg(GetImpObj(), value));
 }
 		}
 
@@ -143,7 +143,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			[return: MarshalAs(UnmanagedType.U1)]
 			get { return Module1.hkf(GetImpObj());}
 			[param: MarshalAs(UnmanagedType.U1)]
-			set { Module1.hke(GetImpObj(), (bool)value);
+			set { Module1.hke(GetImpObj(), value);
 }
 		}
 
@@ -152,7 +152,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe int BalustersPerTread
 		{
 			get { return Module1.hkd(GetImpObj()); }
-			set { Interop.Check(Module1.hkc(GetImpObj(), (int)value));
+			set { Interop.Check(Module1.hkc(GetImpObj(), value));
 }
 		}
 
@@ -162,7 +162,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe double GuardrailOffset
 		{
 			get { return Module1.hkb(GetImpObj()); }
-			set { Module1.hka(GetImpObj(), (double)value);
+			set { Module1.hka(GetImpObj(), value);
 }
 		}
 
@@ -178,7 +178,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public unsafe void AddPost(double lengthFromStart, RailingPostFlags flags, [MarshalAs(UnmanagedType.U1)] bool relativeToMaxPath)
 		{
-			Module1.hjx(GetImpObj(), (double)lengthFromStart, (int)flags, (bool)relativeToMaxPath);
+			Module1.hjx(GetImpObj(), lengthFromStart, (int)flags, relativeToMaxPath);
 		}
 
 
@@ -192,19 +192,19 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool SetExplicitPost(int index, double length)
 		{
-			return Module1.hjs(GetImpObj(), (int)index, (double)length);
+			return Module1.hjs(GetImpObj(), index, length);
 		}
 
 
 		public unsafe void RemoveExplicitPost(int index)
 		{
-			Interop.Check(Module1.hjr(GetImpObj(), (int)index));
+			Interop.Check(Module1.hjr(GetImpObj(), index));
 		}
 
 
 		public unsafe void HideExplicitPost(int index, [MarshalAs(UnmanagedType.U1)] bool hide)
 		{
-			Interop.Check(Module1.hjq(GetImpObj(), (int)index, (bool)hide));
+			Interop.Check(Module1.hjq(GetImpObj(), index, hide));
 		}
 
 
@@ -227,7 +227,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe double BalusterSpacing
 		{
 			get { return Module1.hjk(GetImpObj()); }
-			set { Module1.hjl(GetImpObj(), (double)value);
+			set { Module1.hjl(GetImpObj(), value);
 }
 		}
 
@@ -237,7 +237,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe double MaxPostSpacing
 		{
 			get { return Module1.hji(GetImpObj()); }
-			set { Module1.hjj(GetImpObj(), (double)value);
+			set { Module1.hjj(GetImpObj(), value);
 }
 		}
 
@@ -247,7 +247,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe double MinPostSpacing
 		{
 			get { return Module1.hjg(GetImpObj()); }
-			set { Module1.hjh(GetImpObj(), (double)value);
+			set { Module1.hjh(GetImpObj(), value);
 }
 		}
 
@@ -256,7 +256,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe int RailComponents
 		{
 			get { return Module1.hjf(GetImpObj()); }
-			set { Module1.hje(GetImpObj(), (int)value);
+			set { Module1.hje(GetImpObj(), value);
 }
 		}
 
@@ -273,7 +273,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			[return: MarshalAs(UnmanagedType.U1)]
 			get { return Module1.hjc(GetImpObj());}
 			[param: MarshalAs(UnmanagedType.U1)]
-			set { Module1.hjb(GetImpObj(), (bool)value);
+			set { Module1.hjb(GetImpObj(), value);
 }
 		}
 
@@ -284,7 +284,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			[return: MarshalAs(UnmanagedType.U1)]
 			get { return Module1.hja(GetImpObj());}
 			[param: MarshalAs(UnmanagedType.U1)]
-			set { Module1.hiz(GetImpObj(), (bool)value);
+			set { Module1.hiz(GetImpObj(), value);
 }
 		}
 
@@ -295,7 +295,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			[return: MarshalAs(UnmanagedType.U1)]
 			get { return Module1.hiy(GetImpObj());}
 			[param: MarshalAs(UnmanagedType.U1)]
-			set { Module1.hix(GetImpObj(), (bool)value);
+			set { Module1.hix(GetImpObj(), value);
 }
 		}
 
@@ -305,7 +305,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get {
 				IntPtr unmanagedPointer = new IntPtr(Module1.hiw(GetImpObj()));
-				return unmanagedPointer==IntPtr.Zero?null:(RailingPost)RXObject.Create((IntPtr)unmanagedPointer, false);
+				return unmanagedPointer==IntPtr.Zero?null:(RailingPost)RXObject.Create(unmanagedPointer, false);
 			}
 			set {
 				Module1.hiv(GetImpObj(), value.GetImpObj());
@@ -319,7 +319,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get {
 				IntPtr unmanagedPointer = new IntPtr(Module1.hiu(GetImpObj()));
-				return unmanagedPointer==IntPtr.Zero?null:(Baluster)RXObject.Create((IntPtr)unmanagedPointer, false);
+				return unmanagedPointer==IntPtr.Zero?null:(Baluster)RXObject.Create(unmanagedPointer, false);
 			}
 			set {
 				Module1.hit(GetImpObj(), value.GetImpObj());
@@ -338,8 +338,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe RailingComponent GuardrailAt(int index)
 		{
 			if(index>=0 && index<Module1.his(GetImpObj())){
-				IntPtr unmanagedPointer = new IntPtr(Module1.hir(GetImpObj(), (int)index));
-				return unmanagedPointer==IntPtr.Zero?null:(RailingComponent)RXObject.Create((IntPtr)unmanagedPointer, false);
+				IntPtr unmanagedPointer = new IntPtr(Module1.hir(GetImpObj(), index));
+				return unmanagedPointer==IntPtr.Zero?null:(RailingComponent)RXObject.Create(unmanagedPointer, false);
 			}
 			throw new System.ArgumentOutOfRangeException("index");
 		}
@@ -355,8 +355,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe RailingComponent HandrailAt(int index)
 		{
 			if(index>=0 && index<Module1.hiq(GetImpObj())){
-				IntPtr unmanagedPointer = new IntPtr(Module1.hip(GetImpObj(), (int)index));
-				return unmanagedPointer==IntPtr.Zero?null:(RailingComponent)RXObject.Create((IntPtr)unmanagedPointer, false);
+				IntPtr unmanagedPointer = new IntPtr(Module1.hip(GetImpObj(), index));
+				return unmanagedPointer==IntPtr.Zero?null:(RailingComponent)RXObject.Create(unmanagedPointer, false);
 			}
 			throw new System.ArgumentOutOfRangeException("index");
 		}
@@ -372,8 +372,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe RailingComponent LowerRailAt(int index)
 		{
 			if(index>=0 && index<Module1.hio(GetImpObj())){
-				IntPtr unmanagedPointer = new IntPtr(Module1.hin(GetImpObj(), (int)index));
-				return unmanagedPointer==IntPtr.Zero?null:(RailingComponent)RXObject.Create((IntPtr)unmanagedPointer, false);
+				IntPtr unmanagedPointer = new IntPtr(Module1.hin(GetImpObj(), index));
+				return unmanagedPointer==IntPtr.Zero?null:(RailingComponent)RXObject.Create(unmanagedPointer, false);
 			}
 			throw new System.ArgumentOutOfRangeException("index");
 		}
@@ -389,8 +389,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe RailingPost PostAt(int index)
 		{
 			if(index>=0 && index<Module1.him(GetImpObj())){
-				IntPtr unmanagedPointer = new IntPtr(Module1.hil(GetImpObj(), (int)index));
-				return unmanagedPointer==IntPtr.Zero?null:(RailingPost)RXObject.Create((IntPtr)unmanagedPointer, false);
+				IntPtr unmanagedPointer = new IntPtr(Module1.hil(GetImpObj(), index));
+				return unmanagedPointer==IntPtr.Zero?null:(RailingPost)RXObject.Create(unmanagedPointer, false);
 			}
 			throw new System.ArgumentOutOfRangeException("index");
 		}
@@ -406,8 +406,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe RailingPost SubPostAt(int index)
 		{
 			if(index>=0 && index<Module1.hik(GetImpObj())){
-				IntPtr unmanagedPointer = new IntPtr(Module1.hij(GetImpObj(), (int)index));
-				return unmanagedPointer==IntPtr.Zero?null:(RailingPost)RXObject.Create((IntPtr)unmanagedPointer, false);
+				IntPtr unmanagedPointer = new IntPtr(Module1.hij(GetImpObj(), index));
+				return unmanagedPointer==IntPtr.Zero?null:(RailingPost)RXObject.Create(unmanagedPointer, false);
 			}
 			throw new System.ArgumentOutOfRangeException("index");
 		}
@@ -423,8 +423,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe RailingPost MainPostAt(int index)
 		{
 			if(index>=0 && index<Module1.hii(GetImpObj())){
-				IntPtr unmanagedPointer = new IntPtr(Module1.hih(GetImpObj(), (int)index));
-				return unmanagedPointer==IntPtr.Zero?null:(RailingPost)RXObject.Create((IntPtr)unmanagedPointer, false);
+				IntPtr unmanagedPointer = new IntPtr(Module1.hih(GetImpObj(), index));
+				return unmanagedPointer==IntPtr.Zero?null:(RailingPost)RXObject.Create(unmanagedPointer, false);
 			}
 			throw new System.ArgumentOutOfRangeException("index");
 		}
@@ -440,8 +440,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe Baluster BalusterAt(int index)
 		{
 			if(index>=0 && index<Module1.hig(GetImpObj())){
-				IntPtr unmanagedPointer = new IntPtr(Module1.hif(GetImpObj(), (int)index));
-				return unmanagedPointer==IntPtr.Zero?null:(Baluster)RXObject.Create((IntPtr)unmanagedPointer, false);
+				IntPtr unmanagedPointer = new IntPtr(Module1.hif(GetImpObj(), index));
+				return unmanagedPointer==IntPtr.Zero?null:(Baluster)RXObject.Create(unmanagedPointer, false);
 			}
 			throw new System.ArgumentOutOfRangeException("index");
 		}
@@ -453,7 +453,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			[return: MarshalAs(UnmanagedType.U1)]
 			get { return Module1.hie(GetImpObj());}
 			[param: MarshalAs(UnmanagedType.U1)]
-			set { Module1.hid(GetImpObj(), (bool)value);
+			set { Module1.hid(GetImpObj(), value);
 }
 		}
 
@@ -464,7 +464,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			[return: MarshalAs(UnmanagedType.U1)]
 			get { return Module1.hic(GetImpObj());}
 			[param: MarshalAs(UnmanagedType.U1)]
-			set { Module1.hib(GetImpObj(), (bool)value);
+			set { Module1.hib(GetImpObj(), value);
 }
 		}
 
@@ -477,7 +477,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public unsafe void SetExtension(RailingExtensionType type, RailingComponents component, double value)
 		{
-			Interop.Check(Module1.hhz(GetImpObj(), (AecDbRailing.ExtensionType)type, (AecDbRailing.RailingComponents)component, (double)value));
+			Interop.Check(Module1.hhz(GetImpObj(), (AecDbRailing.ExtensionType)type, (AecDbRailing.RailingComponents)component, value));
 		}
 
 
@@ -496,7 +496,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public unsafe double CalculateExtension(RailingComponents component, [MarshalAs(UnmanagedType.U1)] bool atStart)
 		{
-			return Module1.hhw(GetImpObj(), (AecDbRailing.RailingComponents)component, (bool)atStart);
+			return Module1.hhw(GetImpObj(), (AecDbRailing.RailingComponents)component, atStart);
 		}
 
 
