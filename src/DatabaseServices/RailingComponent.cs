@@ -32,7 +32,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         /// </summary>
         public unsafe Autodesk.Aec.Modeler.Body BodySegment(System.Int32 segmentIndex)
         {
-            AecRailing* pThis = ((AecRailing*)this.GetImpObj());
+            AecRailing* pThis = this.GetImpObj();
             AModeler.Body * pResult = global::Module1.hma(pThis, segmentIndex);
 
             if (pResult == null)
@@ -41,7 +41,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 return null;
             }
 
-            Autodesk.Aec.Modeler.Body body = Autodesk.Aec.Modeler.Body.Create((System.IntPtr)((void*)pResult), false);
+            Autodesk.Aec.Modeler.Body body = Autodesk.Aec.Modeler.Body.Create((System.IntPtr)pResult, false);
             System.GC.KeepAlive(this);
             return body;
         }
@@ -51,7 +51,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         /// </summary>
         public unsafe void ChangeTo(Autodesk.Aec.Arch.DatabaseServices.RailingComponentShapeType shape)
         {
-            AecRailing* pThis = ((AecRailing*)this.GetImpObj());
+            AecRailing* pThis = this.GetImpObj();
             Autodesk.AutoCAD.Runtime.Interop.Check(global::Module1.hlu(pThis, (global::AecRailing.ShapeType) shape));
             System.GC.KeepAlive(this);
         }
@@ -76,7 +76,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         /// <returns>The railing path</returns>
         public unsafe Autodesk.AutoCAD.Geometry.Point3dCollection GetPath()
         {
-            AecRailing* pThis = ((AecRailing*)this.GetImpObj());
+            AecRailing* pThis = this.GetImpObj();
             Autodesk.AutoCAD.Geometry.Point3dCollection pathPoints = new Autodesk.AutoCAD.Geometry.Point3dCollection();
             NativePoint3dCollection* pPath;
 
@@ -184,7 +184,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool EqualsTo(Autodesk.Aec.Arch.DatabaseServices.RailingComponent other)
         {
-            AecRailing* pThis = ((AecRailing*)this.GetImpObj());
+            AecRailing* pThis = this.GetImpObj();
             System.Boolean retVal;
             AecRailing* pOther = other.GetImpObj();
             retVal = global::Module1.hlh(pThis, pOther);

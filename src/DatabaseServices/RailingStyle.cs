@@ -416,7 +416,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 global::AecDbRailingStyle * __this = this.GetImpObj();
                 global::AecRailing * __template = ((value == null) ? default(global::AecRailing *) : value.GetImpObj());
                 Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setGuardrailTemplate(__this, __template));
-                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(((global::Autodesk.AutoCAD.Runtime.DisposableWrapper)value), false);
+                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(value, false);
                 global::System.GC.KeepAlive(this);
             }
         }
@@ -432,7 +432,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 global::AecDbRailingStyle * __this = this.GetImpObj();
                 global::AecRailing * __template = ((value == null) ? default(global::AecRailing *) : value.GetImpObj());
                 Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setHandrailTemplate(__this, __template));
-                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(((global::Autodesk.AutoCAD.Runtime.DisposableWrapper)value), false);
+                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(value, false);
                 global::System.GC.KeepAlive(this);
             }
         }
@@ -448,7 +448,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 global::AecDbRailingStyle * __this = this.GetImpObj();
                 global::AecRailing * __template = ((value == null) ? default(global::AecRailing *) : value.GetImpObj());
                 Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setBottomrailTemplate(__this, __template));
-                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(((global::Autodesk.AutoCAD.Runtime.DisposableWrapper)value), false);
+                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(value, false);
                 global::System.GC.KeepAlive(this);
             }
         }
@@ -464,7 +464,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 global::AecDbRailingStyle * __this = this.GetImpObj();
                 global::AecBaluster * __template = ((value == null) ? default(global::AecBaluster *) : value.GetImpObj());
                 Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setBalusterTemplate(__this, __template));
-                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(((global::Autodesk.AutoCAD.Runtime.DisposableWrapper)value), false);
+                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(value, false);
                 global::System.GC.KeepAlive(this);
             }
         }
@@ -480,7 +480,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 global::AecDbRailingStyle * __this = this.GetImpObj();
                 global::AecRailingPost * __template = ((value == null) ? default(global::AecRailingPost *) : value.GetImpObj());
                 Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setPostTemplate(__this, __template));
-                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(((global::Autodesk.AutoCAD.Runtime.DisposableWrapper)value), false);
+                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(value, false);
                 global::System.GC.KeepAlive(this);
             }
         }
@@ -496,7 +496,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 global::AecDbRailingStyle * __this = this.GetImpObj();
                 global::AecRailingPost * __template = ((value == null) ? default(global::AecRailingPost *) : value.GetImpObj());
                 Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setFirstPostTemplate(__this, __template));
-                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(((global::Autodesk.AutoCAD.Runtime.DisposableWrapper)value), false);
+                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(value, false);
                 global::System.GC.KeepAlive(this);
             }
         }
@@ -512,7 +512,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 global::AecDbRailingStyle * __this = this.GetImpObj();
                 global::AecRailingPost * __template = ((value == null) ? default(global::AecRailingPost *) : value.GetImpObj());
                 Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setLastPostTemplate(__this, __template));
-                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(((global::Autodesk.AutoCAD.Runtime.DisposableWrapper)value), false);
+                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(value, false);
                 global::System.GC.KeepAlive(this);
             }
         }
@@ -528,7 +528,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 global::AecDbRailingStyle * __this = this.GetImpObj();
                 global::AecRailingPost * __template = ((value == null) ? default(global::AecRailingPost *) : value.GetImpObj());
                 Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setDynamicPostTemplate(__this, __template));
-                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(((global::Autodesk.AutoCAD.Runtime.DisposableWrapper)value), false);
+                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(value, false);
                 global::System.GC.KeepAlive(this);
             }
         }

@@ -25,7 +25,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
         public unsafe void ChangeTo(RailingVerticalComponentShapeType shape, Autodesk.AutoCAD.DatabaseServices.Database db)
         {
-            AecRailingVerticalComponent* pThis = ((AecRailingVerticalComponent*)this.GetImpObj());
+            AecRailingVerticalComponent* pThis = this.GetImpObj();
             AcDbDatabase* pDb;
 
             if (db != null)
@@ -158,7 +158,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set
             {
-                AecRailingVerticalComponent* pThis = ((AecRailingVerticalComponent*)this.GetImpObj());
+                AecRailingVerticalComponent* pThis = this.GetImpObj();
                 AecDbRailing* pRailing;
 
                 if (value != null)
@@ -246,7 +246,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool EqualsTo(Autodesk.Aec.Arch.DatabaseServices.RailingVerticalComponent other)
         {
-            AecRailingVerticalComponent* pThis = ((AecRailingVerticalComponent*)this.GetImpObj());
+            AecRailingVerticalComponent* pThis = this.GetImpObj();
             System.Boolean retVal;
             AecRailingVerticalComponent* pOther = other.GetImpObj();
             retVal = global::Module1.hmf(pThis, pOther);
