@@ -36,8 +36,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			set
 			{
 				AecDbRoof* impObj = GetImpObj();
-				AecGeRoofProfile* impObj2 = value.GetImpObj();
-				Interop.Check((int)Module1.enz(impObj, impObj2));
+				AecGeRoofProfile* profileImpObj = value.GetImpObj();
+				Interop.Check((int)Module1.enz(impObj, profileImpObj));
 				GC.KeepAlive(this);
 			}
 		}
@@ -48,8 +48,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool flag = true;
-				bool result = Module1.enw(GetImpObj()) == flag;
+				bool expected = true;
+				bool result = Module1.enw(GetImpObj()) == expected;
 				GC.KeepAlive(this);
 				return result;
 			}
@@ -99,11 +99,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			if (index >= 0 && index < Module1.ens(GetImpObj()))
 			{
-				AecGeRoofBody* intPtr = Module1.enr(GetImpObj(), index);
-				if (intPtr != null)
+				AecGeRoofBody* body = Module1.enr(GetImpObj(), index);
+				if (body != null)
 				{
-					IntPtr intPtr2 = (IntPtr)(void*)intPtr;
-					RoofBody result = (RoofBody)(object)Autodesk.AutoCAD.Runtime.RXObject.Create(intPtr2, false);
+					IntPtr unmanagedPointer = (IntPtr)(void*)body;
+					RoofBody result = (RoofBody)(object)Autodesk.AutoCAD.Runtime.RXObject.Create(unmanagedPointer, false);
 					GC.KeepAlive(this);
 					return result;
 				}
@@ -128,11 +128,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			if (index >= 0 && index < Module1.enq(GetImpObj()))
 			{
-				AecGeRoofLine* intPtr = Module1.enp(GetImpObj(), index);
-				if (intPtr != null)
+				AecGeRoofLine* line = Module1.enp(GetImpObj(), index);
+				if (line != null)
 				{
-					IntPtr intPtr2 = (IntPtr)(void*)intPtr;
-					RoofLine result = (RoofLine)(object)Autodesk.AutoCAD.Runtime.RXObject.Create(intPtr2, false);
+					IntPtr unmanagedPointer = (IntPtr)(void*)line;
+					RoofLine result = (RoofLine)(object)Autodesk.AutoCAD.Runtime.RXObject.Create(unmanagedPointer, false);
 					GC.KeepAlive(this);
 					return result;
 				}

@@ -18,7 +18,7 @@ namespace Autodesk.Aec.Arch.Geometry
 			return (AecGeRoofBody*)pointer;
 		}
 
-		protected internal RoofBody(nint unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+		protected internal RoofBody(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
 			: base(unmanagedPointer, autoDelete)
 		{
 		}
@@ -46,8 +46,8 @@ namespace Autodesk.Aec.Arch.Geometry
 		public unsafe void SetRoofFace(RoofFace roofFace)
 		{
 			AecGeRoofBody* impObj = GetImpObj();
-			AecGeRoofFace* impObj2 = roofFace.GetImpObj();
-			Interop.Check((int)Module1.eoo(impObj, impObj2));
+			AecGeRoofFace* roofFaceImpObj = roofFace.GetImpObj();
+			Interop.Check((int)Module1.eoo(impObj, roofFaceImpObj));
 			Interop.SetAutoDelete(roofFace, false);
 			GC.KeepAlive(this);
 		}

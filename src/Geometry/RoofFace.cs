@@ -82,9 +82,9 @@ namespace Autodesk.Aec.Arch.Geometry
         {
             get 
             {
-                Boolean iret = AcArchDotNetWrapper.AecGeRoofFaceWrapper.AecGeRoofFace_getConvex(GetImpObj());
+                Boolean ret = AcArchDotNetWrapper.AecGeRoofFaceWrapper.AecGeRoofFace_getConvex(GetImpObj());
                 GC.KeepAlive(this);
-                return iret ;
+                return ret ;
             }
         }
 
@@ -148,9 +148,9 @@ namespace Autodesk.Aec.Arch.Geometry
         {
             get
             {
-                double iret = AcArchDotNetWrapper.AecGeRoofFaceWrapper.AecGeRoofFace_getSlope(GetImpObj());
+                double ret = AcArchDotNetWrapper.AecGeRoofFaceWrapper.AecGeRoofFace_getSlope(GetImpObj());
                 GC.KeepAlive(this);
-                return iret ;
+                return ret ;
             }
         }
 
@@ -163,9 +163,9 @@ namespace Autodesk.Aec.Arch.Geometry
         {
             get 
             {
-                double iret = AcArchDotNetWrapper.AecGeRoofFaceWrapper.AecGeRoofFace_getMinHeightRoofFace(GetImpObj());
+                double ret = AcArchDotNetWrapper.AecGeRoofFaceWrapper.AecGeRoofFace_getMinHeightRoofFace(GetImpObj());
                 GC.KeepAlive(this);
-                return iret;
+                return ret;
             }
         }
 
@@ -197,9 +197,9 @@ namespace Autodesk.Aec.Arch.Geometry
                     GC.KeepAlive(this);
                     return null;
                 }
-                RoofFace iret = Autodesk.AutoCAD.Runtime.RXObject.Create((IntPtr)pImp, true) as RoofFace;
+                RoofFace ret = Autodesk.AutoCAD.Runtime.RXObject.Create((IntPtr)pImp, true) as RoofFace;
                 GC.KeepAlive(this);
-                return iret;
+                return ret;
             }
         }
 
@@ -211,9 +211,9 @@ namespace Autodesk.Aec.Arch.Geometry
         {
             get 
             {
-                Int32 iret = AcArchDotNetWrapper.AecGeRoofFaceWrapper.AecGeRoofFace_getId(GetImpObj());
+                Int32 ret = AcArchDotNetWrapper.AecGeRoofFaceWrapper.AecGeRoofFace_getId(GetImpObj());
                 GC.KeepAlive(this);
-                return iret ;
+                return ret ;
             }
             set 
             {
@@ -227,9 +227,9 @@ namespace Autodesk.Aec.Arch.Geometry
         /// </summary>
         public unsafe Boolean ContainsSegmentIds(Int32 segmentId)
         {
-            Boolean iret = AcArchDotNetWrapper.AecGeRoofFaceWrapper.AecGeRoofFace_containsSegmentIds(GetImpObj(), segmentId);
+            Boolean ret = AcArchDotNetWrapper.AecGeRoofFaceWrapper.AecGeRoofFace_containsSegmentIds(GetImpObj(), segmentId);
             GC.KeepAlive(this);
-            return iret;
+            return ret;
         }
 
         /// <summary>
@@ -251,9 +251,9 @@ namespace Autodesk.Aec.Arch.Geometry
         {
             get 
             {
-                Int32 iret = AcArchDotNetWrapper.AecGeRoofFaceWrapper.AecGeRoofFace_getFirstSegmentId(GetImpObj());
+                Int32 ret = AcArchDotNetWrapper.AecGeRoofFaceWrapper.AecGeRoofFace_getFirstSegmentId(GetImpObj());
                 GC.KeepAlive(this);
-                return iret ;
+                return ret ;
             }
         }
 
@@ -265,9 +265,9 @@ namespace Autodesk.Aec.Arch.Geometry
         {
             get 
             {
-                Int32 iret = AcArchDotNetWrapper.AecGeRoofFaceWrapper.AecGeRoofFace_getCountPoints(GetImpObj());
+                Int32 ret = AcArchDotNetWrapper.AecGeRoofFaceWrapper.AecGeRoofFace_getCountPoints(GetImpObj());
                 GC.KeepAlive(this);
-                return iret ;
+                return ret ;
             }
             set 
             {
@@ -284,9 +284,9 @@ namespace Autodesk.Aec.Arch.Geometry
         {
             get 
             {
-                Int32 iret = AcArchDotNetWrapper.AecGeRoofFaceWrapper.AecGeRoofFace_getLevelSegment(GetImpObj());
+                Int32 ret = AcArchDotNetWrapper.AecGeRoofFaceWrapper.AecGeRoofFace_getLevelSegment(GetImpObj());
                 GC.KeepAlive(this);
-                return iret;
+                return ret;
             }
         }
 	}

@@ -28,9 +28,9 @@ namespace Autodesk.Aec.Arch.Geometry
         {
             get 
             {
-                Boolean iret = AcArchDotNetWrapper.AecGeRoofLineWrapper.AecGeRoofLine_isPlan(GetImpObj());
+                Boolean ret = AcArchDotNetWrapper.AecGeRoofLineWrapper.AecGeRoofLine_isPlan(GetImpObj());
                 GC.KeepAlive(this);
-                return iret ;
+                return ret ;
             }
         }
 

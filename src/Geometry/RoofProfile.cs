@@ -32,8 +32,8 @@ namespace Autodesk.Aec.Arch.Geometry
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				int num = ((!Module1.esl(GetImpObj())) ? 0 : 1);
-				bool result = (uint)num > 0u;
+				int gable = ((!Module1.esl(GetImpObj())) ? 0 : 1);
+				bool result = (uint)gable > 0u;
 				GC.KeepAlive(this);
 				return result;
 			}
@@ -42,17 +42,17 @@ namespace Autodesk.Aec.Arch.Geometry
 		public unsafe void SetClose(RoofProfile openProfile, RoofSegment segment)
 		{
 			AecGeRoofProfile* impObj = GetImpObj();
-			AecGeRoofProfile* impObj2 = openProfile.GetImpObj();
-			AecGeRoofSegment* impObj3 = segment.GetImpObj();
-			Interop.Check((int)Module1.esf(impObj, impObj2, impObj3));
+			AecGeRoofProfile* openProfileImpObj = openProfile.GetImpObj();
+			AecGeRoofSegment* segmentImpObj = segment.GetImpObj();
+			Interop.Check((int)Module1.esf(impObj, openProfileImpObj, segmentImpObj));
 			GC.KeepAlive(this);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool RemoveLastSegment()
 		{
-			int num = ((!Module1.esb(GetImpObj())) ? 0 : 1);
-			bool result = (uint)num > 0u;
+			int removed = ((!Module1.esb(GetImpObj())) ? 0 : 1);
+			bool result = (uint)removed > 0u;
 			GC.KeepAlive(this);
 			return result;
 		}
@@ -61,18 +61,18 @@ namespace Autodesk.Aec.Arch.Geometry
 		public unsafe bool FacetIsValid(Ring ring)
 		{
 			AecGeRoofProfile* impObj = GetImpObj();
-			AecGeRing* intPtr;
+			AecGeRing* nativeRing;
 			if (ring != null)
 			{
 				IntPtr unmanagedObject = ring.UnmanagedObject;
-				intPtr = (AecGeRing*)unmanagedObject.ToPointer();
+				nativeRing = (AecGeRing*)unmanagedObject.ToPointer();
 			}
 			else
 			{
-				intPtr = null;
+				nativeRing = null;
 			}
-			int num = ((!Module1.erx(impObj, intPtr)) ? 0 : 1);
-			bool result = (uint)num > 0u;
+			int valid = ((!Module1.erx(impObj, nativeRing)) ? 0 : 1);
+			bool result = (uint)valid > 0u;
 			GC.KeepAlive(this);
 			return result;
 		}
@@ -80,8 +80,8 @@ namespace Autodesk.Aec.Arch.Geometry
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool FacetIsValid(int ringCount)
 		{
-			int num = ((!Module1.erx(GetImpObj(), ringCount)) ? 0 : 1);
-			bool result = (uint)num > 0u;
+			int valid = ((!Module1.erx(GetImpObj(), ringCount)) ? 0 : 1);
+			bool result = (uint)valid > 0u;
 			GC.KeepAlive(this);
 			return result;
 		}
@@ -89,17 +89,17 @@ namespace Autodesk.Aec.Arch.Geometry
 		public unsafe int CountAllSegments(Ring ring)
 		{
 			AecGeRoofProfile* impObj = GetImpObj();
-			AecGeRing* intPtr;
+			AecGeRing* nativeRing;
 			if (ring != null)
 			{
 				IntPtr unmanagedObject = ring.UnmanagedObject;
-				intPtr = (AecGeRing*)unmanagedObject.ToPointer();
+				nativeRing = (AecGeRing*)unmanagedObject.ToPointer();
 			}
 			else
 			{
-				intPtr = null;
+				nativeRing = null;
 			}
-			int result = Module1.ert(impObj, intPtr);
+			int result = Module1.ert(impObj, nativeRing);
 			GC.KeepAlive(this);
 			return result;
 		}
@@ -197,11 +197,11 @@ namespace Autodesk.Aec.Arch.Geometry
 		{
 			if (index >= 0 && index < Module1.erk(GetImpObj()))
 			{
-				AecGeRoofSegment* intPtr = Module1.erj(GetImpObj(), index);
-				if (intPtr != null)
+				AecGeRoofSegment* segment = Module1.erj(GetImpObj(), index);
+				if (segment != null)
 				{
-					IntPtr intPtr2 = (IntPtr)(void*)intPtr;
-					RoofSegment result = (RoofSegment)(object)Autodesk.AutoCAD.Runtime.RXObject.Create(intPtr2, false);
+					IntPtr unmanagedPointer = (IntPtr)(void*)segment;
+					RoofSegment result = (RoofSegment)(object)Autodesk.AutoCAD.Runtime.RXObject.Create(unmanagedPointer, false);
 					GC.KeepAlive(this);
 					return result;
 				}

@@ -14,9 +14,9 @@ public class RoofSegment : Segment2d
     internal unsafe AecGeRoofSegment* GetImpObj()
     {
         IntPtr unmanagedObject = base.UnmanagedObject;
-        void* val = unmanagedObject.ToPointer();
+        void* pointer = unmanagedObject.ToPointer();
         GC.KeepAlive(this);
-        return (AecGeRoofSegment*)val;
+        return (AecGeRoofSegment*)pointer;
     }
 
     protected internal RoofSegment(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
@@ -27,8 +27,8 @@ public class RoofSegment : Segment2d
     public unsafe void SetSegmentData(RoofSegment segment)
     {
         AecGeRoofSegment* impObj = GetImpObj();
-        AecGeRoofSegment* impObj2 = segment.GetImpObj();
-        Interop.Check((int)Module1.ewk(impObj, impObj2));
+        AecGeRoofSegment* segmentImpObj = segment.GetImpObj();
+        Interop.Check((int)Module1.ewk(impObj, segmentImpObj));
         GC.KeepAlive(this);
     }
 
@@ -38,17 +38,17 @@ public class RoofSegment : Segment2d
         [return: MarshalAs(UnmanagedType.U1)]
         get
         {
-            int num;
+            int linear;
             if (Module1.ewg(GetImpObj()))
             {
-                num = 1;
+                linear = 1;
             }
             else
             {
-                num = 0;
+                linear = 0;
             }
             GC.KeepAlive(this);
-            return num != 0;
+            return linear != 0;
         }
     }
 
@@ -92,8 +92,8 @@ public class RoofSegment : Segment2d
     public unsafe void SetSameOverhang(RoofSegment segment, double eps)
     {
         AecGeRoofSegment* impObj = GetImpObj();
-        AecGeRoofSegment* impObj2 = segment.GetImpObj();
-        Interop.Check((int)Module1.evw(impObj, impObj2, eps));
+        AecGeRoofSegment* segmentImpObj = segment.GetImpObj();
+        Interop.Check((int)Module1.evw(impObj, segmentImpObj, eps));
         GC.KeepAlive(this);
     }
 
@@ -103,17 +103,17 @@ public class RoofSegment : Segment2d
         [return: MarshalAs(UnmanagedType.U1)]
         get
         {
-            int num;
+            int changeable;
             if (Module1.evl(GetImpObj()))
             {
-                num = 1;
+                changeable = 1;
             }
             else
             {
-                num = 0;
+                changeable = 0;
             }
             GC.KeepAlive(this);
-            return num != 0;
+            return changeable != 0;
         }
         [param: MarshalAs(UnmanagedType.U1)]
         set
@@ -150,17 +150,17 @@ public class RoofSegment : Segment2d
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool IsGable(double eps)
     {
-        int num;
+        int gable;
         if (Module1.evf(GetImpObj(), eps))
         {
-            num = 1;
+            gable = 1;
         }
         else
         {
-            num = 0;
+            gable = 0;
         }
         GC.KeepAlive(this);
-        return num != 0;
+        return gable != 0;
     }
 
     [Category("Miscellaneous")]
@@ -184,8 +184,8 @@ public class RoofSegment : Segment2d
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool FacetNumberIsValid(int facetCount)
     {
-        int num = (Module1.euv(GetImpObj(), facetCount) ? 1 : 0);
-        bool result = num != 0;
+        int valid = (Module1.euv(GetImpObj(), facetCount) ? 1 : 0);
+        bool result = valid != 0;
         GC.KeepAlive(this);
         return result;
     }
@@ -229,8 +229,8 @@ public class RoofSegment : Segment2d
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SlopeHeightIsModified(double height, double angle, double eps)
     {
-        int num = (Module1.euo(GetImpObj(), height, angle, eps) ? 1 : 0);
-        bool result = num != 0;
+        int modified = (Module1.euo(GetImpObj(), height, angle, eps) ? 1 : 0);
+        bool result = modified != 0;
         GC.KeepAlive(this);
         return result;
     }
@@ -271,8 +271,8 @@ public class RoofSegment : Segment2d
         [return: MarshalAs(UnmanagedType.U1)]
         get
         {
-            int num = (Module1.eui(GetImpObj()) ? 1 : 0);
-            bool result = num != 0;
+            int valid = (Module1.eui(GetImpObj()) ? 1 : 0);
+            bool result = valid != 0;
             GC.KeepAlive(this);
             return result;
         }
@@ -307,15 +307,15 @@ public class RoofSegment : Segment2d
     {
         get
         {
-            DoubleCollection val = new DoubleCollection();
-            int num = Module1.euf(GetImpObj());
-            for (int i = 0; i < num; i++)
+            DoubleCollection slopes = new DoubleCollection();
+            int count = Module1.euf(GetImpObj());
+            for (int i = 0; i < count; i++)
             {
                 AecGeRoofSegment* impObj = GetImpObj();
-                val.Add(Module1.eub(impObj, i));
+                slopes.Add(Module1.eub(impObj, i));
             }
             GC.KeepAlive(this);
-            return val;
+            return slopes;
         }
     }
 
@@ -324,15 +324,15 @@ public class RoofSegment : Segment2d
     {
         get
         {
-            DoubleCollection val = new DoubleCollection();
-            int num = Module1.euf(GetImpObj());
-            for (int i = 0; i < num; i++)
+            DoubleCollection heights = new DoubleCollection();
+            int count = Module1.euf(GetImpObj());
+            for (int i = 0; i < count; i++)
             {
                 AecGeRoofSegment* impObj = GetImpObj();
-                val.Add(Module1.euc(impObj, i));
+                heights.Add(Module1.euc(impObj, i));
             }
             GC.KeepAlive(this);
-            return val;
+            return heights;
         }
     }
 
@@ -414,8 +414,8 @@ public class RoofSegment : Segment2d
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool RemoveFacetAt(int index)
     {
-        int num = (Module1.ett(GetImpObj(), index) ? 1 : 0);
-        bool result = num != 0;
+        int removed = (Module1.ett(GetImpObj(), index) ? 1 : 0);
+        bool result = removed != 0;
         GC.KeepAlive(this);
         return result;
     }
@@ -469,17 +469,17 @@ public class RoofSegment : Segment2d
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SetRadius(double radius, double eps)
     {
-        int num;
+        int radiusSet;
         if (Module1.etl(GetImpObj(), radius, eps))
         {
-            num = 1;
+            radiusSet = 1;
         }
         else
         {
-            num = 0;
+            radiusSet = 0;
         }
         GC.KeepAlive(this);
-        return num != 0;
+        return radiusSet != 0;
     }
 
     public unsafe void AddHeightAll(double height)
@@ -491,17 +491,17 @@ public class RoofSegment : Segment2d
     public unsafe void ConvertSegmentToPoints([In][Out] ref Point3dCollection points, double height, [MarshalAs(UnmanagedType.U1)] bool onlyThisSegment)
     {
         AecGeRoofSegment* impObj = GetImpObj();
-        NativePoint3dCollection* val;
+        NativePoint3dCollection* nativePoints;
         if (points != null)
         {
             IntPtr unmanagedObject = ((DisposableWrapper)points).UnmanagedObject;
-            val = (NativePoint3dCollection*)unmanagedObject.ToPointer();
+            nativePoints = (NativePoint3dCollection*)unmanagedObject.ToPointer();
         }
         else
         {
-            val = null;
+            nativePoints = null;
         }
-        Interop.Check((int)Module1.eti(impObj, val, height, onlyThisSegment));
+        Interop.Check((int)Module1.eti(impObj, nativePoints, height, onlyThisSegment));
         GC.KeepAlive(this);
     }
 
@@ -566,24 +566,24 @@ public class RoofSegment : Segment2d
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool BendHeightIndexIsValid(int index)
     {
-        int num;
+        int valid;
         if (Module1.esv(GetImpObj(), index))
         {
-            num = 1;
+            valid = 1;
         }
         else
         {
-            num = 0;
+            valid = 0;
         }
         GC.KeepAlive(this);
-        return num != 0;
+        return valid != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool BendSlopeIndexIsValid(int index)
     {
-        int num = (Module1.esu(GetImpObj(), index) ? 1 : 0);
-        bool result = num == 1;
+        int valid = (Module1.esu(GetImpObj(), index) ? 1 : 0);
+        bool result = valid == 1;
         GC.KeepAlive(this);
         return result;
     }

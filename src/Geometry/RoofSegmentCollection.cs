@@ -27,10 +27,10 @@ public sealed class RoofSegmentCollection : IList, ICollection, IEnumerable
         {
             if (index >= 0 && index < Module1.ero(m_pProfile.GetImpObj()))
             {
-                AecGeRoofSegment* val = Module1.erj(m_pProfile.GetImpObj(), index);
-                if (val != null)
+                AecGeRoofSegment* segment = Module1.erj(m_pProfile.GetImpObj(), index);
+                if (segment != null)
                 {
-                    RoofSegment result = (RoofSegment)RXObject.Create((nint)(void*)val, false);
+                    RoofSegment result = (RoofSegment)RXObject.Create((nint)(void*)segment, false);
                     GC.KeepAlive(this);
                     return result;
                 }
@@ -193,9 +193,9 @@ public sealed class RoofSegmentCollection : IList, ICollection, IEnumerable
 
     public unsafe void Clear()
     {
-        for (int num = Module1.ero(m_pProfile.GetImpObj()) - 1; num >= 0; num--)
+        for (int i = Module1.ero(m_pProfile.GetImpObj()) - 1; i >= 0; i--)
         {
-            Module1.eri(m_pProfile.GetImpObj(), num);
+            Module1.eri(m_pProfile.GetImpObj(), i);
         }
         GC.KeepAlive(this);
     }
