@@ -10,7 +10,7 @@ internal class RoofSegmentCollectionEnumerator : IEnumerator
 
     private int m_i;
 
-    object IEnumerator.Current => (object)Current;
+    object IEnumerator.Current => Current;
 
     [Category("Miscellaneous")]
     public RoofSegment Current

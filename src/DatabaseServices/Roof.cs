@@ -26,7 +26,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public unsafe void CalculateRoof()
 		{
-			Interop.Check((int)Module1.eob(GetImpObj()));
+			Interop.Check(Module1.eob(GetImpObj()));
 			GC.KeepAlive(this);
 		}
 
@@ -37,7 +37,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			{
 				AecDbRoof* impObj = GetImpObj();
 				AecGeRoofProfile* profileImpObj = value.GetImpObj();
-				Interop.Check((int)Module1.enz(impObj, profileImpObj));
+				Interop.Check(Module1.enz(impObj, profileImpObj));
 				GC.KeepAlive(this);
 			}
 		}
@@ -57,7 +57,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public unsafe void SetThickness(double thickness, ThicknessDirection direction, double eps)
 		{
-			Interop.Check((int)Module1.env(GetImpObj(), thickness, (AecuRoof.ThicknessDir)direction, eps));
+			Interop.Check(Module1.env(GetImpObj(), thickness, (AecuRoof.ThicknessDir)direction, eps));
 			GC.KeepAlive(this);
 		}
 
@@ -102,8 +102,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 				AecGeRoofBody* body = Module1.enr(GetImpObj(), index);
 				if (body != null)
 				{
-					IntPtr unmanagedPointer = (IntPtr)(void*)body;
-					RoofBody result = (RoofBody)(object)Autodesk.AutoCAD.Runtime.RXObject.Create(unmanagedPointer, false);
+					IntPtr unmanagedPointer = (IntPtr)body;
+					RoofBody result = (RoofBody)Autodesk.AutoCAD.Runtime.RXObject.Create(unmanagedPointer, false);
 					GC.KeepAlive(this);
 					return result;
 				}
@@ -131,8 +131,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 				AecGeRoofLine* line = Module1.enp(GetImpObj(), index);
 				if (line != null)
 				{
-					IntPtr unmanagedPointer = (IntPtr)(void*)line;
-					RoofLine result = (RoofLine)(object)Autodesk.AutoCAD.Runtime.RXObject.Create(unmanagedPointer, false);
+					IntPtr unmanagedPointer = (IntPtr)line;
+					RoofLine result = (RoofLine)Autodesk.AutoCAD.Runtime.RXObject.Create(unmanagedPointer, false);
 					GC.KeepAlive(this);
 					return result;
 				}
@@ -147,7 +147,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			set
 			{
-				Interop.Check((int)Module1.enn(GetImpObj(), (AecuRoof.EdgeShape)value));
+				Interop.Check(Module1.enn(GetImpObj(), (AecuRoof.EdgeShape)value));
 				GC.KeepAlive(this);
 			}
 		}

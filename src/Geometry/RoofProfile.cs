@@ -44,7 +44,7 @@ namespace Autodesk.Aec.Arch.Geometry
 			AecGeRoofProfile* impObj = GetImpObj();
 			AecGeRoofProfile* openProfileImpObj = openProfile.GetImpObj();
 			AecGeRoofSegment* segmentImpObj = segment.GetImpObj();
-			Interop.Check((int)Module1.esf(impObj, openProfileImpObj, segmentImpObj));
+			Interop.Check(Module1.esf(impObj, openProfileImpObj, segmentImpObj));
 			GC.KeepAlive(this);
 		}
 
@@ -165,7 +165,7 @@ namespace Autodesk.Aec.Arch.Geometry
 
 		public unsafe void SetEaves(double eaves)
 		{
-			Interop.Check((int)Module1.erl(GetImpObj(), eaves));
+			Interop.Check(Module1.erl(GetImpObj(), eaves));
 			GC.KeepAlive(this);
 		}
 
@@ -200,8 +200,8 @@ namespace Autodesk.Aec.Arch.Geometry
 				AecGeRoofSegment* segment = Module1.erj(GetImpObj(), index);
 				if (segment != null)
 				{
-					IntPtr unmanagedPointer = (IntPtr)(void*)segment;
-					RoofSegment result = (RoofSegment)(object)Autodesk.AutoCAD.Runtime.RXObject.Create(unmanagedPointer, false);
+					IntPtr unmanagedPointer = (IntPtr)segment;
+					RoofSegment result = (RoofSegment)Autodesk.AutoCAD.Runtime.RXObject.Create(unmanagedPointer, false);
 					GC.KeepAlive(this);
 					return result;
 				}

@@ -54,7 +54,7 @@ public sealed class RoofSegmentCollection : IList, ICollection, IEnumerable
 
     public void CopyTo(RoofSegment[] array, int index)
     {
-        ((ICollection)this).CopyTo((Array)array, index);
+        ((ICollection)this).CopyTo(array, index);
     }
 
     void ICollection.CopyTo(Array array, int index)
@@ -75,7 +75,7 @@ public sealed class RoofSegmentCollection : IList, ICollection, IEnumerable
             }
             for (int i = 0; i < Count; i++)
             {
-                array.SetValue((object)this[i], i + index);
+                array.SetValue(this[i], i + index);
             }
             GC.KeepAlive(this);
             return;
