@@ -78,9 +78,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				AecuRoof.ThicknessDir value = Module1.ent(GetImpObj());
+				AecuRoof.ThicknessDir direction = Module1.ent(GetImpObj());
 				GC.KeepAlive(this);
-				return (ThicknessDirection)value;
+				return (ThicknessDirection)direction;
 			}
 		}
 

@@ -102,9 +102,9 @@ namespace Autodesk.Aec.Arch.Geometry
 		{
 			get
 			{
-				AecuRoof.ThicknessDir value = Module1.eod(GetImpObj());
+				AecuRoof.ThicknessDir direction = Module1.eod(GetImpObj());
 				GC.KeepAlive(this);
-				return (ThicknessDirection)value;
+				return (ThicknessDirection)direction;
 			}
 			set
 			{
