@@ -2,205 +2,201 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using Autodesk.AutoCAD.Runtime;
-using Autodesk.AutoCAD.DatabaseServices;
-using Autodesk.AutoCAD.Geometry;
-using Autodesk.AutoCAD.ApplicationServices;
-using Autodesk.Aec.Geometry;
 
-namespace Autodesk.Aec.Arch.Geometry
+namespace Autodesk.Aec.Arch.Geometry;
+
+public sealed class RoofSegmentCollection : IList, ICollection, IEnumerable
 {
-	/// <summary>
-	/// AutoCAD.NET strongly typed collection of RoofSegment objects representing a RoofProfile.
-	/// </summary>
-	public sealed class RoofSegmentCollection : System.Collections.IList
-	{
-		/// <summary>
-		/// Constructor
-		/// </summary>
-		internal RoofSegmentCollection(RoofProfile pProfile)
-		{
-			m_pProfile = pProfile;
-		}
+    private RoofProfile m_pProfile;
 
-		#region ICollection methods
+    [Category("Miscellaneous")]
+    public unsafe int Count
+    {
+        get
+        {
+            int result = Module1.ero(m_pProfile.GetImpObj());
+            GC.KeepAlive(this);
+            return result;
+        }
+    }
 
-		public void CopyTo(RoofSegment[] array, int index)
-		{
-			((System.Collections.ICollection)this).CopyTo(array, index);
-		}
+    [Category("Miscellaneous")]
+    public unsafe RoofSegment this[int index]
+    {
+        get
+        {
+            if (index >= 0 && index < Module1.ero(m_pProfile.GetImpObj()))
+            {
+                AecGeRoofSegment* segment = Module1.erj(m_pProfile.GetImpObj(), index);
+                if (segment != null)
+                {
+                    RoofSegment result = (RoofSegment)RXObject.Create((nint)(void*)segment, false);
+                    GC.KeepAlive(this);
+                    return result;
+                }
+                GC.KeepAlive(this);
+                return null;
+            }
+            throw new ArgumentOutOfRangeException("index");
+        }
+        set
+        {
+            throw new InvalidOperationException();
+        }
+    }
 
-		void System.Collections.ICollection.CopyTo(Array array, int index)
-		{
-			if (null == array)
-			{
-				throw new ArgumentNullException("array");
-			}
+    internal RoofSegmentCollection(RoofProfile pProfile)
+    {
+        m_pProfile = pProfile;
+    }
 
-			if (array.Rank != 1)
-			{
-				throw new ArgumentException(null, "array");
-			}
-			if (index < 0 || index >= array.Length)
-			{
-				throw new ArgumentOutOfRangeException("index");
-			}
+    object ICollection.SyncRoot => null;
 
-			if (Count + index > array.Length)
-			{
-				throw new ArgumentException();
-			}
+    public void CopyTo(RoofSegment[] array, int index)
+    {
+        ((ICollection)this).CopyTo(array, index);
+    }
 
-			for (int i = 0; i < Count; ++i)
-			{
-				array.SetValue(this[i], index + i);
-			}
-		}
+    void ICollection.CopyTo(Array array, int index)
+    {
+        if (null == array)
+        {
+            throw new ArgumentNullException("array");
+        }
+        if (array.Rank != 1)
+        {
+            throw new ArgumentException(null, "array");
+        }
+        if (index >= 0 && index < array.Length)
+        {
+            if (Count + index > array.Length)
+            {
+                throw new ArgumentException();
+            }
+            for (int i = 0; i < Count; i++)
+            {
+                array.SetValue(this[i], i + index);
+            }
+            GC.KeepAlive(this);
+            return;
+        }
+        throw new ArgumentOutOfRangeException("index");
+    }
 
-		object System.Collections.ICollection.SyncRoot
-		{
-			get { return null; }
-		}
+    bool ICollection.IsSynchronized
+    {
+        get
+        {
+            return false;
+        }
+    }
 
-		bool System.Collections.ICollection.IsSynchronized { get { return false; } }
+    bool IList.IsFixedSize
+    {
+        get
+        {
+            return false;
+        }
+    }
 
-		#endregion ICollection methods
+    bool IList.IsReadOnly
+    {
+        get
+        {
+            return false;
+        }
+    }
 
-		#region IList methods
+    object IList.this[int index]
+    {
+        get
+        {
+            return this[index];
+        }
+        set
+        {
+            RoofSegment roofSegment = (RoofSegment)value;
+            throw new InvalidOperationException();
+        }
+    }
 
-		bool System.Collections.IList.IsFixedSize { get { return false; } }
+    public int Add(RoofSegment value)
+    {
+        throw new InvalidOperationException();
+    }
 
-		bool System.Collections.IList.IsReadOnly { get { return false; } }
+    int IList.Add(object value)
+    {
+        RoofSegment roofSegment = (RoofSegment)value;
+        throw new InvalidOperationException();
+    }
 
-		object System.Collections.IList.this[int i]
-		{
-			get { return this[i]; }
-			set { this[i] = (RoofSegment)value; }
-		}
+    public bool Contains(RoofSegment value)
+    {
+        throw new InvalidOperationException();
+    }
 
-		public int Add(RoofSegment value)
-		{
-			throw new System.InvalidOperationException();
-		}
+    bool IList.Contains(object value)
+    {
+        RoofSegment roofSegment = (RoofSegment)value;
+        throw new InvalidOperationException();
+    }
 
-		int System.Collections.IList.Add(object value)
-		{
-			return this.Add((RoofSegment)value);
-		}
+    public int IndexOf(RoofSegment value)
+    {
+        throw new InvalidOperationException();
+    }
 
-		public bool Contains(RoofSegment value)
-		{
-			throw new System.InvalidOperationException();
-		}
+    int IList.IndexOf(object value)
+    {
+        RoofSegment roofSegment = (RoofSegment)value;
+        throw new InvalidOperationException();
+    }
 
-		bool System.Collections.IList.Contains(object value)
-		{
-			return this.Contains((RoofSegment)value);
-		}
+    public void Insert(int index, RoofSegment value)
+    {
+        throw new InvalidOperationException();
+    }
 
-		public int IndexOf(RoofSegment value)
-		{
-			throw new System.InvalidOperationException();
-		}
+    void IList.Insert(int index, object value)
+    {
+        RoofSegment roofSegment = (RoofSegment)value;
+        throw new InvalidOperationException();
+    }
 
-		int System.Collections.IList.IndexOf(object value)
-		{
-			return this.IndexOf((RoofSegment)value);
-		}
+    public void Remove(RoofSegment value)
+    {
+        throw new InvalidOperationException();
+    }
 
-		public void Insert(int index, RoofSegment value)
-		{
-			throw new System.InvalidOperationException();
-		}
+    void IList.Remove(object value)
+    {
+        RoofSegment roofSegment = (RoofSegment)value;
+        throw new InvalidOperationException();
+    }
 
-		void System.Collections.IList.Insert(int index, object value)
-		{
-			this.Insert(index, (RoofSegment)value);
-		}
+    public IEnumerator GetEnumerator()
+    {
+        return new RoofSegmentCollectionEnumerator(this);
+    }
 
-		public void Remove(RoofSegment value)
-		{
-			throw new System.InvalidOperationException();
-		}
+    public unsafe void RemoveAt(int index)
+    {
+        if (index >= 0 && index < Module1.ero(m_pProfile.GetImpObj()))
+        {
+            Module1.eri(m_pProfile.GetImpObj(), index);
+            GC.KeepAlive(this);
+            return;
+        }
+        throw new ArgumentOutOfRangeException("index");
+    }
 
-		void System.Collections.IList.Remove(object value)
-		{
-			this.Remove((RoofSegment)value);
-		}
-
-		#endregion Ilist methods
-
-		public IEnumerator GetEnumerator()
-		{
-			return new RoofSegmentCollectionEnumerator(this);
-		}
-
-		/// <summary>
-		/// Return the number of items in the collection.
-		/// </summary>
-		[System.ComponentModel.Category("Miscellaneous")]
-		public unsafe int Count
-		{
-			get
-			{
-				return m_pProfile.GetImpObj()->AecGeRoofProfileGetSegmentsCount();
-			}
-		}
-
-		/// <summary>
-		/// Return the item at the given index
-		/// </summary>
-		/// <param name="index">The index to retrieve from</param>
-        /// <exception cref="ArgumentOutOfRangeException">index is out of the valid range</exception>
-		[System.ComponentModel.Category("Miscellaneous")]
-		public unsafe RoofSegment this[int index]
-		{
-			get
-			{
-				if ((index < 0) 
-					|| (index >= m_pProfile.GetImpObj()->AecGeRoofProfileGetSegmentsCount())
-					)
-				{
-					throw new ArgumentOutOfRangeException("index");
-				}
-
-				RoofSegment pReturnVal;
-				AecGeRoofSegment* pAecSegment = m_pProfile.GetImpObj()->AecGeRoofProfileGetSegment(index);
-				if(pAecSegment != null)
-				{
-					pReturnVal = (RoofSegment)RXObject.Create(new IntPtr(pAecSegment), false );
-				}
-				else
-				{
-					pReturnVal = null;
-				}
-
-				return pReturnVal;
-			}
-			set
-			{
-				throw new System.InvalidOperationException();
-			}
-		}
-
-		public unsafe void RemoveAt(int index)
-		{
-			if ( (index < 0) 
-				|| (index >= m_pProfile.GetImpObj()->AecGeRoofProfileGetSegmentsCount())
-				)
-			{
-				throw new ArgumentOutOfRangeException("index");
-			}
-			m_pProfile.GetImpObj()->AecGeRoofProfileRemoveSegment(index);
-		}
-
-		public unsafe void Clear()
-		{
-			for (int i = (int)m_pProfile.GetImpObj()->AecGeRoofProfileGetSegmentsCount(); --i >= 0; )
-			{
-				m_pProfile.GetImpObj()->AecGeRoofProfileRemoveSegment(i);
-			}
-		}
-
-		internal RoofProfile m_pProfile;
-	}
+    public unsafe void Clear()
+    {
+        for (int i = Module1.ero(m_pProfile.GetImpObj()) - 1; i >= 0; i--)
+        {
+            Module1.eri(m_pProfile.GetImpObj(), i);
+        }
+        GC.KeepAlive(this);
+    }
 }

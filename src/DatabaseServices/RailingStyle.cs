@@ -414,9 +414,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set {
                 global::AecDbRailingStyle * __this = this.GetImpObj();
-                global::AecRailing * __obj = ((value == null) ? default(global::AecRailing *) : value.GetImpObj());
-                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setGuardrailTemplate(__this, __obj));
-                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(((global::Autodesk.AutoCAD.Runtime.DisposableWrapper)value), false);
+                global::AecRailing * __template = ((value == null) ? default(global::AecRailing *) : value.GetImpObj());
+                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setGuardrailTemplate(__this, __template));
+                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(value, false);
                 global::System.GC.KeepAlive(this);
             }
         }
@@ -430,9 +430,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set {
                 global::AecDbRailingStyle * __this = this.GetImpObj();
-                global::AecRailing * __obj = ((value == null) ? default(global::AecRailing *) : value.GetImpObj());
-                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setHandrailTemplate(__this, __obj));
-                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(((global::Autodesk.AutoCAD.Runtime.DisposableWrapper)value), false);
+                global::AecRailing * __template = ((value == null) ? default(global::AecRailing *) : value.GetImpObj());
+                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setHandrailTemplate(__this, __template));
+                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(value, false);
                 global::System.GC.KeepAlive(this);
             }
         }
@@ -446,9 +446,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set {
                 global::AecDbRailingStyle * __this = this.GetImpObj();
-                global::AecRailing * __obj = ((value == null) ? default(global::AecRailing *) : value.GetImpObj());
-                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setBottomrailTemplate(__this, __obj));
-                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(((global::Autodesk.AutoCAD.Runtime.DisposableWrapper)value), false);
+                global::AecRailing * __template = ((value == null) ? default(global::AecRailing *) : value.GetImpObj());
+                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setBottomrailTemplate(__this, __template));
+                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(value, false);
                 global::System.GC.KeepAlive(this);
             }
         }
@@ -462,9 +462,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set {
                 global::AecDbRailingStyle * __this = this.GetImpObj();
-                global::AecBaluster * __obj = ((value == null) ? default(global::AecBaluster *) : value.GetImpObj());
-                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setBalusterTemplate(__this, __obj));
-                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(((global::Autodesk.AutoCAD.Runtime.DisposableWrapper)value), false);
+                global::AecBaluster * __template = ((value == null) ? default(global::AecBaluster *) : value.GetImpObj());
+                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setBalusterTemplate(__this, __template));
+                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(value, false);
                 global::System.GC.KeepAlive(this);
             }
         }
@@ -478,9 +478,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set {
                 global::AecDbRailingStyle * __this = this.GetImpObj();
-                global::AecRailingPost * __obj = ((value == null) ? default(global::AecRailingPost *) : value.GetImpObj());
-                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setPostTemplate(__this, __obj));
-                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(((global::Autodesk.AutoCAD.Runtime.DisposableWrapper)value), false);
+                global::AecRailingPost * __template = ((value == null) ? default(global::AecRailingPost *) : value.GetImpObj());
+                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setPostTemplate(__this, __template));
+                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(value, false);
                 global::System.GC.KeepAlive(this);
             }
         }
@@ -494,9 +494,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set {
                 global::AecDbRailingStyle * __this = this.GetImpObj();
-                global::AecRailingPost * __obj = ((value == null) ? default(global::AecRailingPost *) : value.GetImpObj());
-                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setFirstPostTemplate(__this, __obj));
-                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(((global::Autodesk.AutoCAD.Runtime.DisposableWrapper)value), false);
+                global::AecRailingPost * __template = ((value == null) ? default(global::AecRailingPost *) : value.GetImpObj());
+                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setFirstPostTemplate(__this, __template));
+                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(value, false);
                 global::System.GC.KeepAlive(this);
             }
         }
@@ -510,9 +510,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set {
                 global::AecDbRailingStyle * __this = this.GetImpObj();
-                global::AecRailingPost * __obj = ((value == null) ? default(global::AecRailingPost *) : value.GetImpObj());
-                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setLastPostTemplate(__this, __obj));
-                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(((global::Autodesk.AutoCAD.Runtime.DisposableWrapper)value), false);
+                global::AecRailingPost * __template = ((value == null) ? default(global::AecRailingPost *) : value.GetImpObj());
+                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setLastPostTemplate(__this, __template));
+                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(value, false);
                 global::System.GC.KeepAlive(this);
             }
         }
@@ -526,9 +526,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set {
                 global::AecDbRailingStyle * __this = this.GetImpObj();
-                global::AecRailingPost * __obj = ((value == null) ? default(global::AecRailingPost *) : value.GetImpObj());
-                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setDynamicPostTemplate(__this, __obj));
-                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(((global::Autodesk.AutoCAD.Runtime.DisposableWrapper)value), false);
+                global::AecRailingPost * __template = ((value == null) ? default(global::AecRailingPost *) : value.GetImpObj());
+                Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setDynamicPostTemplate(__this, __template));
+                Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(value, false);
                 global::System.GC.KeepAlive(this);
             }
         }

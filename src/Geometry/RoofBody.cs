@@ -18,7 +18,7 @@ namespace Autodesk.Aec.Arch.Geometry
 			return (AecGeRoofBody*)pointer;
 		}
 
-		protected internal RoofBody(nint unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+		protected internal RoofBody(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
 			: base(unmanagedPointer, autoDelete)
 		{
 		}
@@ -46,8 +46,8 @@ namespace Autodesk.Aec.Arch.Geometry
 		public unsafe void SetRoofFace(RoofFace roofFace)
 		{
 			AecGeRoofBody* impObj = GetImpObj();
-			AecGeRoofFace* impObj2 = roofFace.GetImpObj();
-			Interop.Check((int)Module1.eoo(impObj, impObj2));
+			AecGeRoofFace* roofFaceImpObj = roofFace.GetImpObj();
+			Interop.Check(Module1.eoo(impObj, roofFaceImpObj));
 			Interop.SetAutoDelete(roofFace, false);
 			GC.KeepAlive(this);
 		}
@@ -63,7 +63,7 @@ namespace Autodesk.Aec.Arch.Geometry
 			}
 			set
 			{
-				Interop.Check((int)Module1.eol(GetImpObj(), value));
+				Interop.Check(Module1.eol(GetImpObj(), value));
 				GC.KeepAlive(this);
 			}
 		}
@@ -81,7 +81,7 @@ namespace Autodesk.Aec.Arch.Geometry
 
 		public unsafe void SetThickness(double thickness, double eps)
 		{
-			Interop.Check((int)Module1.eog(GetImpObj(), thickness, eps));
+			Interop.Check(Module1.eog(GetImpObj(), thickness, eps));
 			GC.KeepAlive(this);
 		}
 
@@ -102,13 +102,13 @@ namespace Autodesk.Aec.Arch.Geometry
 		{
 			get
 			{
-				AecuRoof.ThicknessDir value = Module1.eod(GetImpObj());
+				AecuRoof.ThicknessDir direction = Module1.eod(GetImpObj());
 				GC.KeepAlive(this);
-				return (ThicknessDirection)value;
+				return (ThicknessDirection)direction;
 			}
 			set
 			{
-				Interop.Check((int)Module1.eoe(GetImpObj(), (AecuRoof.ThicknessDir)value));
+				Interop.Check(Module1.eoe(GetImpObj(), (AecuRoof.ThicknessDir)value));
 				GC.KeepAlive(this);
 			}
 		}

@@ -26,7 +26,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public unsafe void CalculateRoof()
 		{
-			Interop.Check((int)Module1.eob(GetImpObj()));
+			Interop.Check(Module1.eob(GetImpObj()));
 			GC.KeepAlive(this);
 		}
 
@@ -36,8 +36,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			set
 			{
 				AecDbRoof* impObj = GetImpObj();
-				AecGeRoofProfile* impObj2 = value.GetImpObj();
-				Interop.Check((int)Module1.enz(impObj, impObj2));
+				AecGeRoofProfile* profileImpObj = value.GetImpObj();
+				Interop.Check(Module1.enz(impObj, profileImpObj));
 				GC.KeepAlive(this);
 			}
 		}
@@ -48,8 +48,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				bool flag = true;
-				bool result = Module1.enw(GetImpObj()) == flag;
+				bool expected = true;
+				bool result = Module1.enw(GetImpObj()) == expected;
 				GC.KeepAlive(this);
 				return result;
 			}
@@ -57,7 +57,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public unsafe void SetThickness(double thickness, ThicknessDirection direction, double eps)
 		{
-			Interop.Check((int)Module1.env(GetImpObj(), thickness, (AecuRoof.ThicknessDir)direction, eps));
+			Interop.Check(Module1.env(GetImpObj(), thickness, (AecuRoof.ThicknessDir)direction, eps));
 			GC.KeepAlive(this);
 		}
 
@@ -78,9 +78,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				AecuRoof.ThicknessDir value = Module1.ent(GetImpObj());
+				AecuRoof.ThicknessDir direction = Module1.ent(GetImpObj());
 				GC.KeepAlive(this);
-				return (ThicknessDirection)value;
+				return (ThicknessDirection)direction;
 			}
 		}
 
@@ -99,11 +99,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			if (index >= 0 && index < Module1.ens(GetImpObj()))
 			{
-				AecGeRoofBody* intPtr = Module1.enr(GetImpObj(), index);
-				if (intPtr != null)
+				AecGeRoofBody* body = Module1.enr(GetImpObj(), index);
+				if (body != null)
 				{
-					IntPtr intPtr2 = (IntPtr)(void*)intPtr;
-					RoofBody result = (RoofBody)(object)Autodesk.AutoCAD.Runtime.RXObject.Create(intPtr2, false);
+					IntPtr unmanagedPointer = (IntPtr)body;
+					RoofBody result = (RoofBody)Autodesk.AutoCAD.Runtime.RXObject.Create(unmanagedPointer, false);
 					GC.KeepAlive(this);
 					return result;
 				}
@@ -128,11 +128,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			if (index >= 0 && index < Module1.enq(GetImpObj()))
 			{
-				AecGeRoofLine* intPtr = Module1.enp(GetImpObj(), index);
-				if (intPtr != null)
+				AecGeRoofLine* line = Module1.enp(GetImpObj(), index);
+				if (line != null)
 				{
-					IntPtr intPtr2 = (IntPtr)(void*)intPtr;
-					RoofLine result = (RoofLine)(object)Autodesk.AutoCAD.Runtime.RXObject.Create(intPtr2, false);
+					IntPtr unmanagedPointer = (IntPtr)line;
+					RoofLine result = (RoofLine)Autodesk.AutoCAD.Runtime.RXObject.Create(unmanagedPointer, false);
 					GC.KeepAlive(this);
 					return result;
 				}
@@ -147,7 +147,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			set
 			{
-				Interop.Check((int)Module1.enn(GetImpObj(), (AecuRoof.EdgeShape)value));
+				Interop.Check(Module1.enn(GetImpObj(), (AecuRoof.EdgeShape)value));
 				GC.KeepAlive(this);
 			}
 		}

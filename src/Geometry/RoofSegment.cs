@@ -14,9 +14,9 @@ public class RoofSegment : Segment2d
     internal unsafe AecGeRoofSegment* GetImpObj()
     {
         IntPtr unmanagedObject = base.UnmanagedObject;
-        void* val = unmanagedObject.ToPointer();
+        void* pointer = unmanagedObject.ToPointer();
         GC.KeepAlive(this);
-        return (AecGeRoofSegment*)val;
+        return (AecGeRoofSegment*)pointer;
     }
 
     protected internal RoofSegment(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
@@ -27,8 +27,8 @@ public class RoofSegment : Segment2d
     public unsafe void SetSegmentData(RoofSegment segment)
     {
         AecGeRoofSegment* impObj = GetImpObj();
-        AecGeRoofSegment* impObj2 = segment.GetImpObj();
-        Interop.Check((int)Module1.ewk(impObj, impObj2));
+        AecGeRoofSegment* segmentImpObj = segment.GetImpObj();
+        Interop.Check(Module1.ewk(impObj, segmentImpObj));
         GC.KeepAlive(this);
     }
 
@@ -38,17 +38,17 @@ public class RoofSegment : Segment2d
         [return: MarshalAs(UnmanagedType.U1)]
         get
         {
-            int num;
+            int linear;
             if (Module1.ewg(GetImpObj()))
             {
-                num = 1;
+                linear = 1;
             }
             else
             {
-                num = 0;
+                linear = 0;
             }
             GC.KeepAlive(this);
-            return num != 0;
+            return linear != 0;
         }
     }
 
@@ -85,15 +85,15 @@ public class RoofSegment : Segment2d
 
     public unsafe void SetExteriorEaveHeight(double eps)
     {
-        Interop.Check((int)Module1.evx(GetImpObj(), eps));
+        Interop.Check(Module1.evx(GetImpObj(), eps));
         GC.KeepAlive(this);
     }
 
     public unsafe void SetSameOverhang(RoofSegment segment, double eps)
     {
         AecGeRoofSegment* impObj = GetImpObj();
-        AecGeRoofSegment* impObj2 = segment.GetImpObj();
-        Interop.Check((int)Module1.evw(impObj, impObj2, eps));
+        AecGeRoofSegment* segmentImpObj = segment.GetImpObj();
+        Interop.Check(Module1.evw(impObj, segmentImpObj, eps));
         GC.KeepAlive(this);
     }
 
@@ -103,22 +103,22 @@ public class RoofSegment : Segment2d
         [return: MarshalAs(UnmanagedType.U1)]
         get
         {
-            int num;
+            int changeable;
             if (Module1.evl(GetImpObj()))
             {
-                num = 1;
+                changeable = 1;
             }
             else
             {
-                num = 0;
+                changeable = 0;
             }
             GC.KeepAlive(this);
-            return num != 0;
+            return changeable != 0;
         }
         [param: MarshalAs(UnmanagedType.U1)]
         set
         {
-            Interop.Check((int)Module1.evk(GetImpObj(), value));
+            Interop.Check(Module1.evk(GetImpObj(), value));
             GC.KeepAlive(this);
         }
     }
@@ -131,13 +131,13 @@ public class RoofSegment : Segment2d
 
     public unsafe void ScaleFacetHeights(double scale)
     {
-        Interop.Check((int)Module1.evi(GetImpObj(), scale));
+        Interop.Check(Module1.evi(GetImpObj(), scale));
         GC.KeepAlive(this);
     }
 
     public unsafe void ScaleOverhang(double scale)
     {
-        Interop.Check((int)Module1.evh(GetImpObj(), scale));
+        Interop.Check(Module1.evh(GetImpObj(), scale));
         GC.KeepAlive(this);
     }
 
@@ -150,17 +150,17 @@ public class RoofSegment : Segment2d
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool IsGable(double eps)
     {
-        int num;
+        int gable;
         if (Module1.evf(GetImpObj(), eps))
         {
-            num = 1;
+            gable = 1;
         }
         else
         {
-            num = 0;
+            gable = 0;
         }
         GC.KeepAlive(this);
-        return num != 0;
+        return gable != 0;
     }
 
     [Category("Miscellaneous")]
@@ -177,79 +177,79 @@ public class RoofSegment : Segment2d
 
     public unsafe void SetEaves(double eaves, double eps)
     {
-        Interop.Check((int)Module1.evd(GetImpObj(), eaves, eps));
+        Interop.Check(Module1.evd(GetImpObj(), eaves, eps));
         GC.KeepAlive(this);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool FacetNumberIsValid(int facetCount)
     {
-        int num = (Module1.euv(GetImpObj(), facetCount) ? 1 : 0);
-        bool result = num != 0;
+        int valid = (Module1.euv(GetImpObj(), facetCount) ? 1 : 0);
+        bool result = valid != 0;
         GC.KeepAlive(this);
         return result;
     }
 
     public unsafe void SetSlope(int index, double angle, double eps)
     {
-        Interop.Check((int)Module1.euu(GetImpObj(), index, angle, eps));
+        Interop.Check(Module1.euu(GetImpObj(), index, angle, eps));
         GC.KeepAlive(this);
     }
 
     public unsafe void SetHeight(int index, double height, double eps)
     {
-        Interop.Check((int)Module1.eut(GetImpObj(), index, height, eps));
+        Interop.Check(Module1.eut(GetImpObj(), index, height, eps));
         GC.KeepAlive(this);
     }
 
     public unsafe void SetPlateSlope(double slope, double eps)
     {
-        Interop.Check((int)Module1.eus(GetImpObj(), slope, eps));
+        Interop.Check(Module1.eus(GetImpObj(), slope, eps));
         GC.KeepAlive(this);
     }
 
     public unsafe void SetUpperSlope(double slope, double eps)
     {
-        Interop.Check((int)Module1.eur(GetImpObj(), slope, eps));
+        Interop.Check(Module1.eur(GetImpObj(), slope, eps));
         GC.KeepAlive(this);
     }
 
     public unsafe void SetPlateHeight(double height, double eps)
     {
-        Interop.Check((int)Module1.euq(GetImpObj(), height, eps));
+        Interop.Check(Module1.euq(GetImpObj(), height, eps));
         GC.KeepAlive(this);
     }
 
     public unsafe void SetUpperHeight(double height, double eps)
     {
-        Interop.Check((int)Module1.eup(GetImpObj(), height, eps));
+        Interop.Check(Module1.eup(GetImpObj(), height, eps));
         GC.KeepAlive(this);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SlopeHeightIsModified(double height, double angle, double eps)
     {
-        int num = (Module1.euo(GetImpObj(), height, angle, eps) ? 1 : 0);
-        bool result = num != 0;
+        int modified = (Module1.euo(GetImpObj(), height, angle, eps) ? 1 : 0);
+        bool result = modified != 0;
         GC.KeepAlive(this);
         return result;
     }
 
     public unsafe void SetMansardSlope(double plateSlope, double upperSlope, [MarshalAs(UnmanagedType.U1)] bool isMansard, double eps)
     {
-        Interop.Check((int)Module1.eun(GetImpObj(), plateSlope, upperSlope, isMansard, eps));
+        Interop.Check(Module1.eun(GetImpObj(), plateSlope, upperSlope, isMansard, eps));
         GC.KeepAlive(this);
     }
 
     public unsafe void SetMansardHeight(double plateHeight, double plateAngle, [MarshalAs(UnmanagedType.U1)] bool isMansard, double eps)
     {
-        Interop.Check((int)Module1.eum(GetImpObj(), plateHeight, plateAngle, isMansard, eps));
+        Interop.Check(Module1.eum(GetImpObj(), plateHeight, plateAngle, isMansard, eps));
         GC.KeepAlive(this);
     }
 
     public unsafe void SetMansard(double plateHeight, double plateAngle, double upperHeight, double upperAngle, [MarshalAs(UnmanagedType.U1)] bool isMansard, double eps)
     {
-        Interop.Check((int)Module1.eul(GetImpObj(), plateHeight, plateAngle, upperHeight, upperAngle, isMansard, eps));
+        Interop.Check(Module1.eul(GetImpObj(), plateHeight, plateAngle, upperHeight, upperAngle, isMansard, eps));
         GC.KeepAlive(this);
     }
 
@@ -261,7 +261,7 @@ public class RoofSegment : Segment2d
 
     public unsafe void SetGable(double height)
     {
-        Interop.Check((int)Module1.euj(GetImpObj(), height));
+        Interop.Check(Module1.euj(GetImpObj(), height));
         GC.KeepAlive(this);
     }
 
@@ -271,8 +271,8 @@ public class RoofSegment : Segment2d
         [return: MarshalAs(UnmanagedType.U1)]
         get
         {
-            int num = (Module1.eui(GetImpObj()) ? 1 : 0);
-            bool result = num != 0;
+            int valid = (Module1.eui(GetImpObj()) ? 1 : 0);
+            bool result = valid != 0;
             GC.KeepAlive(this);
             return result;
         }
@@ -280,7 +280,7 @@ public class RoofSegment : Segment2d
 
     public unsafe void AppendFacet(double height, double angle)
     {
-        Interop.Check((int)Module1.eug(GetImpObj(), height, angle));
+        Interop.Check(Module1.eug(GetImpObj(), height, angle));
         GC.KeepAlive(this);
     }
 
@@ -307,15 +307,15 @@ public class RoofSegment : Segment2d
     {
         get
         {
-            DoubleCollection val = new DoubleCollection();
-            int num = Module1.euf(GetImpObj());
-            for (int i = 0; i < num; i++)
+            DoubleCollection slopes = new DoubleCollection();
+            int count = Module1.euf(GetImpObj());
+            for (int i = 0; i < count; i++)
             {
                 AecGeRoofSegment* impObj = GetImpObj();
-                val.Add(Module1.eub(impObj, i));
+                slopes.Add(Module1.eub(impObj, i));
             }
             GC.KeepAlive(this);
-            return val;
+            return slopes;
         }
     }
 
@@ -324,15 +324,15 @@ public class RoofSegment : Segment2d
     {
         get
         {
-            DoubleCollection val = new DoubleCollection();
-            int num = Module1.euf(GetImpObj());
-            for (int i = 0; i < num; i++)
+            DoubleCollection heights = new DoubleCollection();
+            int count = Module1.euf(GetImpObj());
+            for (int i = 0; i < count; i++)
             {
                 AecGeRoofSegment* impObj = GetImpObj();
-                val.Add(Module1.euc(impObj, i));
+                heights.Add(Module1.euc(impObj, i));
             }
             GC.KeepAlive(this);
-            return val;
+            return heights;
         }
     }
 
@@ -362,19 +362,19 @@ public class RoofSegment : Segment2d
 
     public unsafe void SetSlopeFacetAt(int index, double angle)
     {
-        Interop.Check((int)Module1.ety(GetImpObj(), index, angle));
+        Interop.Check(Module1.ety(GetImpObj(), index, angle));
         GC.KeepAlive(this);
     }
 
     public unsafe void SetHeightFacetAt(int index, double height)
     {
-        Interop.Check((int)Module1.etx(GetImpObj(), index, height));
+        Interop.Check(Module1.etx(GetImpObj(), index, height));
         GC.KeepAlive(this);
     }
 
     public unsafe void SetFacetAt(int index, double height, double angle)
     {
-        Interop.Check((int)Module1.etw(GetImpObj(), index, height, angle));
+        Interop.Check(Module1.etw(GetImpObj(), index, height, angle));
         GC.KeepAlive(this);
     }
 
@@ -389,7 +389,7 @@ public class RoofSegment : Segment2d
         }
         set
         {
-            Interop.Check((int)Module1.etv(GetImpObj(), value));
+            Interop.Check(Module1.etv(GetImpObj(), value));
             GC.KeepAlive(this);
         }
     }
@@ -414,8 +414,8 @@ public class RoofSegment : Segment2d
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool RemoveFacetAt(int index)
     {
-        int num = (Module1.ett(GetImpObj(), index) ? 1 : 0);
-        bool result = num != 0;
+        int removed = (Module1.ett(GetImpObj(), index) ? 1 : 0);
+        bool result = removed != 0;
         GC.KeepAlive(this);
         return result;
     }
@@ -437,7 +437,7 @@ public class RoofSegment : Segment2d
         }
         set
         {
-            Interop.Check((int)Module1.etq(GetImpObj(), value));
+            Interop.Check(Module1.etq(GetImpObj(), value));
             GC.KeepAlive(this);
         }
     }
@@ -456,30 +456,30 @@ public class RoofSegment : Segment2d
 
     public unsafe void SetOverhang(double overhang, double eps)
     {
-        Interop.Check((int)Module1.eto(GetImpObj(), overhang, eps));
+        Interop.Check(Module1.eto(GetImpObj(), overhang, eps));
         GC.KeepAlive(this);
     }
 
     public unsafe void SetOverhangFromOuterHeight(double outerHeight, double eps)
     {
-        Interop.Check((int)Module1.etn(GetImpObj(), outerHeight, eps));
+        Interop.Check(Module1.etn(GetImpObj(), outerHeight, eps));
         GC.KeepAlive(this);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SetRadius(double radius, double eps)
     {
-        int num;
+        int radiusSet;
         if (Module1.etl(GetImpObj(), radius, eps))
         {
-            num = 1;
+            radiusSet = 1;
         }
         else
         {
-            num = 0;
+            radiusSet = 0;
         }
         GC.KeepAlive(this);
-        return num != 0;
+        return radiusSet != 0;
     }
 
     public unsafe void AddHeightAll(double height)
@@ -491,17 +491,17 @@ public class RoofSegment : Segment2d
     public unsafe void ConvertSegmentToPoints([In][Out] ref Point3dCollection points, double height, [MarshalAs(UnmanagedType.U1)] bool onlyThisSegment)
     {
         AecGeRoofSegment* impObj = GetImpObj();
-        NativePoint3dCollection* val;
+        NativePoint3dCollection* nativePoints;
         if (points != null)
         {
-            IntPtr unmanagedObject = ((DisposableWrapper)points).UnmanagedObject;
-            val = (NativePoint3dCollection*)unmanagedObject.ToPointer();
+            IntPtr unmanagedObject = points.UnmanagedObject;
+            nativePoints = (NativePoint3dCollection*)unmanagedObject.ToPointer();
         }
         else
         {
-            val = null;
+            nativePoints = null;
         }
-        Interop.Check((int)Module1.eti(impObj, val, height, onlyThisSegment));
+        Interop.Check(Module1.eti(impObj, nativePoints, height, onlyThisSegment));
         GC.KeepAlive(this);
     }
 
@@ -522,20 +522,20 @@ public class RoofSegment : Segment2d
         }
         set
         {
-            Interop.Check((int)Module1.etc(GetImpObj(), value));
+            Interop.Check(Module1.etc(GetImpObj(), value));
             GC.KeepAlive(this);
         }
     }
 
     public unsafe void SetPeaked(double plateHeight, double plateSlope)
     {
-        Interop.Check((int)Module1.eta(GetImpObj(), plateHeight, plateSlope));
+        Interop.Check(Module1.eta(GetImpObj(), plateHeight, plateSlope));
         GC.KeepAlive(this);
     }
 
     public unsafe void SetDoublePeaked(double plateHeight, double plateSlope, double upperHeight, double upperSlope)
     {
-        Interop.Check((int)Module1.esz(GetImpObj(), plateHeight, plateSlope, upperHeight, upperSlope));
+        Interop.Check(Module1.esz(GetImpObj(), plateHeight, plateSlope, upperHeight, upperSlope));
         GC.KeepAlive(this);
     }
 
@@ -551,7 +551,7 @@ public class RoofSegment : Segment2d
         }
         set
         {
-            Interop.Check((int)Module1.esx(GetImpObj(), value));
+            Interop.Check(Module1.esx(GetImpObj(), value));
             GC.KeepAlive(this);
         }
     }
@@ -566,24 +566,24 @@ public class RoofSegment : Segment2d
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool BendHeightIndexIsValid(int index)
     {
-        int num;
+        int valid;
         if (Module1.esv(GetImpObj(), index))
         {
-            num = 1;
+            valid = 1;
         }
         else
         {
-            num = 0;
+            valid = 0;
         }
         GC.KeepAlive(this);
-        return num != 0;
+        return valid != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool BendSlopeIndexIsValid(int index)
     {
-        int num = (Module1.esu(GetImpObj(), index) ? 1 : 0);
-        bool result = num == 1;
+        int valid = (Module1.esu(GetImpObj(), index) ? 1 : 0);
+        bool result = valid == 1;
         GC.KeepAlive(this);
         return result;
     }
@@ -602,7 +602,7 @@ public class RoofSegment : Segment2d
 
     public unsafe void SetSegmentHeight(double height, double tolerance)
     {
-        Interop.Check((int)Module1.esr(GetImpObj(), height, tolerance));
+        Interop.Check(Module1.esr(GetImpObj(), height, tolerance));
         GC.KeepAlive(this);
     }
 
@@ -620,7 +620,7 @@ public class RoofSegment : Segment2d
 
     public unsafe void SetFirstSlope(double slope, double tolerance)
     {
-        Interop.Check((int)Module1.esq(GetImpObj(), slope, tolerance));
+        Interop.Check(Module1.esq(GetImpObj(), slope, tolerance));
         GC.KeepAlive(this);
     }
 
@@ -635,7 +635,7 @@ public class RoofSegment : Segment2d
         }
         set
         {
-            Interop.Check((int)Module1.esn(GetImpObj(), value));
+            Interop.Check(Module1.esn(GetImpObj(), value));
             GC.KeepAlive(this);
         }
     }
@@ -653,7 +653,7 @@ public class RoofSegment : Segment2d
 
     public unsafe void SetBendHeightAt(int index, double height, double eps)
     {
-        Interop.Check((int)Module1.esm(GetImpObj(), index, height, eps));
+        Interop.Check(Module1.esm(GetImpObj(), index, height, eps));
         GC.KeepAlive(this);
     }
 }
