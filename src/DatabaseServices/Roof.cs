@@ -26,7 +26,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public unsafe void CalculateRoof()
 		{
-			Interop.Check(Module1.eob(GetImpObj()));
+			Interop.Check((int)Module1.eob(GetImpObj()));
 			GC.KeepAlive(this);
 		}
 
@@ -37,7 +37,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			{
 				AecDbRoof* impObj = GetImpObj();
 				AecGeRoofProfile* profileImpObj = value.GetImpObj();
-				Interop.Check(Module1.enz(impObj, profileImpObj));
+				Interop.Check((int)Module1.enz(impObj, profileImpObj));
 				GC.KeepAlive(this);
 			}
 		}
@@ -57,7 +57,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public unsafe void SetThickness(double thickness, ThicknessDirection direction, double eps)
 		{
-			Interop.Check(Module1.env(GetImpObj(), thickness, (AecuRoof.ThicknessDir)direction, eps));
+			Interop.Check((int)Module1.env(GetImpObj(), thickness, (AecuRoof.ThicknessDir)direction, eps));
 			GC.KeepAlive(this);
 		}
 
@@ -147,7 +147,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			set
 			{
-				Interop.Check(Module1.enn(GetImpObj(), (AecuRoof.EdgeShape)value));
+				Interop.Check((int)Module1.enn(GetImpObj(), (AecuRoof.EdgeShape)value));
 				GC.KeepAlive(this);
 			}
 		}

@@ -47,7 +47,7 @@ namespace Autodesk.Aec.Arch.Geometry
 		{
 			AecGeRoofBody* impObj = GetImpObj();
 			AecGeRoofFace* roofFaceImpObj = roofFace.GetImpObj();
-			Interop.Check(Module1.eoo(impObj, roofFaceImpObj));
+			Interop.Check((int)Module1.eoo(impObj, roofFaceImpObj));
 			Interop.SetAutoDelete(roofFace, false);
 			GC.KeepAlive(this);
 		}
@@ -63,7 +63,7 @@ namespace Autodesk.Aec.Arch.Geometry
 			}
 			set
 			{
-				Interop.Check(Module1.eol(GetImpObj(), value));
+				Interop.Check((int)Module1.eol(GetImpObj(), value));
 				GC.KeepAlive(this);
 			}
 		}
@@ -81,7 +81,7 @@ namespace Autodesk.Aec.Arch.Geometry
 
 		public unsafe void SetThickness(double thickness, double eps)
 		{
-			Interop.Check(Module1.eog(GetImpObj(), thickness, eps));
+			Interop.Check((int)Module1.eog(GetImpObj(), thickness, eps));
 			GC.KeepAlive(this);
 		}
 
@@ -108,7 +108,7 @@ namespace Autodesk.Aec.Arch.Geometry
 			}
 			set
 			{
-				Interop.Check(Module1.eoe(GetImpObj(), (AecuRoof.ThicknessDir)value));
+				Interop.Check((int)Module1.eoe(GetImpObj(), (AecuRoof.ThicknessDir)value));
 				GC.KeepAlive(this);
 			}
 		}

@@ -44,7 +44,7 @@ namespace Autodesk.Aec.Arch.Geometry
 			AecGeRoofProfile* impObj = GetImpObj();
 			AecGeRoofProfile* openProfileImpObj = openProfile.GetImpObj();
 			AecGeRoofSegment* segmentImpObj = segment.GetImpObj();
-			Interop.Check(Module1.esf(impObj, openProfileImpObj, segmentImpObj));
+			Interop.Check((int)Module1.esf(impObj, openProfileImpObj, segmentImpObj));
 			GC.KeepAlive(this);
 		}
 
@@ -165,7 +165,7 @@ namespace Autodesk.Aec.Arch.Geometry
 
 		public unsafe void SetEaves(double eaves)
 		{
-			Interop.Check(Module1.erl(GetImpObj(), eaves));
+			Interop.Check((int)Module1.erl(GetImpObj(), eaves));
 			GC.KeepAlive(this);
 		}
 

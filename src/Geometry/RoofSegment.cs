@@ -28,7 +28,7 @@ public class RoofSegment : Segment2d
     {
         AecGeRoofSegment* impObj = GetImpObj();
         AecGeRoofSegment* segmentImpObj = segment.GetImpObj();
-        Interop.Check(Module1.ewk(impObj, segmentImpObj));
+        Interop.Check((int)Module1.ewk(impObj, segmentImpObj));
         GC.KeepAlive(this);
     }
 
@@ -85,7 +85,7 @@ public class RoofSegment : Segment2d
 
     public unsafe void SetExteriorEaveHeight(double eps)
     {
-        Interop.Check(Module1.evx(GetImpObj(), eps));
+        Interop.Check((int)Module1.evx(GetImpObj(), eps));
         GC.KeepAlive(this);
     }
 
@@ -93,7 +93,7 @@ public class RoofSegment : Segment2d
     {
         AecGeRoofSegment* impObj = GetImpObj();
         AecGeRoofSegment* segmentImpObj = segment.GetImpObj();
-        Interop.Check(Module1.evw(impObj, segmentImpObj, eps));
+        Interop.Check((int)Module1.evw(impObj, segmentImpObj, eps));
         GC.KeepAlive(this);
     }
 
@@ -118,7 +118,7 @@ public class RoofSegment : Segment2d
         [param: MarshalAs(UnmanagedType.U1)]
         set
         {
-            Interop.Check(Module1.evk(GetImpObj(), value));
+            Interop.Check((int)Module1.evk(GetImpObj(), value));
             GC.KeepAlive(this);
         }
     }
@@ -131,13 +131,13 @@ public class RoofSegment : Segment2d
 
     public unsafe void ScaleFacetHeights(double scale)
     {
-        Interop.Check(Module1.evi(GetImpObj(), scale));
+        Interop.Check((int)Module1.evi(GetImpObj(), scale));
         GC.KeepAlive(this);
     }
 
     public unsafe void ScaleOverhang(double scale)
     {
-        Interop.Check(Module1.evh(GetImpObj(), scale));
+        Interop.Check((int)Module1.evh(GetImpObj(), scale));
         GC.KeepAlive(this);
     }
 
@@ -177,7 +177,7 @@ public class RoofSegment : Segment2d
 
     public unsafe void SetEaves(double eaves, double eps)
     {
-        Interop.Check(Module1.evd(GetImpObj(), eaves, eps));
+        Interop.Check((int)Module1.evd(GetImpObj(), eaves, eps));
         GC.KeepAlive(this);
     }
 
@@ -192,37 +192,37 @@ public class RoofSegment : Segment2d
 
     public unsafe void SetSlope(int index, double angle, double eps)
     {
-        Interop.Check(Module1.euu(GetImpObj(), index, angle, eps));
+        Interop.Check((int)Module1.euu(GetImpObj(), index, angle, eps));
         GC.KeepAlive(this);
     }
 
     public unsafe void SetHeight(int index, double height, double eps)
     {
-        Interop.Check(Module1.eut(GetImpObj(), index, height, eps));
+        Interop.Check((int)Module1.eut(GetImpObj(), index, height, eps));
         GC.KeepAlive(this);
     }
 
     public unsafe void SetPlateSlope(double slope, double eps)
     {
-        Interop.Check(Module1.eus(GetImpObj(), slope, eps));
+        Interop.Check((int)Module1.eus(GetImpObj(), slope, eps));
         GC.KeepAlive(this);
     }
 
     public unsafe void SetUpperSlope(double slope, double eps)
     {
-        Interop.Check(Module1.eur(GetImpObj(), slope, eps));
+        Interop.Check((int)Module1.eur(GetImpObj(), slope, eps));
         GC.KeepAlive(this);
     }
 
     public unsafe void SetPlateHeight(double height, double eps)
     {
-        Interop.Check(Module1.euq(GetImpObj(), height, eps));
+        Interop.Check((int)Module1.euq(GetImpObj(), height, eps));
         GC.KeepAlive(this);
     }
 
     public unsafe void SetUpperHeight(double height, double eps)
     {
-        Interop.Check(Module1.eup(GetImpObj(), height, eps));
+        Interop.Check((int)Module1.eup(GetImpObj(), height, eps));
         GC.KeepAlive(this);
     }
 
@@ -237,19 +237,19 @@ public class RoofSegment : Segment2d
 
     public unsafe void SetMansardSlope(double plateSlope, double upperSlope, [MarshalAs(UnmanagedType.U1)] bool isMansard, double eps)
     {
-        Interop.Check(Module1.eun(GetImpObj(), plateSlope, upperSlope, isMansard, eps));
+        Interop.Check((int)Module1.eun(GetImpObj(), plateSlope, upperSlope, isMansard, eps));
         GC.KeepAlive(this);
     }
 
     public unsafe void SetMansardHeight(double plateHeight, double plateAngle, [MarshalAs(UnmanagedType.U1)] bool isMansard, double eps)
     {
-        Interop.Check(Module1.eum(GetImpObj(), plateHeight, plateAngle, isMansard, eps));
+        Interop.Check((int)Module1.eum(GetImpObj(), plateHeight, plateAngle, isMansard, eps));
         GC.KeepAlive(this);
     }
 
     public unsafe void SetMansard(double plateHeight, double plateAngle, double upperHeight, double upperAngle, [MarshalAs(UnmanagedType.U1)] bool isMansard, double eps)
     {
-        Interop.Check(Module1.eul(GetImpObj(), plateHeight, plateAngle, upperHeight, upperAngle, isMansard, eps));
+        Interop.Check((int)Module1.eul(GetImpObj(), plateHeight, plateAngle, upperHeight, upperAngle, isMansard, eps));
         GC.KeepAlive(this);
     }
 
@@ -261,7 +261,7 @@ public class RoofSegment : Segment2d
 
     public unsafe void SetGable(double height)
     {
-        Interop.Check(Module1.euj(GetImpObj(), height));
+        Interop.Check((int)Module1.euj(GetImpObj(), height));
         GC.KeepAlive(this);
     }
 
@@ -280,7 +280,7 @@ public class RoofSegment : Segment2d
 
     public unsafe void AppendFacet(double height, double angle)
     {
-        Interop.Check(Module1.eug(GetImpObj(), height, angle));
+        Interop.Check((int)Module1.eug(GetImpObj(), height, angle));
         GC.KeepAlive(this);
     }
 
@@ -362,19 +362,19 @@ public class RoofSegment : Segment2d
 
     public unsafe void SetSlopeFacetAt(int index, double angle)
     {
-        Interop.Check(Module1.ety(GetImpObj(), index, angle));
+        Interop.Check((int)Module1.ety(GetImpObj(), index, angle));
         GC.KeepAlive(this);
     }
 
     public unsafe void SetHeightFacetAt(int index, double height)
     {
-        Interop.Check(Module1.etx(GetImpObj(), index, height));
+        Interop.Check((int)Module1.etx(GetImpObj(), index, height));
         GC.KeepAlive(this);
     }
 
     public unsafe void SetFacetAt(int index, double height, double angle)
     {
-        Interop.Check(Module1.etw(GetImpObj(), index, height, angle));
+        Interop.Check((int)Module1.etw(GetImpObj(), index, height, angle));
         GC.KeepAlive(this);
     }
 
@@ -389,7 +389,7 @@ public class RoofSegment : Segment2d
         }
         set
         {
-            Interop.Check(Module1.etv(GetImpObj(), value));
+            Interop.Check((int)Module1.etv(GetImpObj(), value));
             GC.KeepAlive(this);
         }
     }
@@ -437,7 +437,7 @@ public class RoofSegment : Segment2d
         }
         set
         {
-            Interop.Check(Module1.etq(GetImpObj(), value));
+            Interop.Check((int)Module1.etq(GetImpObj(), value));
             GC.KeepAlive(this);
         }
     }
@@ -456,13 +456,13 @@ public class RoofSegment : Segment2d
 
     public unsafe void SetOverhang(double overhang, double eps)
     {
-        Interop.Check(Module1.eto(GetImpObj(), overhang, eps));
+        Interop.Check((int)Module1.eto(GetImpObj(), overhang, eps));
         GC.KeepAlive(this);
     }
 
     public unsafe void SetOverhangFromOuterHeight(double outerHeight, double eps)
     {
-        Interop.Check(Module1.etn(GetImpObj(), outerHeight, eps));
+        Interop.Check((int)Module1.etn(GetImpObj(), outerHeight, eps));
         GC.KeepAlive(this);
     }
 
@@ -501,7 +501,7 @@ public class RoofSegment : Segment2d
         {
             nativePoints = null;
         }
-        Interop.Check(Module1.eti(impObj, nativePoints, height, onlyThisSegment));
+        Interop.Check((int)Module1.eti(impObj, nativePoints, height, onlyThisSegment));
         GC.KeepAlive(this);
     }
 
@@ -522,20 +522,20 @@ public class RoofSegment : Segment2d
         }
         set
         {
-            Interop.Check(Module1.etc(GetImpObj(), value));
+            Interop.Check((int)Module1.etc(GetImpObj(), value));
             GC.KeepAlive(this);
         }
     }
 
     public unsafe void SetPeaked(double plateHeight, double plateSlope)
     {
-        Interop.Check(Module1.eta(GetImpObj(), plateHeight, plateSlope));
+        Interop.Check((int)Module1.eta(GetImpObj(), plateHeight, plateSlope));
         GC.KeepAlive(this);
     }
 
     public unsafe void SetDoublePeaked(double plateHeight, double plateSlope, double upperHeight, double upperSlope)
     {
-        Interop.Check(Module1.esz(GetImpObj(), plateHeight, plateSlope, upperHeight, upperSlope));
+        Interop.Check((int)Module1.esz(GetImpObj(), plateHeight, plateSlope, upperHeight, upperSlope));
         GC.KeepAlive(this);
     }
 
@@ -551,7 +551,7 @@ public class RoofSegment : Segment2d
         }
         set
         {
-            Interop.Check(Module1.esx(GetImpObj(), value));
+            Interop.Check((int)Module1.esx(GetImpObj(), value));
             GC.KeepAlive(this);
         }
     }
@@ -602,7 +602,7 @@ public class RoofSegment : Segment2d
 
     public unsafe void SetSegmentHeight(double height, double tolerance)
     {
-        Interop.Check(Module1.esr(GetImpObj(), height, tolerance));
+        Interop.Check((int)Module1.esr(GetImpObj(), height, tolerance));
         GC.KeepAlive(this);
     }
 
@@ -620,7 +620,7 @@ public class RoofSegment : Segment2d
 
     public unsafe void SetFirstSlope(double slope, double tolerance)
     {
-        Interop.Check(Module1.esq(GetImpObj(), slope, tolerance));
+        Interop.Check((int)Module1.esq(GetImpObj(), slope, tolerance));
         GC.KeepAlive(this);
     }
 
@@ -635,7 +635,7 @@ public class RoofSegment : Segment2d
         }
         set
         {
-            Interop.Check(Module1.esn(GetImpObj(), value));
+            Interop.Check((int)Module1.esn(GetImpObj(), value));
             GC.KeepAlive(this);
         }
     }
@@ -653,7 +653,7 @@ public class RoofSegment : Segment2d
 
     public unsafe void SetBendHeightAt(int index, double height, double eps)
     {
-        Interop.Check(Module1.esm(GetImpObj(), index, height, eps));
+        Interop.Check((int)Module1.esm(GetImpObj(), index, height, eps));
         GC.KeepAlive(this);
     }
 }
