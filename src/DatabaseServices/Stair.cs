@@ -70,8 +70,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             set
             {
                 var self = GetImpObj();
-                var v = value.GetImpObj();
-                Interop.Check((int)Module1.ftw(self, v));
+                var creator = value.GetImpObj();
+                Interop.Check((int)Module1.ftw(self, creator));
                 Interop.SetAutoDelete(value, false);
                 System.GC.KeepAlive(this);
             }
@@ -113,8 +113,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             set
             {
                 var self = GetImpObj();
-                var v = value.GetImpObj();
-                Interop.Check((int)Module1.ftr(self, v));
+                var calculatorData = value.GetImpObj();
+                Interop.Check((int)Module1.ftr(self, calculatorData));
                 Interop.SetAutoDelete(value, false);
                 System.GC.KeepAlive(this);
             }
@@ -149,8 +149,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set
             {
-                double v = Module1.ftm(GetImpObj(), false);
-                Interop.Check((int)Module1.ftl(GetImpObj(), value, v));
+                double endExtension = Module1.ftm(GetImpObj(), false);
+                Interop.Check((int)Module1.ftl(GetImpObj(), value, endExtension));
                 System.GC.KeepAlive(this);
             }
         }
@@ -166,8 +166,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set
             {
-                double u = Module1.ftn(GetImpObj(), false);
-                Interop.Check((int)Module1.ftl(GetImpObj(), u, value));
+                double startExtension = Module1.ftn(GetImpObj(), false);
+                Interop.Check((int)Module1.ftl(GetImpObj(), startExtension, value));
                 System.GC.KeepAlive(this);
             }
         }
@@ -238,24 +238,24 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                uint _temp1 = Module1.ftf(GetImpObj()); 
+                uint flags = Module1.ftf(GetImpObj()); 
                 System.GC.KeepAlive(this);
-                bool _wrapperRet = ((_temp1 >> 2 & 1) != 0);
-                return _wrapperRet;
+                bool result = ((flags >> 2 & 1) != 0);
+                return result;
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                uint _temp = Module1.ftf(GetImpObj()); 
+                uint flags = Module1.ftf(GetImpObj()); 
                 if ((bool)value == true)
                 {
-                    Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)_temp | 4))); 
+                    Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)flags | 4))); 
                 }
                 else
                 {
-                    if ((_temp & 4) != 0)
+                    if ((flags & 4) != 0)
                     {
-                        Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)_temp ^ 4))); 
+                        Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)flags ^ 4))); 
                     }
                 }
                 System.GC.KeepAlive(this);
@@ -267,24 +267,24 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                uint _temp1 = Module1.ftf(GetImpObj());
+                uint flags = Module1.ftf(GetImpObj());
                 System.GC.KeepAlive(this);
-                bool _wrapperRet = ((_temp1 >> 8 & 1) != 0);
-                return _wrapperRet;
+                bool result = ((flags >> 8 & 1) != 0);
+                return result;
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                uint _temp = Module1.ftf(GetImpObj());
+                uint flags = Module1.ftf(GetImpObj());
                 if ((bool)value == true)
                 {
-                    Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)_temp | 256)));
+                    Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)flags | 256)));
                 }
                 else
                 {
-                    if ((_temp & 256) != 0)
+                    if ((flags & 256) != 0)
                     {
-                        Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)_temp ^ 256)));
+                        Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)flags ^ 256)));
                     }
                 }
                 System.GC.KeepAlive(this);
@@ -296,24 +296,24 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                uint _temp1 = Module1.ftf(GetImpObj()); 
+                uint flags = Module1.ftf(GetImpObj()); 
                 System.GC.KeepAlive(this);
-                bool _wrapperRet = ((_temp1 >> 10 & 1) != 0);
-                return _wrapperRet;
+                bool result = ((flags >> 10 & 1) != 0);
+                return result;
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                uint _temp = Module1.ftf(GetImpObj()); 
+                uint flags = Module1.ftf(GetImpObj()); 
                 if ((bool)value == true)
                 {
-                    Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)_temp | 1024))); 
+                    Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)flags | 1024))); 
                 }
                 else
                 {
-                    if ((_temp & 1024) != 0)
+                    if ((flags & 1024) != 0)
                     {
-                        Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)_temp ^ 1024))); 
+                        Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)flags ^ 1024))); 
                     }
                 }
                 System.GC.KeepAlive(this);
@@ -325,24 +325,24 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                uint _temp1 = Module1.ftf(GetImpObj()); 
+                uint flags = Module1.ftf(GetImpObj()); 
                 System.GC.KeepAlive(this);
-                bool _wrapperRet = ((_temp1 >> 4 & 1) != 0);
-                return _wrapperRet;
+                bool result = ((flags >> 4 & 1) != 0);
+                return result;
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                uint _temp = Module1.ftf(GetImpObj()); 
+                uint flags = Module1.ftf(GetImpObj()); 
                 if ((bool)value == true)
                 {
-                    Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)_temp | 16))); 
+                    Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)flags | 16))); 
                 }
                 else
                 {
-                    if ((_temp & 16) != 0)
+                    if ((flags & 16) != 0)
                     {
-                        Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)_temp ^ 16))); 
+                        Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)flags ^ 16))); 
                     }
                 }
                 System.GC.KeepAlive(this);
@@ -354,24 +354,24 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                uint _temp1 = Module1.ftf(GetImpObj()); 
+                uint flags = Module1.ftf(GetImpObj()); 
                 System.GC.KeepAlive(this);
-                bool _wrapperRet = ((_temp1 >> 7 & 1) != 0);
-                return _wrapperRet;
+                bool result = ((flags >> 7 & 1) != 0);
+                return result;
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                uint _temp = Module1.ftf(GetImpObj()); 
+                uint flags = Module1.ftf(GetImpObj()); 
                 if ((bool)value == true)
                 {
-                    Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)_temp | 128))); 
+                    Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)flags | 128))); 
                 }
                 else
                 {
-                    if ((_temp & 128) != 0)
+                    if ((flags & 128) != 0)
                     {
-                        Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)_temp ^ 128))); 
+                        Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)flags ^ 128))); 
                     }
                 }
                 System.GC.KeepAlive(this);
@@ -602,20 +602,20 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
         public unsafe StairProjectStatus ProjectTo(Polyline2d polyline, [MarshalAs(UnmanagedType.U1)] bool leftSide)
         {
-            global::AecDbStair* _this = GetImpObj();
-            global::AecGePolyline2d* _temp0;
+            global::AecDbStair* stair = GetImpObj();
+            global::AecGePolyline2d* nativePolyline;
             if (polyline != null)
             {
-                IntPtr _temp0_temp_native = polyline.UnmanagedObject;
-                _temp0 = (global::AecGePolyline2d*)_temp0_temp_native.ToPointer();
+                IntPtr unmanagedObject = polyline.UnmanagedObject;
+                nativePolyline = (global::AecGePolyline2d*)unmanagedObject.ToPointer();
             }
             else
             {
-                _temp0 = (global::AecGePolyline2d*)0;
+                nativePolyline = (global::AecGePolyline2d*)0;
             }
-            global::AecStairEnum.ProjectStatus _wrapperRet = Module1.frx(_this, _temp0, leftSide);
+            global::AecStairEnum.ProjectStatus status = Module1.frx(stair, nativePolyline, leftSide);
             System.GC.KeepAlive(this);
-            return (StairProjectStatus)_wrapperRet;
+            return (StairProjectStatus)status;
         }
 
         [Category("Miscellaneous")]

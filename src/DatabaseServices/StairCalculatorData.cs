@@ -12,10 +12,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
         internal unsafe global::AecStairCalculatorData* GetImpObj()
         {
-            IntPtr ptr = base.UnmanagedObject;
-            void* perThreadData = ptr.ToPointer();
+            IntPtr unmanagedObject = base.UnmanagedObject;
+            void* pointer = unmanagedObject.ToPointer();
             GC.KeepAlive(this);
-            return (global::AecStairCalculatorData*)perThreadData;
+            return (global::AecStairCalculatorData*)pointer;
         }
 
         protected internal StairCalculatorData(IntPtr unmanagedPointer, bool autoDelete)
@@ -44,59 +44,59 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             get
             {
-                Autodesk.Aec.Arch.DatabaseServices.StairCalculationRulesType __unmanaged;
-                int __managedLocal = global::Module1.fzp(GetImpObj());
-                if (__managedLocal == 33)
+                Autodesk.Aec.Arch.DatabaseServices.StairCalculationRulesType rules;
+                int flags = global::Module1.fzp(GetImpObj());
+                if (flags == 33)
                 {
-                    __unmanaged = Autodesk.Aec.Arch.DatabaseServices.StairCalculationRulesType.UseHeightAndTread;
+                    rules = Autodesk.Aec.Arch.DatabaseServices.StairCalculationRulesType.UseHeightAndTread;
                 }
-                else if (__managedLocal == 17)
+                else if (flags == 17)
                 {
-                    __unmanaged = Autodesk.Aec.Arch.DatabaseServices.StairCalculationRulesType.UseHeightAndRise;
+                    rules = Autodesk.Aec.Arch.DatabaseServices.StairCalculationRulesType.UseHeightAndRise;
                 }
-                else if (__managedLocal == 65)
+                else if (flags == 65)
                 {
-                    __unmanaged = Autodesk.Aec.Arch.DatabaseServices.StairCalculationRulesType.UseHeightAndRiseRatio;
+                    rules = Autodesk.Aec.Arch.DatabaseServices.StairCalculationRulesType.UseHeightAndRiseRatio;
                 }
-                else if (__managedLocal == 9)
+                else if (flags == 9)
                 {
-                    __unmanaged = Autodesk.Aec.Arch.DatabaseServices.StairCalculationRulesType.UseHeightAndSteps;
+                    rules = Autodesk.Aec.Arch.DatabaseServices.StairCalculationRulesType.UseHeightAndSteps;
                 }
-                else if (__managedLocal == 41)
+                else if (flags == 41)
                 {
-                    __unmanaged = Autodesk.Aec.Arch.DatabaseServices.StairCalculationRulesType.UseHeightAndStepsAndTread;
+                    rules = Autodesk.Aec.Arch.DatabaseServices.StairCalculationRulesType.UseHeightAndStepsAndTread;
                 }
-                else if (__managedLocal == 13)
+                else if (flags == 13)
                 {
-                    __unmanaged = Autodesk.Aec.Arch.DatabaseServices.StairCalculationRulesType.UseHeightAndStepsAndLength;
+                    rules = Autodesk.Aec.Arch.DatabaseServices.StairCalculationRulesType.UseHeightAndStepsAndLength;
                 }
-                else if (__managedLocal == 5)
+                else if (flags == 5)
                 {
-                    __unmanaged = Autodesk.Aec.Arch.DatabaseServices.StairCalculationRulesType.UseHeightAndLength;
+                    rules = Autodesk.Aec.Arch.DatabaseServices.StairCalculationRulesType.UseHeightAndLength;
                 }
-                else if (__managedLocal == 37)
+                else if (flags == 37)
                 {
-                    __unmanaged = Autodesk.Aec.Arch.DatabaseServices.StairCalculationRulesType.UseHeightAndTreadAndLength;
+                    rules = Autodesk.Aec.Arch.DatabaseServices.StairCalculationRulesType.UseHeightAndTreadAndLength;
                 }
-                else if (__managedLocal == 1)
+                else if (flags == 1)
                 {
-                    __unmanaged = Autodesk.Aec.Arch.DatabaseServices.StairCalculationRulesType.UseHeight;
+                    rules = Autodesk.Aec.Arch.DatabaseServices.StairCalculationRulesType.UseHeight;
                 }
                 else
                 {
-                    int __unmanagedLocal;
-                    if (__managedLocal != 49)
+                    int rulesValue;
+                    if (flags != 49)
                     {
-                        __unmanagedLocal = -1;
+                        rulesValue = -1;
                     }
                     else
                     {
-                        __unmanagedLocal = 9;
+                        rulesValue = 9;
                     }
-                    __unmanaged = (Autodesk.Aec.Arch.DatabaseServices.StairCalculationRulesType)(__unmanagedLocal);
+                    rules = (Autodesk.Aec.Arch.DatabaseServices.StairCalculationRulesType)(rulesValue);
                 }
                 GC.KeepAlive(this);
-                return __unmanaged;
+                return rules;
             }
         }
 
@@ -111,9 +111,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set
             {
-                global::AecStairCalculatorData* __unmanaged = GetImpObj();
-                global::AecStairCalculatorLimits* __unmanaged0 = value.GetImpObj();
-                global::Module1.fzm(__unmanaged, __unmanaged0);
+                global::AecStairCalculatorData* calculatorData = GetImpObj();
+                global::AecStairCalculatorLimits* limits = value.GetImpObj();
+                global::Module1.fzm(calculatorData, limits);
                 GC.KeepAlive(this);
             }
         }
@@ -628,9 +628,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set
             {
-                global::AecStairCalculatorData* __unmanaged = GetImpObj();
-                double __unmanaged0 = global::Module1.fxe(GetImpObj());
-                Interop.Check((int)global::Module1.fxd(__unmanaged, value, __unmanaged0));
+                global::AecStairCalculatorData* calculatorData = GetImpObj();
+                double upperRuleLimit = global::Module1.fxe(GetImpObj());
+                Interop.Check((int)global::Module1.fxd(calculatorData, value, upperRuleLimit));
                 GC.KeepAlive(this);
             }
         }
@@ -647,9 +647,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set
             {
-                global::AecStairCalculatorData* __unmanaged = GetImpObj();
-                double __unmanaged0 = global::Module1.fxf(GetImpObj());
-                Interop.Check((int)global::Module1.fxd(__unmanaged, __unmanaged0, value));
+                global::AecStairCalculatorData* calculatorData = GetImpObj();
+                double lowerRuleLimit = global::Module1.fxf(GetImpObj());
+                Interop.Check((int)global::Module1.fxd(calculatorData, lowerRuleLimit, value));
                 GC.KeepAlive(this);
             }
         }

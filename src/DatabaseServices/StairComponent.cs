@@ -105,9 +105,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       get
       {
-        AecGeProfile* p = StairComponentGetOutline(GetImpObj());
-        if (p ==null) return null;
-        return Autodesk.Aec.Geometry.Profile.Create((IntPtr)p, false);
+        AecGeProfile* outline = StairComponentGetOutline(GetImpObj());
+        if (outline ==null) return null;
+        return Autodesk.Aec.Geometry.Profile.Create((IntPtr)outline, false);
       }
     }
     [Category("Miscellaneous")]

@@ -98,7 +98,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
         internal unsafe global::AecStairCustomTreadDef* GetImpObj()
         {
-            unsafe { IntPtr p = base.UnmanagedObject; void* ip = p.ToPointer(); GC.KeepAlive(this); return (global::AecStairCustomTreadDef*)ip; }
+            unsafe { IntPtr unmanagedObject = base.UnmanagedObject; void* pointer = unmanagedObject.ToPointer(); GC.KeepAlive(this); return (global::AecStairCustomTreadDef*)pointer; }
         }
 
         protected internal StairCustomTreadDefinition(IntPtr unmanagedPointer, bool autoDelete)
@@ -1007,7 +1007,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
         internal unsafe global::AecDbDispPropsWall* GetImpObj()
         {
-            unsafe { IntPtr p = base.UnmanagedObject; void* ip = p.ToPointer(); GC.KeepAlive(this); return (global::AecDbDispPropsWall*)ip; }
+            unsafe { IntPtr unmanagedObject = base.UnmanagedObject; void* pointer = unmanagedObject.ToPointer(); GC.KeepAlive(this); return (global::AecDbDispPropsWall*)pointer; }
         }
 
 		protected internal DisplayPropertiesWall(IntPtr unmanagedPointer, bool autoDelete)
@@ -1070,9 +1070,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         { 
             get 
             {
-                int impObj; unsafe { impObj = (GetImpObj()->GetFixedComponentCount()); }
+                int count; unsafe { count = (GetImpObj()->GetFixedComponentCount()); }
                 GC.KeepAlive(this);
-                return impObj; 
+                return count; 
             }
         }
 

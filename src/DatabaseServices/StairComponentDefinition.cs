@@ -39,8 +39,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			set
 			{
 				AecStairCompDef* impObj = GetImpObj();
-				AecStairWidthConstraint* impObj2 = value.GetImpObj();
-				Module1.fzu(impObj, impObj2);
+				AecStairWidthConstraint* constraintImpObj = value.GetImpObj();
+				Module1.fzu(impObj, constraintImpObj);
 				Interop.SetAutoDelete(value, false);
 				GC.KeepAlive(this);
 			}

@@ -187,18 +187,18 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 {
                     throw new ArgumentOutOfRangeException("index");
                 }
-                StairComponentDefinition styTmp;
-                AecStairCompDef* pAecSCD = m_pStyle.GetImpObj()->AecStairStyleDefComponentsGetComponentDef(index);
-                if(pAecSCD != null)
+                StairComponentDefinition definition;
+                AecStairCompDef* pDefinition = m_pStyle.GetImpObj()->AecStairStyleDefComponentsGetComponentDef(index);
+                if(pDefinition != null)
                 {
-                    styTmp = (StairComponentDefinition)RXObject.Create(new IntPtr(pAecSCD), false );
+                    definition = (StairComponentDefinition)RXObject.Create(new IntPtr(pDefinition), false );
                 }
                 else
                 {
-                    styTmp = null;
+                    definition = null;
                 }
                 
-                return styTmp;
+                return definition;
             }
             set
             {

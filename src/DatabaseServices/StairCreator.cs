@@ -11,10 +11,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
         internal unsafe global::AecStairCreator* GetImpObj()
         {
-            IntPtr ptr = base.UnmanagedObject;
-            void* perThreadData = ptr.ToPointer();
+            IntPtr unmanagedObject = base.UnmanagedObject;
+            void* pointer = unmanagedObject.ToPointer();
             GC.KeepAlive(this);
-            return (global::AecStairCreator*)perThreadData;
+            return (global::AecStairCreator*)pointer;
         }
 
         protected internal StairCreator(IntPtr unmanagedPointer, bool autoDelete)

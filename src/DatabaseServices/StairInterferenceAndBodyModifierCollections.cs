@@ -220,10 +220,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             { 
                 if ((index >= 0) && (index < m_pStair.GetImpObj()->m_InterferenceObjCollection.length()))
                 {
-                    AecEntityInterference* value = m_pStair.GetImpObj()->m_InterferenceObjCollection.at(index);
-                    if (value != null)
+                    AecEntityInterference* interference = m_pStair.GetImpObj()->m_InterferenceObjCollection.at(index);
+                    if (interference != null)
                     {
-                        EntityInterference returnValue = (EntityInterference)RXObject.Create((IntPtr)value, false);
+                        EntityInterference returnValue = (EntityInterference)RXObject.Create((IntPtr)interference, false);
                         GC.KeepAlive(this);
                         return returnValue;
                     }
@@ -483,10 +483,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             { 
                 if ((index >= 0) && (index < m_pStair.GetImpObj()->m_BodyModifierCollection.length()))
                 {
-                    AecEntityBodyModifier* value = m_pStair.GetImpObj()->m_BodyModifierCollection.at(index);
-                    if (value != null)
+                    AecEntityBodyModifier* bodyModifier = m_pStair.GetImpObj()->m_BodyModifierCollection.at(index);
+                    if (bodyModifier != null)
                     {
-                        EntityBodyModifier returnValue = new EntityBodyModifier((IntPtr)value, false);
+                        EntityBodyModifier returnValue = new EntityBodyModifier((IntPtr)bodyModifier, false);
                         GC.KeepAlive(this);
                         return returnValue;
                     }

@@ -19,10 +19,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
         internal unsafe AecDbStairStyle* GetImpObj()
         {
-            System.IntPtr thisobj = this.UnmanagedObject;
-            void* lobj = thisobj.ToPointer();
+            System.IntPtr unmanagedObject = this.UnmanagedObject;
+            void* pointer = unmanagedObject.ToPointer();
             GC.KeepAlive(this);
-            return (AecDbStairStyle*)lobj;
+            return (AecDbStairStyle*)pointer;
         }
 
         /// <summary>
@@ -874,10 +874,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
         internal unsafe AecDbStairWinderStyle* GetImpObj()
         {
-            System.IntPtr thisobj = this.UnmanagedObject;
-            void* lobj = thisobj.ToPointer();
+            System.IntPtr unmanagedObject = this.UnmanagedObject;
+            void* pointer = unmanagedObject.ToPointer();
             GC.KeepAlive(this);
-            return ((AecDbStairWinderStyle*)lobj);
+            return ((AecDbStairWinderStyle*)pointer);
         }
 
         /// <summary>
@@ -985,10 +985,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
         internal unsafe AecDbStairWinderType* GetImpObj()
         {
-            System.IntPtr thisobj = this.UnmanagedObject;
-            void* lobj = thisobj.ToPointer();
+            System.IntPtr unmanagedObject = this.UnmanagedObject;
+            void* pointer = unmanagedObject.ToPointer();
             GC.KeepAlive(this);
-            return ((AecDbStairWinderType*)lobj);
+            return ((AecDbStairWinderType*)pointer);
         }
 
         /// <summary>
@@ -1080,10 +1080,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
         internal unsafe AecDictStairStyle* GetImpObj()
         {
-            System.IntPtr thisobj = this.UnmanagedObject;
-            void* lobj = thisobj.ToPointer();
+            System.IntPtr unmanagedObject = this.UnmanagedObject;
+            void* pointer = unmanagedObject.ToPointer();
             GC.KeepAlive(this);
-            return ((AecDictStairStyle*)lobj);
+            return ((AecDictStairStyle*)pointer);
         }
 
         /// <summary>
@@ -1107,10 +1107,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
         internal unsafe AecDictStairWinderStyle* GetImpObj()
         {
-            System.IntPtr thisobj = this.UnmanagedObject;
-            void* lobj = thisobj.ToPointer();
+            System.IntPtr unmanagedObject = this.UnmanagedObject;
+            void* pointer = unmanagedObject.ToPointer();
             GC.KeepAlive(this);
-            return ((AecDictStairWinderStyle*)lobj);
+            return ((AecDictStairWinderStyle*)pointer);
         }
 
         /// <summary>
@@ -1134,10 +1134,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
         internal unsafe AecDictStairWinderType* GetImpObj()
         {
-            System.IntPtr thisobj = this.UnmanagedObject;
-            void* lobj = thisobj.ToPointer();
+            System.IntPtr unmanagedObject = this.UnmanagedObject;
+            void* pointer = unmanagedObject.ToPointer();
             GC.KeepAlive(this);
-            return ((AecDictStairWinderType*)lobj);
+            return ((AecDictStairWinderType*)pointer);
         }
 
         /// <summary>

@@ -90,10 +90,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             get 
             {
-                AecStairComponent* value = GetImpObj()->component();
-                if (value != null)
+                AecStairComponent* component = GetImpObj()->component();
+                if (component != null)
                 {
-                    StairComponent returnValue = (StairComponent)RXObject.Create((IntPtr)value, false);
+                    StairComponent returnValue = (StairComponent)RXObject.Create((IntPtr)component, false);
                     GC.KeepAlive(this);
                     return returnValue;
                 }
@@ -352,10 +352,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 int nElements = Count;
                 if ((index >= 0) && (index < nElements))
                 {
-                    AecStairComponent* value = m_pStair.GetImpObj()->m_ComponentCollection.at(index);
-                    if (value != null)
+                    AecStairComponent* component = m_pStair.GetImpObj()->m_ComponentCollection.at(index);
+                    if (component != null)
                     {
-                        StairComponent returnValue = (StairComponent)RXObject.Create((IntPtr)value, false);
+                        StairComponent returnValue = (StairComponent)RXObject.Create((IntPtr)component, false);
                         GC.KeepAlive(this);
                         return returnValue;
                     }

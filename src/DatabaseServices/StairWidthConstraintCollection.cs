@@ -160,18 +160,18 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                     throw new ArgumentOutOfRangeException("index");
                 }
 
-                StairWidthConstraint styTmp;
-                AecStairWidthConstraint* pAecSWC = m_pStair.GetImpObj()->AecStairGenPropsGetWidthConstraints(index);
-                if(pAecSWC != null)
+                StairWidthConstraint constraint;
+                AecStairWidthConstraint* pConstraint = m_pStair.GetImpObj()->AecStairGenPropsGetWidthConstraints(index);
+                if(pConstraint != null)
                 {
-                    styTmp = (StairWidthConstraint)RXObject.Create(new IntPtr(pAecSWC), false );
+                    constraint = (StairWidthConstraint)RXObject.Create(new IntPtr(pConstraint), false );
                 }
                 else
                 {
-                    styTmp = null;
+                    constraint = null;
                 }
  
-                return styTmp;
+                return constraint;
             }
             set
             {
