@@ -121,7 +121,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         }
 
         [Category("Dimensions")]
-        [UnitType((Autodesk.AutoCAD.DatabaseServices.UnitType)1)]
+        [UnitType(UnitType.Distance)]
         public unsafe double Width
         {
             set
@@ -137,7 +137,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             System.GC.KeepAlive(this);
         }
 
-        [UnitType((Autodesk.AutoCAD.DatabaseServices.UnitType)1)]
+        [UnitType(UnitType.Distance)]
         [Category("Landing Extensions")]
         public unsafe double MinimumLandingStartExtension
         {
@@ -155,7 +155,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
         }
         [Category("Landing Extensions")]
-        [UnitType((Autodesk.AutoCAD.DatabaseServices.UnitType)1)]
+        [UnitType(UnitType.Distance)]
         public unsafe double MinimumLandingEndExtension
         {
             get
@@ -171,7 +171,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 System.GC.KeepAlive(this);
             }
         }
-        [UnitType((Autodesk.AutoCAD.DatabaseServices.UnitType)1)]
+        [UnitType(UnitType.Distance)]
         [Category("Landing Extensions")]
         public unsafe double MinimumLandingStartExtensionWithTread
         {
@@ -182,7 +182,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 return returnValue;
             }
         }
-        [UnitType((Autodesk.AutoCAD.DatabaseServices.UnitType)1)]
+        [UnitType(UnitType.Distance)]
         [Category("Landing Extensions")]
         public unsafe double MinimumLandingEndExtensionWithTread
         {
@@ -423,7 +423,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 System.GC.KeepAlive(this);
             }
         }
-        [UnitType((Autodesk.AutoCAD.DatabaseServices.UnitType)1)]
+        [UnitType(UnitType.Distance)]
         [Category("Flight Height")]
         public unsafe double MinimumHeightPerFlight
         {
@@ -469,7 +469,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 System.GC.KeepAlive(this);
             }
         }
-        [UnitType((Autodesk.AutoCAD.DatabaseServices.UnitType)1)]
+        [UnitType(UnitType.Distance)]
         [Category("Flight Height")]
         public unsafe double MaximumHeightPerFlight
         {
@@ -485,7 +485,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 System.GC.KeepAlive(this);
             }
         }
-        [UnitType((Autodesk.AutoCAD.DatabaseServices.UnitType)1)]
+        [UnitType(UnitType.Distance)]
         [Category("Dimensions")]
         public unsafe double DistanceFromNarrowEdge
         {
@@ -501,7 +501,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 System.GC.KeepAlive(this);
             }
         }
-        [UnitType((Autodesk.AutoCAD.DatabaseServices.UnitType)1)]
+        [UnitType(UnitType.Distance)]
         [Category("Components")]
         public unsafe double AdditionalLandingWidth
         {
@@ -518,7 +518,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
         }
         [Category("Components")]
-        [UnitType((Autodesk.AutoCAD.DatabaseServices.UnitType)1)]
+        [UnitType(UnitType.Distance)]
         public unsafe double Nosing
         {
             get
@@ -548,7 +548,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 System.GC.KeepAlive(this);
             }
         }
-        [UnitType((Autodesk.AutoCAD.DatabaseServices.UnitType)1)]
+        [UnitType(UnitType.Distance)]
         [Category("Miscellaneous")]
         public unsafe double UserPathOffset
         {
@@ -906,7 +906,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             Interop.Check((int)Module1.fqu(GetImpObj(), treadsInTurn));
             System.GC.KeepAlive(this);
         }
-        [UnitType((Autodesk.AutoCAD.DatabaseServices.UnitType)1)]
+        [UnitType(UnitType.Distance)]
         [Category("Miscellaneous")]
         public unsafe double RequiredPathLength
         {
