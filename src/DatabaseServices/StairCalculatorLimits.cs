@@ -22,7 +22,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public unsafe void SetValue(StairCalculatorLimitType type, double value)
 		{
-			Module1.fzr((AecStairCalculatorLimits*)(void*)GetImpObj(), (int)type, value);
+			Module1.fzr(GetImpObj(), (int)type, value);
 			GC.KeepAlive(this);
 		}
 	}

@@ -26,7 +26,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				AecStairWidthConstraint* ptr = Module1.fzw((AecStairCompDef*)(void*)GetImpObj());
+				AecStairWidthConstraint* ptr = Module1.fzw(GetImpObj());
 				if (ptr != null)
 				{
 					StairWidthConstraint result = (StairWidthConstraint)RXObject.Create((IntPtr)(void*)ptr, false);
@@ -51,7 +51,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				short result = (short)Module1.fzv((AecStairCompDef*)(void*)GetImpObj());
+				short result = (short)Module1.fzv(GetImpObj());
 				GC.KeepAlive(this);
 				return result;
 			}

@@ -25,7 +25,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				AecGePolyline2d* ptr = Module1.gbq((AecStairCreatorCustom*)(void*)GetImpObj());
+				AecGePolyline2d* ptr = Module1.gbq(GetImpObj());
 				if (ptr == null)
 				{
 					GC.KeepAlive(this);
@@ -69,21 +69,21 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public unsafe StairErrorCode CreateComponents()
 		{
-			AecStairEnum.ErrorCode result = Module1.gbn((AecStairCreatorCustom*)(void*)GetImpObj());
+			AecStairEnum.ErrorCode result = Module1.gbn(GetImpObj());
 			GC.KeepAlive(this);
 			return (StairErrorCode)result;
 		}
 
 		public unsafe StairErrorCode UpdateComponents()
 		{
-			AecStairEnum.ErrorCode result = Module1.gbm((AecStairCreatorCustom*)(void*)GetImpObj());
+			AecStairEnum.ErrorCode result = Module1.gbm(GetImpObj());
 			GC.KeepAlive(this);
 			return (StairErrorCode)result;
 		}
 
 		public unsafe void RecordOutlineModified()
 		{
-			Module1.gbk((AecStairCreatorCustom*)(void*)GetImpObj());
+			Module1.gbk(GetImpObj());
 			GC.KeepAlive(this);
 		}
 	}

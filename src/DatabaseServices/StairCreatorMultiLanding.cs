@@ -24,13 +24,13 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				double result = Module1.gbz((AecStairCreatorMultiLanding*)(void*)GetImpObj());
+				double result = Module1.gbz(GetImpObj());
 				GC.KeepAlive(this);
 				return result;
 			}
 			set
 			{
-				Module1.gby((AecStairCreatorMultiLanding*)(void*)GetImpObj(), value);
+				Module1.gby(GetImpObj(), value);
 				GC.KeepAlive(this);
 			}
 		}

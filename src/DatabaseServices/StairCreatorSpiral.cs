@@ -25,13 +25,13 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				double result = Module1.gcy((AecStairCreatorSpiral*)(void*)GetImpObj());
+				double result = Module1.gcy(GetImpObj());
 				GC.KeepAlive(this);
 				return result;
 			}
 			set
 			{
-				Module1.gcz((AecStairCreatorSpiral*)(void*)GetImpObj(), value);
+				Module1.gcz(GetImpObj(), value);
 				GC.KeepAlive(this);
 			}
 		}
@@ -42,20 +42,20 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				double result = Module1.gcs((AecStairCreatorSpiral*)(void*)GetImpObj());
+				double result = Module1.gcs(GetImpObj());
 				GC.KeepAlive(this);
 				return result;
 			}
 			set
 			{
-				Module1.gct((AecStairCreatorSpiral*)(void*)GetImpObj(), value);
+				Module1.gct(GetImpObj(), value);
 				GC.KeepAlive(this);
 			}
 		}
 
 		public unsafe void SetCounterclockwise(bool counterclockwise, bool swapSides)
 		{
-			Module1.gcr((AecStairCreatorSpiral*)(void*)GetImpObj(), counterclockwise, swapSides);
+			Module1.gcr(GetImpObj(), counterclockwise, swapSides);
 			GC.KeepAlive(this);
 		}
 
@@ -65,14 +65,14 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			[return: MarshalAs(UnmanagedType.I1)]
 			get
 			{
-				byte result = (byte)(Module1.gcq((AecStairCreatorSpiral*)(void*)GetImpObj()) ? 1 : 0);
+				byte result = (byte)(Module1.gcq(GetImpObj()) ? 1 : 0);
 				GC.KeepAlive(this);
-				return (byte)result != 0;
+				return result != 0;
 			}
 			[param: MarshalAs(UnmanagedType.I1)]
 			set
 			{
-				Module1.gcr((AecStairCreatorSpiral*)(void*)GetImpObj(), value, false);
+				Module1.gcr(GetImpObj(), value, false);
 				GC.KeepAlive(this);
 			}
 		}
@@ -82,13 +82,13 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				AecStairEnum.SpiralConstraintType result = Module1.gcp((AecStairCreatorSpiral*)(void*)GetImpObj());
+				AecStairEnum.SpiralConstraintType result = Module1.gcp(GetImpObj());
 				GC.KeepAlive(this);
 				return (StairSpiralConstraintType)result;
 			}
 			set
 			{
-				Interop.Check((int)Module1.gco((AecStairCreatorSpiral*)(void*)GetImpObj(), (AecStairEnum.SpiralConstraintType)value));
+				Interop.Check((int)Module1.gco(GetImpObj(), (AecStairEnum.SpiralConstraintType)value));
 				GC.KeepAlive(this);
 			}
 		}
@@ -99,13 +99,13 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				double result = Module1.gcn((AecStairCreatorSpiral*)(void*)GetImpObj());
+				double result = Module1.gcn(GetImpObj());
 				GC.KeepAlive(this);
 				return result;
 			}
 			set
 			{
-				Interop.Check((int)Module1.gcm((AecStairCreatorSpiral*)(void*)GetImpObj(), value));
+				Interop.Check((int)Module1.gcm(GetImpObj(), value));
 				GC.KeepAlive(this);
 			}
 		}
@@ -116,13 +116,13 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				double result = Module1.gcl((AecStairCreatorSpiral*)(void*)GetImpObj());
+				double result = Module1.gcl(GetImpObj());
 				GC.KeepAlive(this);
 				return result;
 			}
 			set
 			{
-				Interop.Check((int)Module1.gck((AecStairCreatorSpiral*)(void*)GetImpObj(), value));
+				Interop.Check((int)Module1.gck(GetImpObj(), value));
 				GC.KeepAlive(this);
 			}
 		}
@@ -133,7 +133,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				double result = Module1.gcj((AecStairCreatorSpiral*)(void*)GetImpObj());
+				double result = Module1.gcj(GetImpObj());
 				GC.KeepAlive(this);
 				return result;
 			}
@@ -141,7 +141,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public unsafe void SetRadius(double radius, StairJustificationType type)
 		{
-			Interop.Check((int)Module1.gch((AecStairCreatorSpiral*)(void*)GetImpObj(), radius, (AecStairEnum.JustificationType)type));
+			Interop.Check((int)Module1.gch(GetImpObj(), radius, (AecStairEnum.JustificationType)type));
 			GC.KeepAlive(this);
 		}
 
@@ -151,7 +151,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				double result = Module1.gcg((AecStairCreatorSpiral*)(void*)GetImpObj());
+				double result = Module1.gcg(GetImpObj());
 				GC.KeepAlive(this);
 				return result;
 			}
@@ -163,7 +163,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				double result = Module1.gcf((AecStairCreatorSpiral*)(void*)GetImpObj());
+				double result = Module1.gcf(GetImpObj());
 				GC.KeepAlive(this);
 				return result;
 			}
@@ -175,7 +175,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				double result = Module1.gce((AecStairCreatorSpiral*)(void*)GetImpObj());
+				double result = Module1.gce(GetImpObj());
 				GC.KeepAlive(this);
 				return result;
 			}
@@ -187,7 +187,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				double result = Module1.gcd((AecStairCreatorSpiral*)(void*)GetImpObj());
+				double result = Module1.gcd(GetImpObj());
 				GC.KeepAlive(this);
 				return result;
 			}

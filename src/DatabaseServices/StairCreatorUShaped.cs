@@ -25,13 +25,13 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				double result = Module1.gds((AecStairCreatorUShaped*)(void*)GetImpObj());
+				double result = Module1.gds(GetImpObj());
 				GC.KeepAlive(this);
 				return result;
 			}
 			set
 			{
-				Module1.gdr((AecStairCreatorUShaped*)(void*)GetImpObj(), value);
+				Module1.gdr(GetImpObj(), value);
 				GC.KeepAlive(this);
 			}
 		}
@@ -42,21 +42,21 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			[return: MarshalAs(UnmanagedType.I1)]
 			get
 			{
-				byte result = (byte)(Module1.gdm((AecStairCreatorUShaped*)(void*)GetImpObj()) ? 1 : 0);
+				byte result = (byte)(Module1.gdm(GetImpObj()) ? 1 : 0);
 				GC.KeepAlive(this);
-				return (byte)result != 0;
+				return result != 0;
 			}
 			[param: MarshalAs(UnmanagedType.I1)]
 			set
 			{
-				Module1.gdl((AecStairCreatorUShaped*)(void*)GetImpObj(), value, false);
+				Module1.gdl(GetImpObj(), value, false);
 				GC.KeepAlive(this);
 			}
 		}
 
 		public unsafe void SetCounterclockwise(bool counterclockwise, bool swapSides)
 		{
-			Module1.gdl((AecStairCreatorUShaped*)(void*)GetImpObj(), counterclockwise, swapSides);
+			Module1.gdl(GetImpObj(), counterclockwise, swapSides);
 			GC.KeepAlive(this);
 		}
 
@@ -65,13 +65,13 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				AecStairEnum.UShapeAlignment result = Module1.gdk((AecStairCreatorUShaped*)(void*)GetImpObj());
+				AecStairEnum.UShapeAlignment result = Module1.gdk(GetImpObj());
 				GC.KeepAlive(this);
 				return (StairUShapeAlignment)result;
 			}
 			set
 			{
-				Module1.gdj((AecStairCreatorUShaped*)(void*)GetImpObj(), (AecStairEnum.UShapeAlignment)value);
+				Module1.gdj(GetImpObj(), (AecStairEnum.UShapeAlignment)value);
 				GC.KeepAlive(this);
 			}
 		}
@@ -82,13 +82,13 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				double result = Module1.gdi((AecStairCreatorUShaped*)(void*)GetImpObj());
+				double result = Module1.gdi(GetImpObj());
 				GC.KeepAlive(this);
 				return result;
 			}
 			set
 			{
-				Module1.gdh((AecStairCreatorUShaped*)(void*)GetImpObj(), value);
+				Module1.gdh(GetImpObj(), value);
 				GC.KeepAlive(this);
 			}
 		}
@@ -99,13 +99,13 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				double result = Module1.gdd((AecStairCreatorUShaped*)(void*)GetImpObj());
+				double result = Module1.gdd(GetImpObj());
 				GC.KeepAlive(this);
 				return result;
 			}
 			set
 			{
-				Module1.gdc((AecStairCreatorUShaped*)(void*)GetImpObj(), value);
+				Module1.gdc(GetImpObj(), value);
 				GC.KeepAlive(this);
 			}
 		}

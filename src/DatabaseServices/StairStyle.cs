@@ -182,9 +182,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 {
                     System.Byte ret;
                     if (!StairStyle.GetSlab(GetImpObj()))
-                        ret = (System.Byte)(System.Byte)0;
+                        ret = (System.Byte)0;
                     else
-                        ret = (System.Byte)(System.Byte)1;
+                        ret = (System.Byte)1;
                     GC.KeepAlive(this);
                     return ret != 0;
                 }
@@ -365,9 +365,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 {
                     System.Byte ret;
                     if (!StairStyle.GetMinimumLandingExtensionDownAddTread(GetImpObj()))
-                        ret = (System.Byte)(System.Byte)0;
+                        ret = (System.Byte)0;
                     else
-                        ret = (System.Byte)(System.Byte)1;
+                        ret = (System.Byte)1;
                     GC.KeepAlive(this);
                     return ret != 0;
                 }
@@ -421,9 +421,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 {
                     System.Byte ret;
                     if (!StairStyle.GetMinimumLandingExtensionUpAddTread(GetImpObj()))
-                        ret = (System.Byte)(System.Byte)0;
+                        ret = (System.Byte)0;
                     else
-                        ret = (System.Byte)(System.Byte)1;
+                        ret = (System.Byte)1;
                     GC.KeepAlive(this);
                     return ret != 0;
                 }
@@ -452,9 +452,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 {
                     System.Byte ret;
                     if (!StairStyle.GetCurveCenterStringer(GetImpObj()))
-                        ret = (System.Byte)(System.Byte)0;
+                        ret = (System.Byte)0;
                     else
-                        ret = (System.Byte)(System.Byte)1;
+                        ret = (System.Byte)1;
                     GC.KeepAlive(this);
                     return ret != 0;
                 }
@@ -482,9 +482,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 {
                     System.Byte ret;
                     if (!StairStyle.GetOverrideCalculator(GetImpObj()))
-                        ret = (System.Byte)(System.Byte)0;
+                        ret = (System.Byte)0;
                     else
-                        ret = (System.Byte)(System.Byte)1;
+                        ret = (System.Byte)1;
                     GC.KeepAlive(this);
                     return ret != 0;
                 }
@@ -901,9 +901,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 {
                     System.Byte ret;
                     if (!StairWinderStyle.GetUseRiserLine(GetImpObj()))
-                        ret = (System.Byte)(System.Byte)0;
+                        ret = (System.Byte)0;
                     else
-                        ret = (System.Byte)(System.Byte)1;
+                        ret = (System.Byte)1;
                     GC.KeepAlive(this);
                     return ret != 0;
                 }
@@ -930,9 +930,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 {
                     System.Byte ret;
                     if (!StairWinderStyle.GetSupportFixedNumberOfTreadsInTurn(GetImpObj()))
-                        ret = (System.Byte)(System.Byte)0;
+                        ret = (System.Byte)0;
                     else
-                        ret = (System.Byte)(System.Byte)1;
+                        ret = (System.Byte)1;
                     GC.KeepAlive(this);
                     return ret != 0;
                 }

@@ -26,13 +26,13 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				AecStairWidthConstraint.TypeAlignment result = Module1.gih((AecStairWidthConstraint*)(void*)GetImpObj());
+				AecStairWidthConstraint.TypeAlignment result = Module1.gih(GetImpObj());
 				GC.KeepAlive(this);
 				return (StairWidthConstraintTypeAlignment)result;
 			}
 			set
 			{
-				Module1.gie((AecStairWidthConstraint*)(void*)GetImpObj(), (AecStairWidthConstraint.TypeAlignment)value);
+				Module1.gie(GetImpObj(), (AecStairWidthConstraint.TypeAlignment)value);
 				GC.KeepAlive(this);
 			}
 		}
@@ -42,13 +42,13 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				double result = Module1.gig((AecStairWidthConstraint*)(void*)GetImpObj());
+				double result = Module1.gig(GetImpObj());
 				GC.KeepAlive(this);
 				return result;
 			}
 			set
 			{
-				Module1.gid((AecStairWidthConstraint*)(void*)GetImpObj(), value);
+				Module1.gid(GetImpObj(), value);
 				GC.KeepAlive(this);
 			}
 		}
@@ -58,13 +58,13 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				double result = Module1.gif((AecStairWidthConstraint*)(void*)GetImpObj());
+				double result = Module1.gif(GetImpObj());
 				GC.KeepAlive(this);
 				return result;
 			}
 			set
 			{
-				Module1.gic((AecStairWidthConstraint*)(void*)GetImpObj(), value);
+				Module1.gic(GetImpObj(), value);
 				GC.KeepAlive(this);
 			}
 		}
@@ -74,7 +74,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				double result = Module1.gib((AecStairWidthConstraint*)(void*)GetImpObj());
+				double result = Module1.gib(GetImpObj());
 				GC.KeepAlive(this);
 				return result;
 			}
@@ -85,7 +85,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				double result = Module1.gia((AecStairWidthConstraint*)(void*)GetImpObj());
+				double result = Module1.gia(GetImpObj());
 				GC.KeepAlive(this);
 				return result;
 			}
@@ -93,37 +93,37 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public unsafe void SetMaximumWidth()
 		{
-			Module1.ghz((AecStairWidthConstraint*)(void*)GetImpObj());
+			Module1.ghz(GetImpObj());
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetLeftRightOffsets(double left, double right)
 		{
-			Module1.ghy((AecStairWidthConstraint*)(void*)GetImpObj(), left, right);
+			Module1.ghy(GetImpObj(), left, right);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetWidthFromLeft(double width, double fromLeft)
 		{
-			Module1.ghx((AecStairWidthConstraint*)(void*)GetImpObj(), width, fromLeft);
+			Module1.ghx(GetImpObj(), width, fromLeft);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetWidthFromRight(double width, double fromRight)
 		{
-			Module1.ghw((AecStairWidthConstraint*)(void*)GetImpObj(), width, fromRight);
+			Module1.ghw(GetImpObj(), width, fromRight);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void SetWidthFromCenter(double width, double fromCenter)
 		{
-			Module1.ghv((AecStairWidthConstraint*)(void*)GetImpObj(), width, fromCenter);
+			Module1.ghv(GetImpObj(), width, fromCenter);
 			GC.KeepAlive(this);
 		}
 
 		public unsafe void FlipSides()
 		{
-			Module1.ghu((AecStairWidthConstraint*)(void*)GetImpObj());
+			Module1.ghu(GetImpObj());
 			GC.KeepAlive(this);
 		}
 	}
