@@ -240,22 +240,21 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             {
                 uint flags = Module1.ftf(GetImpObj()); 
                 System.GC.KeepAlive(this);
-                bool result = ((flags >> 2 & 1) != 0);
-                return result;
+                return (flags >> 2 & 1) != 0;
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 uint flags = Module1.ftf(GetImpObj()); 
-                if ((bool)value == true)
+                if (value)
                 {
-                    Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)flags | 4))); 
+                    Interop.Check((int)Module1.fte(GetImpObj(), flags | 4)); 
                 }
                 else
                 {
                     if ((flags & 4) != 0)
                     {
-                        Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)flags ^ 4))); 
+                        Interop.Check((int)Module1.fte(GetImpObj(), flags ^ 4)); 
                     }
                 }
                 System.GC.KeepAlive(this);
@@ -269,22 +268,21 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             {
                 uint flags = Module1.ftf(GetImpObj());
                 System.GC.KeepAlive(this);
-                bool result = ((flags >> 8 & 1) != 0);
-                return result;
+                return (flags >> 8 & 1) != 0;
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 uint flags = Module1.ftf(GetImpObj());
-                if ((bool)value == true)
+                if (value)
                 {
-                    Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)flags | 256)));
+                    Interop.Check((int)Module1.fte(GetImpObj(), flags | 256));
                 }
                 else
                 {
                     if ((flags & 256) != 0)
                     {
-                        Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)flags ^ 256)));
+                        Interop.Check((int)Module1.fte(GetImpObj(), flags ^ 256));
                     }
                 }
                 System.GC.KeepAlive(this);
@@ -298,22 +296,21 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             {
                 uint flags = Module1.ftf(GetImpObj()); 
                 System.GC.KeepAlive(this);
-                bool result = ((flags >> 10 & 1) != 0);
-                return result;
+                return (flags >> 10 & 1) != 0;
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 uint flags = Module1.ftf(GetImpObj()); 
-                if ((bool)value == true)
+                if (value)
                 {
-                    Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)flags | 1024))); 
+                    Interop.Check((int)Module1.fte(GetImpObj(), flags | 1024)); 
                 }
                 else
                 {
                     if ((flags & 1024) != 0)
                     {
-                        Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)flags ^ 1024))); 
+                        Interop.Check((int)Module1.fte(GetImpObj(), flags ^ 1024)); 
                     }
                 }
                 System.GC.KeepAlive(this);
@@ -327,22 +324,21 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             {
                 uint flags = Module1.ftf(GetImpObj()); 
                 System.GC.KeepAlive(this);
-                bool result = ((flags >> 4 & 1) != 0);
-                return result;
+                return (flags >> 4 & 1) != 0;
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 uint flags = Module1.ftf(GetImpObj()); 
-                if ((bool)value == true)
+                if (value)
                 {
-                    Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)flags | 16))); 
+                    Interop.Check((int)Module1.fte(GetImpObj(), flags | 16)); 
                 }
                 else
                 {
                     if ((flags & 16) != 0)
                     {
-                        Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)flags ^ 16))); 
+                        Interop.Check((int)Module1.fte(GetImpObj(), flags ^ 16)); 
                     }
                 }
                 System.GC.KeepAlive(this);
@@ -356,22 +352,21 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             {
                 uint flags = Module1.ftf(GetImpObj()); 
                 System.GC.KeepAlive(this);
-                bool result = ((flags >> 7 & 1) != 0);
-                return result;
+                return (flags >> 7 & 1) != 0;
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 uint flags = Module1.ftf(GetImpObj()); 
-                if ((bool)value == true)
+                if (value)
                 {
-                    Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)flags | 128))); 
+                    Interop.Check((int)Module1.fte(GetImpObj(), flags | 128)); 
                 }
                 else
                 {
                     if ((flags & 128) != 0)
                     {
-                        Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)flags ^ 128))); 
+                        Interop.Check((int)Module1.fte(GetImpObj(), flags ^ 128)); 
                     }
                 }
                 System.GC.KeepAlive(this);
