@@ -85,8 +85,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             Interop.Check(m_pStyle.GetImpObj()->AecStairStyleDefComponentsAddComponentDef(value.GetImpObj()));
             Interop.SetAutoDelete(value, false);
-            int nIndex = Count - 1;
-            return nIndex;
+            return Count - 1;
         }
 
         int System.Collections.IList.Add(object value)
@@ -111,11 +110,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         /// <returns>The index of the item, or -1 if the item is not in the collection.</returns>
         public unsafe int IndexOf(StairComponentDefinition value)
         {
-            int nReturnVal;
-            int nIndex = m_pStyle.GetImpObj()->AecStairStyleDefComponentsGetComponentDefIndex(value.GetImpObj()->AecStairCompDefGetId());
-            nReturnVal = nIndex;
- 
-            return nReturnVal;
+            return m_pStyle.GetImpObj()->AecStairStyleDefComponentsGetComponentDefIndex(value.GetImpObj()->AecStairCompDefGetId());
         }
 
 		int System.Collections.IList.IndexOf(object value)

@@ -42,8 +42,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 				if (value != null)
 				{
 					intPtr = value.UnmanagedObject;
-					IntPtr value2 = intPtr;
-					intPtr = (IntPtr)value2.ToPointer();
+					intPtr = (IntPtr)intPtr.ToPointer();
 				}
 				else
 				{

@@ -42,8 +42,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			if (component != null)
 			{
 				intPtr = component.UnmanagedObject;
-				IntPtr value = intPtr;
-				intPtr = (IntPtr)value.ToPointer();
+				intPtr = (IntPtr)intPtr.ToPointer();
 			}
 			else
 			{

@@ -262,7 +262,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             AecStairComponent* pValueStairComponent = value.GetImpObj();
             int returnValue = pthisDbStair->m_ComponentCollection.indexOf(pValueStairComponent);
             GC.KeepAlive(this);
-            return returnValue;;
+            return returnValue;
         }
 
         /// <summary>
@@ -383,7 +383,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         /// <param name="index">The index as an int</param>
         public void RemoveAt(int index)
         {
-            throw new System.InvalidOperationException();;
+            throw new System.InvalidOperationException();
         }
 
         /// <summary>
