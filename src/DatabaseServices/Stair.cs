@@ -24,9 +24,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
         internal unsafe global::AecDbStair* GetImpObj()
         {
-            void* managedObject = ((IntPtr)UnmanagedObject).ToPointer();
+            void* pointer = UnmanagedObject.ToPointer();
             System.GC.KeepAlive(this);
-            return (global::AecDbStair*)managedObject;
+            return (global::AecDbStair*)pointer;
         }
 
         protected internal Stair(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)]bool autoDelete)

@@ -73,7 +73,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             get 
             {
-                AecGePolyline2d* impObj = (AecGePolyline2d*)GetImpObj()->GetPath();
+                AecGePolyline2d* impObj = GetImpObj()->GetPath();
                 if (impObj == null)
                 {
                     GC.KeepAlive(this);
@@ -111,7 +111,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             get
             {
-                AecGeProfile* impObj = (AecGeProfile*)GetImpObj()->GetProfile();
+                AecGeProfile* impObj = GetImpObj()->GetProfile();
                 if (impObj == null)
                 {
                     GC.KeepAlive(this);
@@ -252,7 +252,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
         public unsafe Polyline2d GetFrontEdge(bool riserSectionOnly)
         {
-            AecGePolyline2d* impObj = (AecGePolyline2d*)GetImpObj()->GetFrontEdge(riserSectionOnly);
+            AecGePolyline2d* impObj = GetImpObj()->GetFrontEdge(riserSectionOnly);
             if (impObj == null)
             {
                 GC.KeepAlive(this);
@@ -268,7 +268,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             get
             {
-                AecGePolyline2d* impObj = (AecGePolyline2d*)GetImpObj()->GetBackEdge();
+                AecGePolyline2d* impObj = GetImpObj()->GetBackEdge();
                 if (impObj == null)
                 {
                     GC.KeepAlive(this);
@@ -285,7 +285,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             get
             {
-                AecGePolyline2d* impObj = (AecGePolyline2d*)GetImpObj()->GetLeftEdge();
+                AecGePolyline2d* impObj = GetImpObj()->GetLeftEdge();
                 if (impObj == null)
                 {
                     GC.KeepAlive(this);
@@ -302,7 +302,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             get
             {
-                AecGePolyline2d* impObj = (AecGePolyline2d*)GetImpObj()->GetRightEdge();
+                AecGePolyline2d* impObj = GetImpObj()->GetRightEdge();
                 if (impObj == null)
                 {
                     GC.KeepAlive(this);
@@ -426,7 +426,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             get
             {
-                global::AcGeCurve2d* impObj = (global::AcGeCurve2d*)GetImpObj()->GetCenterCurve();
+                global::AcGeCurve2d* impObj = GetImpObj()->GetCenterCurve();
                 if (impObj == null)
                 {
                     GC.KeepAlive(this);
@@ -506,7 +506,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             get 
             {
-                string result = new string(((AtlString*)GetImpObj()->GetName())->GetString());
+                string result = new string(GetImpObj()->GetName()->GetString());
                 GC.KeepAlive(this);
                 return result; 
             }
