@@ -10,9 +10,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		internal unsafe AecStairCalculatorLimits* GetImpObj()
 		{
 			IntPtr unmanagedObject = base.UnmanagedObject;
-			void* value = unmanagedObject.ToPointer();
+			void* pointer = unmanagedObject.ToPointer();
 			GC.KeepAlive(this);
-			return (AecStairCalculatorLimits*)value;
+			return (AecStairCalculatorLimits*)pointer;
 		}
 
 		protected internal StairCalculatorLimits(IntPtr unmanagedPointer, bool autoDelete)

@@ -11,9 +11,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		internal unsafe AecStairCompDef* GetImpObj()
 		{
 			IntPtr unmanagedObject = base.UnmanagedObject;
-			void* value = unmanagedObject.ToPointer();
+			void* pointer = unmanagedObject.ToPointer();
 			GC.KeepAlive(this);
-			return (AecStairCompDef*)value;
+			return (AecStairCompDef*)pointer;
 		}
 
 		protected internal StairComponentDefinition(IntPtr unmanagedPointer, bool autoDelete)

@@ -11,9 +11,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		internal unsafe AecStairWidthConstraint* GetImpObj()
 		{
 			IntPtr unmanagedObject = base.UnmanagedObject;
-			void* value = unmanagedObject.ToPointer();
+			void* pointer = unmanagedObject.ToPointer();
 			GC.KeepAlive(this);
-			return (AecStairWidthConstraint*)value;
+			return (AecStairWidthConstraint*)pointer;
 		}
 
 		protected internal StairWidthConstraint(IntPtr unmanagedPointer, bool autoDelete)
