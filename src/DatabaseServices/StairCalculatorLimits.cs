@@ -10,9 +10,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		internal unsafe AecStairCalculatorLimits* GetImpObj()
 		{
 			IntPtr unmanagedObject = base.UnmanagedObject;
-			void* value = unmanagedObject.ToPointer();
+			void* pointer = unmanagedObject.ToPointer();
 			GC.KeepAlive(this);
-			return (AecStairCalculatorLimits*)value;
+			return (AecStairCalculatorLimits*)pointer;
 		}
 
 		protected internal StairCalculatorLimits(IntPtr unmanagedPointer, bool autoDelete)
@@ -22,7 +22,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public unsafe void SetValue(StairCalculatorLimitType type, double value)
 		{
-			Module1.fzr((AecStairCalculatorLimits*)(void*)GetImpObj(), (int)type, value);
+			Module1.fzr(GetImpObj(), (int)type, value);
 			GC.KeepAlive(this);
 		}
 	}

@@ -11,9 +11,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		internal unsafe AecStairCompDef* GetImpObj()
 		{
 			IntPtr unmanagedObject = base.UnmanagedObject;
-			void* value = unmanagedObject.ToPointer();
+			void* pointer = unmanagedObject.ToPointer();
 			GC.KeepAlive(this);
-			return (AecStairCompDef*)value;
+			return (AecStairCompDef*)pointer;
 		}
 
 		protected internal StairComponentDefinition(IntPtr unmanagedPointer, bool autoDelete)
@@ -26,7 +26,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				AecStairWidthConstraint* ptr = Module1.fzw((AecStairCompDef*)(void*)GetImpObj());
+				AecStairWidthConstraint* ptr = Module1.fzw(GetImpObj());
 				if (ptr != null)
 				{
 					StairWidthConstraint result = (StairWidthConstraint)RXObject.Create((IntPtr)(void*)ptr, false);
@@ -39,8 +39,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			set
 			{
 				AecStairCompDef* impObj = GetImpObj();
-				AecStairWidthConstraint* impObj2 = value.GetImpObj();
-				Module1.fzu(impObj, impObj2);
+				AecStairWidthConstraint* constraintImpObj = value.GetImpObj();
+				Module1.fzu(impObj, constraintImpObj);
 				Interop.SetAutoDelete(value, false);
 				GC.KeepAlive(this);
 			}
@@ -51,7 +51,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				short result = (short)Module1.fzv((AecStairCompDef*)(void*)GetImpObj());
+				short result = (short)Module1.fzv(GetImpObj());
 				GC.KeepAlive(this);
 				return result;
 			}

@@ -24,9 +24,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
         internal unsafe global::AecDbStair* GetImpObj()
         {
-            void* managedObject = ((IntPtr)UnmanagedObject).ToPointer();
+            void* pointer = UnmanagedObject.ToPointer();
             System.GC.KeepAlive(this);
-            return (global::AecDbStair*)managedObject;
+            return (global::AecDbStair*)pointer;
         }
 
         protected internal Stair(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)]bool autoDelete)
@@ -70,8 +70,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             set
             {
                 var self = GetImpObj();
-                var v = value.GetImpObj();
-                Interop.Check((int)Module1.ftw(self, v));
+                var creator = value.GetImpObj();
+                Interop.Check((int)Module1.ftw(self, creator));
                 Interop.SetAutoDelete(value, false);
                 System.GC.KeepAlive(this);
             }
@@ -113,15 +113,15 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             set
             {
                 var self = GetImpObj();
-                var v = value.GetImpObj();
-                Interop.Check((int)Module1.ftr(self, v));
+                var calculatorData = value.GetImpObj();
+                Interop.Check((int)Module1.ftr(self, calculatorData));
                 Interop.SetAutoDelete(value, false);
                 System.GC.KeepAlive(this);
             }
         }
 
         [Category("Dimensions")]
-        [UnitType((Autodesk.AutoCAD.DatabaseServices.UnitType)1)]
+        [UnitType(UnitType.Distance)]
         public unsafe double Width
         {
             set
@@ -137,7 +137,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             System.GC.KeepAlive(this);
         }
 
-        [UnitType((Autodesk.AutoCAD.DatabaseServices.UnitType)1)]
+        [UnitType(UnitType.Distance)]
         [Category("Landing Extensions")]
         public unsafe double MinimumLandingStartExtension
         {
@@ -149,13 +149,13 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set
             {
-                double v = Module1.ftm(GetImpObj(), false);
-                Interop.Check((int)Module1.ftl(GetImpObj(), value, v));
+                double endExtension = Module1.ftm(GetImpObj(), false);
+                Interop.Check((int)Module1.ftl(GetImpObj(), value, endExtension));
                 System.GC.KeepAlive(this);
             }
         }
         [Category("Landing Extensions")]
-        [UnitType((Autodesk.AutoCAD.DatabaseServices.UnitType)1)]
+        [UnitType(UnitType.Distance)]
         public unsafe double MinimumLandingEndExtension
         {
             get
@@ -166,12 +166,12 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
             set
             {
-                double u = Module1.ftn(GetImpObj(), false);
-                Interop.Check((int)Module1.ftl(GetImpObj(), u, value));
+                double startExtension = Module1.ftn(GetImpObj(), false);
+                Interop.Check((int)Module1.ftl(GetImpObj(), startExtension, value));
                 System.GC.KeepAlive(this);
             }
         }
-        [UnitType((Autodesk.AutoCAD.DatabaseServices.UnitType)1)]
+        [UnitType(UnitType.Distance)]
         [Category("Landing Extensions")]
         public unsafe double MinimumLandingStartExtensionWithTread
         {
@@ -182,7 +182,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 return returnValue;
             }
         }
-        [UnitType((Autodesk.AutoCAD.DatabaseServices.UnitType)1)]
+        [UnitType(UnitType.Distance)]
         [Category("Landing Extensions")]
         public unsafe double MinimumLandingEndExtensionWithTread
         {
@@ -238,24 +238,23 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                uint _temp1 = Module1.ftf(GetImpObj()); 
+                uint flags = Module1.ftf(GetImpObj()); 
                 System.GC.KeepAlive(this);
-                bool _wrapperRet = ((_temp1 >> 2 & 1) != 0);
-                return _wrapperRet;
+                return (flags >> 2 & 1) != 0;
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                uint _temp = Module1.ftf(GetImpObj()); 
-                if ((bool)value == true)
+                uint flags = Module1.ftf(GetImpObj()); 
+                if (value)
                 {
-                    Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)_temp | 4))); 
+                    Interop.Check((int)Module1.fte(GetImpObj(), flags | 4)); 
                 }
                 else
                 {
-                    if ((_temp & 4) != 0)
+                    if ((flags & 4) != 0)
                     {
-                        Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)_temp ^ 4))); 
+                        Interop.Check((int)Module1.fte(GetImpObj(), flags ^ 4)); 
                     }
                 }
                 System.GC.KeepAlive(this);
@@ -267,24 +266,23 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                uint _temp1 = Module1.ftf(GetImpObj());
+                uint flags = Module1.ftf(GetImpObj());
                 System.GC.KeepAlive(this);
-                bool _wrapperRet = ((_temp1 >> 8 & 1) != 0);
-                return _wrapperRet;
+                return (flags >> 8 & 1) != 0;
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                uint _temp = Module1.ftf(GetImpObj());
-                if ((bool)value == true)
+                uint flags = Module1.ftf(GetImpObj());
+                if (value)
                 {
-                    Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)_temp | 256)));
+                    Interop.Check((int)Module1.fte(GetImpObj(), flags | 256));
                 }
                 else
                 {
-                    if ((_temp & 256) != 0)
+                    if ((flags & 256) != 0)
                     {
-                        Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)_temp ^ 256)));
+                        Interop.Check((int)Module1.fte(GetImpObj(), flags ^ 256));
                     }
                 }
                 System.GC.KeepAlive(this);
@@ -296,24 +294,23 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                uint _temp1 = Module1.ftf(GetImpObj()); 
+                uint flags = Module1.ftf(GetImpObj()); 
                 System.GC.KeepAlive(this);
-                bool _wrapperRet = ((_temp1 >> 10 & 1) != 0);
-                return _wrapperRet;
+                return (flags >> 10 & 1) != 0;
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                uint _temp = Module1.ftf(GetImpObj()); 
-                if ((bool)value == true)
+                uint flags = Module1.ftf(GetImpObj()); 
+                if (value)
                 {
-                    Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)_temp | 1024))); 
+                    Interop.Check((int)Module1.fte(GetImpObj(), flags | 1024)); 
                 }
                 else
                 {
-                    if ((_temp & 1024) != 0)
+                    if ((flags & 1024) != 0)
                     {
-                        Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)_temp ^ 1024))); 
+                        Interop.Check((int)Module1.fte(GetImpObj(), flags ^ 1024)); 
                     }
                 }
                 System.GC.KeepAlive(this);
@@ -325,24 +322,23 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                uint _temp1 = Module1.ftf(GetImpObj()); 
+                uint flags = Module1.ftf(GetImpObj()); 
                 System.GC.KeepAlive(this);
-                bool _wrapperRet = ((_temp1 >> 4 & 1) != 0);
-                return _wrapperRet;
+                return (flags >> 4 & 1) != 0;
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                uint _temp = Module1.ftf(GetImpObj()); 
-                if ((bool)value == true)
+                uint flags = Module1.ftf(GetImpObj()); 
+                if (value)
                 {
-                    Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)_temp | 16))); 
+                    Interop.Check((int)Module1.fte(GetImpObj(), flags | 16)); 
                 }
                 else
                 {
-                    if ((_temp & 16) != 0)
+                    if ((flags & 16) != 0)
                     {
-                        Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)_temp ^ 16))); 
+                        Interop.Check((int)Module1.fte(GetImpObj(), flags ^ 16)); 
                     }
                 }
                 System.GC.KeepAlive(this);
@@ -354,24 +350,23 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                uint _temp1 = Module1.ftf(GetImpObj()); 
+                uint flags = Module1.ftf(GetImpObj()); 
                 System.GC.KeepAlive(this);
-                bool _wrapperRet = ((_temp1 >> 7 & 1) != 0);
-                return _wrapperRet;
+                return (flags >> 7 & 1) != 0;
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                uint _temp = Module1.ftf(GetImpObj()); 
-                if ((bool)value == true)
+                uint flags = Module1.ftf(GetImpObj()); 
+                if (value)
                 {
-                    Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)_temp | 128))); 
+                    Interop.Check((int)Module1.fte(GetImpObj(), flags | 128)); 
                 }
                 else
                 {
-                    if ((_temp & 128) != 0)
+                    if ((flags & 128) != 0)
                     {
-                        Interop.Check((int)Module1.fte(GetImpObj(), (uint)((int)_temp ^ 128))); 
+                        Interop.Check((int)Module1.fte(GetImpObj(), flags ^ 128)); 
                     }
                 }
                 System.GC.KeepAlive(this);
@@ -423,7 +418,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 System.GC.KeepAlive(this);
             }
         }
-        [UnitType((Autodesk.AutoCAD.DatabaseServices.UnitType)1)]
+        [UnitType(UnitType.Distance)]
         [Category("Flight Height")]
         public unsafe double MinimumHeightPerFlight
         {
@@ -469,7 +464,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 System.GC.KeepAlive(this);
             }
         }
-        [UnitType((Autodesk.AutoCAD.DatabaseServices.UnitType)1)]
+        [UnitType(UnitType.Distance)]
         [Category("Flight Height")]
         public unsafe double MaximumHeightPerFlight
         {
@@ -485,7 +480,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 System.GC.KeepAlive(this);
             }
         }
-        [UnitType((Autodesk.AutoCAD.DatabaseServices.UnitType)1)]
+        [UnitType(UnitType.Distance)]
         [Category("Dimensions")]
         public unsafe double DistanceFromNarrowEdge
         {
@@ -501,7 +496,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 System.GC.KeepAlive(this);
             }
         }
-        [UnitType((Autodesk.AutoCAD.DatabaseServices.UnitType)1)]
+        [UnitType(UnitType.Distance)]
         [Category("Components")]
         public unsafe double AdditionalLandingWidth
         {
@@ -518,7 +513,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             }
         }
         [Category("Components")]
-        [UnitType((Autodesk.AutoCAD.DatabaseServices.UnitType)1)]
+        [UnitType(UnitType.Distance)]
         public unsafe double Nosing
         {
             get
@@ -548,7 +543,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 System.GC.KeepAlive(this);
             }
         }
-        [UnitType((Autodesk.AutoCAD.DatabaseServices.UnitType)1)]
+        [UnitType(UnitType.Distance)]
         [Category("Miscellaneous")]
         public unsafe double UserPathOffset
         {
@@ -602,20 +597,20 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
         public unsafe StairProjectStatus ProjectTo(Polyline2d polyline, [MarshalAs(UnmanagedType.U1)] bool leftSide)
         {
-            global::AecDbStair* _this = GetImpObj();
-            global::AecGePolyline2d* _temp0;
+            global::AecDbStair* stair = GetImpObj();
+            global::AecGePolyline2d* nativePolyline;
             if (polyline != null)
             {
-                IntPtr _temp0_temp_native = polyline.UnmanagedObject;
-                _temp0 = (global::AecGePolyline2d*)_temp0_temp_native.ToPointer();
+                IntPtr unmanagedObject = polyline.UnmanagedObject;
+                nativePolyline = (global::AecGePolyline2d*)unmanagedObject.ToPointer();
             }
             else
             {
-                _temp0 = (global::AecGePolyline2d*)0;
+                nativePolyline = (global::AecGePolyline2d*)0;
             }
-            global::AecStairEnum.ProjectStatus _wrapperRet = Module1.frx(_this, _temp0, leftSide);
+            global::AecStairEnum.ProjectStatus status = Module1.frx(stair, nativePolyline, leftSide);
             System.GC.KeepAlive(this);
-            return (StairProjectStatus)_wrapperRet;
+            return (StairProjectStatus)status;
         }
 
         [Category("Miscellaneous")]
@@ -906,7 +901,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             Interop.Check((int)Module1.fqu(GetImpObj(), treadsInTurn));
             System.GC.KeepAlive(this);
         }
-        [UnitType((Autodesk.AutoCAD.DatabaseServices.UnitType)1)]
+        [UnitType(UnitType.Distance)]
         [Category("Miscellaneous")]
         public unsafe double RequiredPathLength
         {

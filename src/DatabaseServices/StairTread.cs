@@ -90,10 +90,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             get 
             {
-                AecStairComponent* value = GetImpObj()->component();
-                if (value != null)
+                AecStairComponent* component = GetImpObj()->component();
+                if (component != null)
                 {
-                    StairComponent returnValue = (StairComponent)RXObject.Create((IntPtr)value, false);
+                    StairComponent returnValue = (StairComponent)RXObject.Create((IntPtr)component, false);
                     GC.KeepAlive(this);
                     return returnValue;
                 }
@@ -262,7 +262,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             AecStairComponent* pValueStairComponent = value.GetImpObj();
             int returnValue = pthisDbStair->m_ComponentCollection.indexOf(pValueStairComponent);
             GC.KeepAlive(this);
-            return returnValue;;
+            return returnValue;
         }
 
         /// <summary>
@@ -352,10 +352,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 int nElements = Count;
                 if ((index >= 0) && (index < nElements))
                 {
-                    AecStairComponent* value = m_pStair.GetImpObj()->m_ComponentCollection.at(index);
-                    if (value != null)
+                    AecStairComponent* component = m_pStair.GetImpObj()->m_ComponentCollection.at(index);
+                    if (component != null)
                     {
-                        StairComponent returnValue = (StairComponent)RXObject.Create((IntPtr)value, false);
+                        StairComponent returnValue = (StairComponent)RXObject.Create((IntPtr)component, false);
                         GC.KeepAlive(this);
                         return returnValue;
                     }
@@ -383,7 +383,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         /// <param name="index">The index as an int</param>
         public void RemoveAt(int index)
         {
-            throw new System.InvalidOperationException();;
+            throw new System.InvalidOperationException();
         }
 
         /// <summary>

@@ -19,10 +19,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
         internal unsafe AecDbStairStyle* GetImpObj()
         {
-            System.IntPtr thisobj = this.UnmanagedObject;
-            void* lobj = thisobj.ToPointer();
+            System.IntPtr unmanagedObject = this.UnmanagedObject;
+            void* pointer = unmanagedObject.ToPointer();
             GC.KeepAlive(this);
-            return (AecDbStairStyle*)lobj;
+            return (AecDbStairStyle*)pointer;
         }
 
         /// <summary>
@@ -182,9 +182,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 {
                     System.Byte ret;
                     if (!StairStyle.GetSlab(GetImpObj()))
-                        ret = (System.Byte)(System.Byte)0;
+                        ret = (System.Byte)0;
                     else
-                        ret = (System.Byte)(System.Byte)1;
+                        ret = (System.Byte)1;
                     GC.KeepAlive(this);
                     return ret != 0;
                 }
@@ -365,9 +365,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 {
                     System.Byte ret;
                     if (!StairStyle.GetMinimumLandingExtensionDownAddTread(GetImpObj()))
-                        ret = (System.Byte)(System.Byte)0;
+                        ret = (System.Byte)0;
                     else
-                        ret = (System.Byte)(System.Byte)1;
+                        ret = (System.Byte)1;
                     GC.KeepAlive(this);
                     return ret != 0;
                 }
@@ -421,9 +421,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 {
                     System.Byte ret;
                     if (!StairStyle.GetMinimumLandingExtensionUpAddTread(GetImpObj()))
-                        ret = (System.Byte)(System.Byte)0;
+                        ret = (System.Byte)0;
                     else
-                        ret = (System.Byte)(System.Byte)1;
+                        ret = (System.Byte)1;
                     GC.KeepAlive(this);
                     return ret != 0;
                 }
@@ -452,9 +452,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 {
                     System.Byte ret;
                     if (!StairStyle.GetCurveCenterStringer(GetImpObj()))
-                        ret = (System.Byte)(System.Byte)0;
+                        ret = (System.Byte)0;
                     else
-                        ret = (System.Byte)(System.Byte)1;
+                        ret = (System.Byte)1;
                     GC.KeepAlive(this);
                     return ret != 0;
                 }
@@ -482,9 +482,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 {
                     System.Byte ret;
                     if (!StairStyle.GetOverrideCalculator(GetImpObj()))
-                        ret = (System.Byte)(System.Byte)0;
+                        ret = (System.Byte)0;
                     else
-                        ret = (System.Byte)(System.Byte)1;
+                        ret = (System.Byte)1;
                     GC.KeepAlive(this);
                     return ret != 0;
                 }
@@ -874,10 +874,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
         internal unsafe AecDbStairWinderStyle* GetImpObj()
         {
-            System.IntPtr thisobj = this.UnmanagedObject;
-            void* lobj = thisobj.ToPointer();
+            System.IntPtr unmanagedObject = this.UnmanagedObject;
+            void* pointer = unmanagedObject.ToPointer();
             GC.KeepAlive(this);
-            return ((AecDbStairWinderStyle*)lobj);
+            return ((AecDbStairWinderStyle*)pointer);
         }
 
         /// <summary>
@@ -901,9 +901,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 {
                     System.Byte ret;
                     if (!StairWinderStyle.GetUseRiserLine(GetImpObj()))
-                        ret = (System.Byte)(System.Byte)0;
+                        ret = (System.Byte)0;
                     else
-                        ret = (System.Byte)(System.Byte)1;
+                        ret = (System.Byte)1;
                     GC.KeepAlive(this);
                     return ret != 0;
                 }
@@ -930,9 +930,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
                 {
                     System.Byte ret;
                     if (!StairWinderStyle.GetSupportFixedNumberOfTreadsInTurn(GetImpObj()))
-                        ret = (System.Byte)(System.Byte)0;
+                        ret = (System.Byte)0;
                     else
-                        ret = (System.Byte)(System.Byte)1;
+                        ret = (System.Byte)1;
                     GC.KeepAlive(this);
                     return ret != 0;
                 }
@@ -985,10 +985,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
         internal unsafe AecDbStairWinderType* GetImpObj()
         {
-            System.IntPtr thisobj = this.UnmanagedObject;
-            void* lobj = thisobj.ToPointer();
+            System.IntPtr unmanagedObject = this.UnmanagedObject;
+            void* pointer = unmanagedObject.ToPointer();
             GC.KeepAlive(this);
-            return ((AecDbStairWinderType*)lobj);
+            return ((AecDbStairWinderType*)pointer);
         }
 
         /// <summary>
@@ -1080,10 +1080,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
         internal unsafe AecDictStairStyle* GetImpObj()
         {
-            System.IntPtr thisobj = this.UnmanagedObject;
-            void* lobj = thisobj.ToPointer();
+            System.IntPtr unmanagedObject = this.UnmanagedObject;
+            void* pointer = unmanagedObject.ToPointer();
             GC.KeepAlive(this);
-            return ((AecDictStairStyle*)lobj);
+            return ((AecDictStairStyle*)pointer);
         }
 
         /// <summary>
@@ -1107,10 +1107,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
         internal unsafe AecDictStairWinderStyle* GetImpObj()
         {
-            System.IntPtr thisobj = this.UnmanagedObject;
-            void* lobj = thisobj.ToPointer();
+            System.IntPtr unmanagedObject = this.UnmanagedObject;
+            void* pointer = unmanagedObject.ToPointer();
             GC.KeepAlive(this);
-            return ((AecDictStairWinderStyle*)lobj);
+            return ((AecDictStairWinderStyle*)pointer);
         }
 
         /// <summary>
@@ -1134,10 +1134,10 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
         internal unsafe AecDictStairWinderType* GetImpObj()
         {
-            System.IntPtr thisobj = this.UnmanagedObject;
-            void* lobj = thisobj.ToPointer();
+            System.IntPtr unmanagedObject = this.UnmanagedObject;
+            void* pointer = unmanagedObject.ToPointer();
             GC.KeepAlive(this);
-            return ((AecDictStairWinderType*)lobj);
+            return ((AecDictStairWinderType*)pointer);
         }
 
         /// <summary>
