@@ -12,9 +12,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     internal unsafe AecDictSpaceModifiers* GetImpObj()
     {
       IntPtr pointer = this.UnmanagedObject;
-      void* pval = pointer.ToPointer();
+      void* impObj = pointer.ToPointer();
       GC.KeepAlive((object) this);
-      return (AecDictSpaceModifiers*) pval;
+      return (AecDictSpaceModifiers*) impObj;
     }
 
     protected internal DictionarySpaceModifiers(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)

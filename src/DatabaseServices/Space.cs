@@ -98,17 +98,17 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe void CleanupInterferenceBody(Body body)
 		{
 			AecDbSpace* impObj = GetImpObj();
-			AModeler.Body* pEntity;
+			AModeler.Body* pBody;
 			if (body != null)
 			{
 				IntPtr unmanagedObject = body.UnmanagedObject;
-				pEntity = (AModeler.Body*)(void*)unmanagedObject;
+				pBody = (AModeler.Body*)(void*)unmanagedObject;
 			}
 			else
 			{
-				pEntity = null;
+				pBody = null;
 			}
-			global::Autodesk.AutoCAD.Runtime.Interop.Check((int)Space.NativeCleanupInterferenceBody(impObj, pEntity));
+			global::Autodesk.AutoCAD.Runtime.Interop.Check((int)Space.NativeCleanupInterferenceBody(impObj, pBody));
 			GC.KeepAlive(this);
 		}
 
@@ -223,17 +223,17 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe bool IsBoundingObject(ObjectId id)
 		{
 			AecDbSpace* impObj = GetImpObj();
-			AecObjectId* pEntity;
+			AecObjectId* pId;
 			if (id != null)
 			{
 				IntPtr unmanagedObject = id.UnmanagedObject;
-				pEntity = (AecObjectId*)(void*)unmanagedObject;
+				pId = (AecObjectId*)(void*)unmanagedObject;
 			}
 			else
 			{
-				pEntity = null;
+				pId = null;
 			}
-			int num = Space.NativeIsBoundingObject(impObj, pEntity) ? 1 : 0;
+			int num = Space.NativeIsBoundingObject(impObj, pId) ? 1 : 0;
 			GC.KeepAlive(this);
 			return (byte)num != 0;
 		}

@@ -39,11 +39,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 		}
 
-		object IList.this[int A_0]
+		object IList.this[int index]
 		{
 			get
 			{
-				return this[A_0];
+				return this[index];
 			}
 			set
 			{
@@ -100,8 +100,8 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe int Add(SpaceInterference value)
 		{
 			AecDbSpace* impObj = m_pSpace.GetImpObj();
-			AecInterferenceEntityData* impObj2 = value.GetImpObj();
-			global::Autodesk.AutoCAD.Runtime.Interop.Check((int)Space.NativeAddInterference(impObj, impObj2));
+			AecInterferenceEntityData* pInterference = value.GetImpObj();
+			global::Autodesk.AutoCAD.Runtime.Interop.Check((int)Space.NativeAddInterference(impObj, pInterference));
 			global::Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete((global::Autodesk.AutoCAD.Runtime.DisposableWrapper)(object)value, false);
 			GC.KeepAlive(this);
 			return Count - 1;
@@ -171,15 +171,15 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public unsafe void Clear()
 		{
-			int num = Space.NativeGetInterferencesCount(m_pSpace.GetImpObj()) - 1;
-			if (num >= 0)
+			int index = Space.NativeGetInterferencesCount(m_pSpace.GetImpObj()) - 1;
+			if (index >= 0)
 			{
 				do
 				{
-					global::Autodesk.AutoCAD.Runtime.Interop.Check((int)Space.NativeRemoveInterference(m_pSpace.GetImpObj(), num));
-					num--;
+					global::Autodesk.AutoCAD.Runtime.Interop.Check((int)Space.NativeRemoveInterference(m_pSpace.GetImpObj(), index));
+					index--;
 				}
-				while (num >= 0);
+				while (index >= 0);
 			}
 			GC.KeepAlive(this);
 		}

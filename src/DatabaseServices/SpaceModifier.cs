@@ -13,9 +13,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     internal unsafe AecDbSpaceModifier* GetImpObj()
     {
       IntPtr pointer = this.UnmanagedObject;
-      void* pval = pointer.ToPointer();
+      void* impObj = pointer.ToPointer();
       GC.KeepAlive((object) this);
-      return (AecDbSpaceModifier*) pval;
+      return (AecDbSpaceModifier*) impObj;
     }
 
     protected internal SpaceModifier(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
@@ -28,9 +28,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       get
       {
-        string str = new string(Module1.eag((ATL.AtlString*) Module1.hsd(this.GetImpObj())));
+        string expression = new string(Module1.eag((ATL.AtlString*) Module1.hsd(this.GetImpObj())));
         GC.KeepAlive((object) this);
-        return str;
+        return expression;
       }
     }
 

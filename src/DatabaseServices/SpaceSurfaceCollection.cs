@@ -40,11 +40,11 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 		}
 
-		object IList.this[int A_0]
+		object IList.this[int index]
 		{
 			get
 			{
-				return this[A_0];
+				return this[index];
 			}
 			set
 			{
@@ -69,9 +69,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				int num = Count;
+				int count = Count;
 				AecSpaceSurface* ptr;
-				if (index >= 0 && index < num)
+				if (index >= 0 && index < count)
 				{
 					ptr = Space.NativeGetSurface(m_pSpace.GetImpObj(), index);
 					if (ptr != null)
@@ -123,14 +123,14 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			{
 				throw new ArgumentException();
 			}
-			int num = 0;
+			int i = 0;
 			if (0 < Count)
 			{
 				do
 				{
-					array.SetValue(this[num], num + index);
+					array.SetValue(this[i], i + index);
 				}
-				while (++num < Count);
+				while (++i < Count);
 			}
 			GC.KeepAlive(this);
 		}

@@ -12,9 +12,9 @@ public class SpaceSurfaceComponent : ImpObject
     internal unsafe AecSpaceSurfaceComponent* GetImpObj()
     {
         IntPtr unmanagedObject = base.UnmanagedObject;
-        void* val = unmanagedObject.ToPointer();
+        void* pointer = unmanagedObject.ToPointer();
         GC.KeepAlive(this);
-        return (AecSpaceSurfaceComponent*)val;
+        return (AecSpaceSurfaceComponent*)pointer;
     }
 
     protected internal SpaceSurfaceComponent(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
@@ -28,17 +28,17 @@ public class SpaceSurfaceComponent : ImpObject
         [return: MarshalAs(UnmanagedType.U1)]
         get
         {
-            int num;
+            int isWindow;
             if (Module1.cok(GetImpObj()))
             {
-                num = 1;
+                isWindow = 1;
             }
             else
             {
-                num = 0;
+                isWindow = 0;
             }
             GC.KeepAlive(this);
-            return num != 0;
+            return isWindow != 0;
         }
     }
 
@@ -48,17 +48,17 @@ public class SpaceSurfaceComponent : ImpObject
         [return: MarshalAs(UnmanagedType.U1)]
         get
         {
-            int num;
+            int isDoor;
             if (Module1.coj(GetImpObj()))
             {
-                num = 1;
+                isDoor = 1;
             }
             else
             {
-                num = 0;
+                isDoor = 0;
             }
             GC.KeepAlive(this);
-            return num != 0;
+            return isDoor != 0;
         }
     }
 

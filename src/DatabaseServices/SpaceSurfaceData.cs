@@ -28,7 +28,7 @@ public class SpaceSurfaceData
 		void		ISpaceSurfaceComponentOperation.Insert( int index, SpaceSurfaceComponent value ) { this.Insert( index, (SpaceSurfaceComponent)value ); }
 		internal	virtual	unsafe	void						RemoveAll()														{ unsafe {  Interop.Check( (int)Module1.fnt( this.GetImpObj() ) ); } GC.KeepAlive( this ); }
 		void		ISpaceSurfaceComponentOperation.RemoveAll() { this.RemoveAll(); }
-		internal	virtual	unsafe	SpaceSurfaceComponent		GetAt( int index )												{ unsafe { global::AecSpaceSurfaceComponent* result = (global::AecSpaceSurfaceComponent*)(Module1.fnu( this.GetImpObj(), index )); if ( result != null ) { SpaceSurfaceComponent _result1 = (SpaceSurfaceComponent)Autodesk.AutoCAD.Runtime.RXObject.Create( (IntPtr)result, false ); GC.KeepAlive( this ); return _result1; } GC.KeepAlive( this ); return null; } }
+		internal	virtual	unsafe	SpaceSurfaceComponent		GetAt( int index )												{ unsafe { global::AecSpaceSurfaceComponent* pComponent = (global::AecSpaceSurfaceComponent*)(Module1.fnu( this.GetImpObj(), index )); if ( pComponent != null ) { SpaceSurfaceComponent component = (SpaceSurfaceComponent)Autodesk.AutoCAD.Runtime.RXObject.Create( (IntPtr)pComponent, false ); GC.KeepAlive( this ); return component; } GC.KeepAlive( this ); return null; } }
 		SpaceSurfaceComponent		ISpaceSurfaceComponentOperation.GetAt( int index ) { return this.GetAt( index ); }
 		internal	virtual	void		SetAt( int index, SpaceSurfaceComponent value ) { throw new System.InvalidOperationException(); }
 		void		ISpaceSurfaceComponentOperation.SetAt( int index, SpaceSurfaceComponent value ) { this.SetAt( index, value ); }
