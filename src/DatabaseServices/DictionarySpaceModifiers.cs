@@ -13,7 +13,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       IntPtr pointer = this.UnmanagedObject;
       void* impObj = pointer.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (AecDictSpaceModifiers*) impObj;
     }
 

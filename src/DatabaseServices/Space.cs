@@ -76,9 +76,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				int num = Space.NativeUseIncrementalNames(GetImpObj()) ? 1 : 0;
+				bool result = Space.NativeUseIncrementalNames(GetImpObj());
 				GC.KeepAlive(this);
-				return (byte)num != 0;
+				return result;
 			}
 		}
 
@@ -233,9 +233,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			{
 				pId = null;
 			}
-			int num = Space.NativeIsBoundingObject(impObj, pId) ? 1 : 0;
+			bool result = Space.NativeIsBoundingObject(impObj, pId);
 			GC.KeepAlive(this);
-			return (byte)num != 0;
+			return result;
 		}
 
 		[global::System.ComponentModel.Category("Ui")]

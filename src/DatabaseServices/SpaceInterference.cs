@@ -10,7 +10,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices {
     : Autodesk.Aec.DatabaseServices.ImpObject {
 		internal	unsafe	global::AecInterferenceEntityData *	GetImpObj() { void* pointer = this.UnmanagedObject.ToPointer(); GC.KeepAlive( this ); return (global::AecInterferenceEntityData *)pointer; }
 		protected internal	SpaceInterference( IntPtr unmanagedPointer, Boolean autoDelete ) : base( unmanagedPointer, autoDelete ) { }
-		public	unsafe	ObjectIdCollection	GetEntityBlockRefPath()	{ ObjectIdCollection result = new ObjectIdCollection(); unsafe { Module1.fmb( (global::AecDbObjectIdNotificationData*)this.GetImpObj(), (global::NativeObjectIdCollection*)((result != null) ? ((Autodesk.AutoCAD.Runtime.DisposableWrapper)result).UnmanagedObject.ToPointer() : (void*)IntPtr.Zero) ); } GC.KeepAlive( this ); return result; }
+		public	unsafe	ObjectIdCollection	GetEntityBlockRefPath()	{ ObjectIdCollection result = new ObjectIdCollection(); unsafe { Module1.fmb( (global::AecDbObjectIdNotificationData*)this.GetImpObj(), (global::NativeObjectIdCollection*)((result != null) ? result.UnmanagedObject.ToPointer() : (void*)IntPtr.Zero) ); } GC.KeepAlive( this ); return result; }
 		[Category("General")]			public	unsafe	Boolean				FromBlockReference				{ get { unsafe { bool result = Module1.fma( (global::AecDbObjectIdNotificationData*)this.GetImpObj() ); GC.KeepAlive( this ); return result; } } }
 		[Category("Miscellaneous")]		public	unsafe	Boolean				BlockReferenceBroken			{ get { unsafe { bool result = Module1.flz( (global::AecDbObjectIdNotificationData*)this.GetImpObj() ); GC.KeepAlive( this ); return result; } } }
 	}

@@ -47,7 +47,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set
 			{
-				_ = (SpaceInterference)(object)value;
+				_ = (SpaceInterference)value;
 				throw new InvalidOperationException();
 			}
 		}
@@ -94,7 +94,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public void CopyTo(SpaceInterference[] array, int index)
 		{
-			((ICollection)  this).CopyTo((Array)array, index);
+			((ICollection)this).CopyTo(array, index);
 		}
 
 		public unsafe int Add(SpaceInterference value)
@@ -102,7 +102,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			AecDbSpace* impObj = m_pSpace.GetImpObj();
 			AecInterferenceEntityData* pInterference = value.GetImpObj();
 			global::Autodesk.AutoCAD.Runtime.Interop.Check((int)Space.NativeAddInterference(impObj, pInterference));
-			global::Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete((global::Autodesk.AutoCAD.Runtime.DisposableWrapper)(object)value, false);
+			global::Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(value, false);
 			GC.KeepAlive(this);
 			return Count - 1;
 		}
@@ -121,7 +121,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		[return: MarshalAs(UnmanagedType.U1)]
 		bool IList.Contains(object value)
 		{
-			_ = (SpaceInterference)(object)value;
+			_ = (SpaceInterference)value;
 			throw new InvalidOperationException();
 		}
 
@@ -132,7 +132,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		int IList.IndexOf(object value)
 		{
-			_ = (SpaceInterference)(object)value;
+			_ = (SpaceInterference)value;
 			throw new InvalidOperationException();
 		}
 
@@ -143,7 +143,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		void IList.Insert(int index, object value)
 		{
-			_ = (SpaceInterference)(object)value;
+			_ = (SpaceInterference)value;
 			throw new InvalidOperationException();
 		}
 
@@ -154,7 +154,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		void IList.Remove(object value)
 		{
-			_ = (SpaceInterference)(object)value;
+			_ = (SpaceInterference)value;
 			throw new InvalidOperationException();
 		}
 

@@ -14,7 +14,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       IntPtr pointer = this.UnmanagedObject;
       void* impObj = pointer.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (AecDbSpaceModifier*) impObj;
     }
 
@@ -29,7 +29,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       get
       {
         string expression = new string(Module1.eag((ATL.AtlString*) Module1.hsd(this.GetImpObj())));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return expression;
       }
     }
@@ -40,13 +40,13 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       AcRxClass* pDescription;
       if ((object) description != null)
       {
-        IntPtr unmanagedObject = ((DisposableWrapper) description).UnmanagedObject;
+        IntPtr unmanagedObject = description.UnmanagedObject;
         pDescription = (AcRxClass*) unmanagedObject.ToPointer();
       }
       else
-        pDescription = (AcRxClass*) null;
+        pDescription = null;
       Interop.Check(Module1.hrv(impObj, pDescription));
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     public unsafe void RemoveAlgorithm(RXClass description)
@@ -55,13 +55,13 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       AcRxClass* pDescription;
       if ((object) description != null)
       {
-        IntPtr unmanagedObject = ((DisposableWrapper) description).UnmanagedObject;
+        IntPtr unmanagedObject = description.UnmanagedObject;
         pDescription = (AcRxClass*) unmanagedObject.ToPointer();
       }
       else
-        pDescription = (AcRxClass*) null;
+        pDescription = null;
       Interop.Check(Module1.hru(impObj, pDescription));
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
   }
 }

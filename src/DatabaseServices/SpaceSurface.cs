@@ -21,7 +21,7 @@ public sealed partial class SpaceSurfaceComponentCollection : IList
 
     // Methods
 
-    public void CopyTo(SpaceSurfaceComponent[] array, int index) => ((ICollection)this).CopyTo((Array)array, index);
+    public void CopyTo(SpaceSurfaceComponent[] array, int index) => ((ICollection)this).CopyTo(array, index);
 
     // Explicit interface implementations of ICollection properties
 

@@ -48,7 +48,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 			set
 			{
-				_ = (SpaceSurface)(object)value;
+				_ = (SpaceSurface)value;
 				throw new InvalidOperationException();
 			}
 		}
@@ -76,7 +76,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 					ptr = Space.NativeGetSurface(m_pSpace.GetImpObj(), index);
 					if (ptr != null)
 					{
-						SpaceSurface result = (SpaceSurface)(object)RXObject.Create((IntPtr)ptr, false);
+						SpaceSurface result = (SpaceSurface)RXObject.Create((IntPtr)ptr, false);
 						GC.KeepAlive(this);
 						return result;
 					}
@@ -98,7 +98,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public void CopyTo(SpaceSurface[] array, int index)
 		{
-			((ICollection)  this).CopyTo((Array)array, index);
+			((ICollection)this).CopyTo(array, index);
 		}
 
 		void ICollection.CopyTo(Array array, int index)
@@ -142,7 +142,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		int IList.Add(object value)
 		{
-			_ = (SpaceSurface)(object)value;
+			_ = (SpaceSurface)value;
 			throw new InvalidOperationException();
 		}
 
@@ -155,7 +155,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		[return: MarshalAs(UnmanagedType.U1)]
 		bool IList.Contains(object value)
 		{
-			_ = (SpaceSurface)(object)value;
+			_ = (SpaceSurface)value;
 			throw new InvalidOperationException();
 		}
 
@@ -166,7 +166,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		int IList.IndexOf(object value)
 		{
-			_ = (SpaceSurface)(object)value;
+			_ = (SpaceSurface)value;
 			throw new InvalidOperationException();
 		}
 
@@ -177,7 +177,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		void IList.Insert(int index, object value)
 		{
-			_ = (SpaceSurface)(object)value;
+			_ = (SpaceSurface)value;
 			throw new InvalidOperationException();
 		}
 
@@ -188,7 +188,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		void IList.Remove(object value)
 		{
-			_ = (SpaceSurface)(object)value;
+			_ = (SpaceSurface)value;
 			throw new InvalidOperationException();
 		}
 

@@ -22,7 +22,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 					return null;
 				}
 				IntPtr unmanagedPointer = new IntPtr(ptr);
-				Profile result = (Profile)(object)RXObject.Create(unmanagedPointer, false);
+				Profile result = (Profile)RXObject.Create(unmanagedPointer, false);
 				GC.KeepAlive(this);
 				return result;
 			}
