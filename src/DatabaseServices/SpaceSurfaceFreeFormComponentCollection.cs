@@ -19,12 +19,12 @@ namespace Autodesk.Aec.Arch.DatabaseServices {
 		Boolean			System.Collections.ICollection.IsSynchronized	{ get { return false; } }
         Boolean         System.Collections.IList.IsFixedSize { get { return false; } }
         Boolean         System.Collections.IList.IsReadOnly { get { return false; } }
-        Object          System.Collections.IList.this[int index] { get { return this[index]; } set { SpaceSurfaceFreeFormComponent value1 = (SpaceSurfaceFreeFormComponent)value; throw new System.InvalidOperationException(); } }
+        Object          System.Collections.IList.this[int index] { get { return this[index]; } set { SpaceSurfaceFreeFormComponent component = (SpaceSurfaceFreeFormComponent)value; throw new System.InvalidOperationException(); } }
         int             System.Collections.IList.Add( Object value ) { return this.Add( (SpaceSurfaceFreeFormComponent)value ); }
-        Boolean         System.Collections.IList.Contains( Object value ) { SpaceSurfaceFreeFormComponent value1 = (SpaceSurfaceFreeFormComponent)value; throw new System.InvalidOperationException(); }
-        int             System.Collections.IList.IndexOf( Object value ) { SpaceSurfaceFreeFormComponent value1 = (SpaceSurfaceFreeFormComponent)value; throw new System.InvalidOperationException(); }
-        void            System.Collections.IList.Insert( int index, Object value ) { SpaceSurfaceFreeFormComponent value1 = (SpaceSurfaceFreeFormComponent)value; throw new System.InvalidOperationException(); }
-        void            System.Collections.IList.Remove( Object value ) { SpaceSurfaceFreeFormComponent value1 = (SpaceSurfaceFreeFormComponent)value; throw new System.InvalidOperationException(); }
+        Boolean         System.Collections.IList.Contains( Object value ) { SpaceSurfaceFreeFormComponent component = (SpaceSurfaceFreeFormComponent)value; throw new System.InvalidOperationException(); }
+        int             System.Collections.IList.IndexOf( Object value ) { SpaceSurfaceFreeFormComponent component = (SpaceSurfaceFreeFormComponent)value; throw new System.InvalidOperationException(); }
+        void            System.Collections.IList.Insert( int index, Object value ) { SpaceSurfaceFreeFormComponent component = (SpaceSurfaceFreeFormComponent)value; throw new System.InvalidOperationException(); }
+        void            System.Collections.IList.Remove( Object value ) { SpaceSurfaceFreeFormComponent component = (SpaceSurfaceFreeFormComponent)value; throw new System.InvalidOperationException(); }
 
         public          Boolean                         Contains( SpaceSurfaceFreeFormComponent value )			{ throw new System.InvalidOperationException(); }
         public          int                             IndexOf( SpaceSurfaceFreeFormComponent value )				{ throw new System.InvalidOperationException(); }
