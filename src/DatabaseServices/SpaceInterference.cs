@@ -22,7 +22,7 @@ internal class SpaceInterferenceCollectionEnumerator : System.Collections.IEnume
 	public SpaceInterferenceCollectionEnumerator( Autodesk.Aec.Arch.DatabaseServices.SpaceInterferenceCollection col ) { this.m_col = col; this.m_i = -1; }
 	[System.ComponentModel.Category("Miscellaneous")] public virtual Autodesk.Aec.Arch.DatabaseServices.SpaceInterference Current {
 		get {
-		Autodesk.Aec.Arch.DatabaseServices.SpaceInterference result = (Autodesk.Aec.Arch.DatabaseServices.SpaceInterference)this.m_col[this.m_i]; GC.KeepAlive( this );
+		Autodesk.Aec.Arch.DatabaseServices.SpaceInterference result = this.m_col[this.m_i]; GC.KeepAlive( this );
 		return result; } }
 	public virtual Boolean MoveNext() { this.m_i++; Boolean result = this.m_i < this.m_col.Count; GC.KeepAlive( this ); return result; }
 	public virtual void Reset() { this.m_i = -1; }

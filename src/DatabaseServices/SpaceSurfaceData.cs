@@ -23,7 +23,7 @@ public class SpaceSurfaceData
 		public				unsafe		void		SetToStandardStyle( Database db, Boolean associative )		{ unsafe { Autodesk.AutoCAD.Runtime.Interop.Check( (int)Module1.foc( this.GetImpObj(), (global::AcDbDatabase*)((db != null) ? db.UnmanagedObject.ToPointer() : (void*)IntPtr.Zero), associative ) ); } GC.KeepAlive( this ); }
 		[Category("Miscellaneous")]	public			unsafe		double		Thickness					{ set {unsafe {  Module1.cny( this.GetImpObj(), value, true ); } GC.KeepAlive( this ); }}
 		public				unsafe		void		DeletePropertySet()								{ unsafe { Autodesk.AutoCAD.Runtime.Interop.Check( (int)Module1.foa( this.GetImpObj() ) ); } GC.KeepAlive( this ); }
-		[Category("Miscellaneous")] public SpaceSurfaceComponentCollection Components { get { if ( this.m_components == null ) this.m_components = new SpaceSurfaceComponentCollection( this );; return this.m_components; }}
+		[Category("Miscellaneous")] public SpaceSurfaceComponentCollection Components { get { if ( this.m_components == null ) this.m_components = new SpaceSurfaceComponentCollection( this ); return this.m_components; }}
 		internal	virtual	unsafe	void						Insert( int index, SpaceSurfaceComponent value )	{ unsafe {  Interop.Check( (int)Module1.fnv( this.GetImpObj(), index, (global::AecSpaceSurfaceComponent*)((value != null) ? value.UnmanagedObject.ToPointer() : (void*)IntPtr.Zero), true ) ); } Interop.SetAutoDelete( value, false ); GC.KeepAlive( this ); }
 		void		ISpaceSurfaceComponentOperation.Insert( int index, SpaceSurfaceComponent value ) { this.Insert( index, value ); }
 		internal	virtual	unsafe	void						RemoveAll()														{ unsafe {  Interop.Check( (int)Module1.fnt( this.GetImpObj() ) ); } GC.KeepAlive( this ); }
@@ -45,7 +45,7 @@ internal class SpaceSurfaceComponentCollectionEnumerator : System.Collections.IE
 	public SpaceSurfaceComponentCollectionEnumerator( Autodesk.Aec.Arch.DatabaseServices.SpaceSurfaceComponentCollection col ) { this.m_col = col; this.m_i = -1; }
 	[System.ComponentModel.Category("Miscellaneous")] public virtual Autodesk.Aec.Arch.DatabaseServices.SpaceSurfaceComponent Current {
 		get {
-		Autodesk.Aec.Arch.DatabaseServices.SpaceSurfaceComponent result = (Autodesk.Aec.Arch.DatabaseServices.SpaceSurfaceComponent)this.m_col[this.m_i]; GC.KeepAlive( this );
+		Autodesk.Aec.Arch.DatabaseServices.SpaceSurfaceComponent result = this.m_col[this.m_i]; GC.KeepAlive( this );
 		return result; } }
 	public virtual Boolean MoveNext() { this.m_i++; Boolean result = this.m_i < this.m_col.Count; GC.KeepAlive( this ); return result; }
 	public virtual void Reset() { this.m_i = -1; }
@@ -57,7 +57,7 @@ internal class SpaceSurfaceFreeFormCollectionEnumerator : System.Collections.IEn
 	public SpaceSurfaceFreeFormCollectionEnumerator( Autodesk.Aec.Arch.DatabaseServices.SpaceSurfaceFreeFormCollection col ) { this.m_col = col; this.m_i = -1; }
 	[System.ComponentModel.Category("Miscellaneous")] public virtual Autodesk.Aec.Arch.DatabaseServices.SpaceSurfaceFreeForm Current {
 		get {
-		Autodesk.Aec.Arch.DatabaseServices.SpaceSurfaceFreeForm result = (Autodesk.Aec.Arch.DatabaseServices.SpaceSurfaceFreeForm)this.m_col[this.m_i]; GC.KeepAlive( this );
+		Autodesk.Aec.Arch.DatabaseServices.SpaceSurfaceFreeForm result = this.m_col[this.m_i]; GC.KeepAlive( this );
 		return result; } }
 	public virtual Boolean MoveNext() { this.m_i++; Boolean result = this.m_i < this.m_col.Count; GC.KeepAlive( this ); return result; }
 	public virtual void Reset() { this.m_i = -1; }
@@ -69,7 +69,7 @@ internal class SpaceSurfaceCollectionEnumerator : System.Collections.IEnumerator
 	public SpaceSurfaceCollectionEnumerator( Autodesk.Aec.Arch.DatabaseServices.SpaceSurfaceCollection col ) { this.m_col = col; this.m_i = -1; }
 	[System.ComponentModel.Category("Miscellaneous")] public virtual Autodesk.Aec.Arch.DatabaseServices.SpaceSurface Current {
 		get {
-		Autodesk.Aec.Arch.DatabaseServices.SpaceSurface result = (Autodesk.Aec.Arch.DatabaseServices.SpaceSurface)this.m_col[this.m_i]; GC.KeepAlive( this );
+		Autodesk.Aec.Arch.DatabaseServices.SpaceSurface result = this.m_col[this.m_i]; GC.KeepAlive( this );
 		return result; } }
 	public virtual Boolean MoveNext() { this.m_i++; Boolean result = this.m_i < this.m_col.Count; GC.KeepAlive( this ); return result; }
 	public virtual void Reset() { this.m_i = -1; }

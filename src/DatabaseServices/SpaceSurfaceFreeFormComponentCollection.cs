@@ -45,7 +45,7 @@ internal class SpaceSurfaceFreeFormComponentCollectionEnumerator : System.Collec
 	public SpaceSurfaceFreeFormComponentCollectionEnumerator( Autodesk.Aec.Arch.DatabaseServices.SpaceSurfaceFreeFormComponentCollection col ) { this.m_col = col; this.m_i = -1; }
 	[System.ComponentModel.Category("Miscellaneous")] public virtual Autodesk.Aec.Arch.DatabaseServices.SpaceSurfaceFreeFormComponent Current {
 		get {
-		Autodesk.Aec.Arch.DatabaseServices.SpaceSurfaceFreeFormComponent result = (Autodesk.Aec.Arch.DatabaseServices.SpaceSurfaceFreeFormComponent)this.m_col[this.m_i]; GC.KeepAlive( this );
+		Autodesk.Aec.Arch.DatabaseServices.SpaceSurfaceFreeFormComponent result = this.m_col[this.m_i]; GC.KeepAlive( this );
 		return result; } }
 	public virtual Boolean MoveNext() { this.m_i++; Boolean result = this.m_i < this.m_col.Count; GC.KeepAlive( this ); return result; }
 	public virtual void Reset() { this.m_i = -1; }
