@@ -39,15 +39,15 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 		}
 
-		object IList.this[int A_0]
+		object IList.this[int index]
 		{
 			get
 			{
-				return this[A_0];
+				return this[index];
 			}
 			set
 			{
-				_ = (SpaceInterference)(object)value;
+				_ = (SpaceInterference)value;
 				throw new InvalidOperationException();
 			}
 		}
@@ -94,15 +94,15 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public void CopyTo(SpaceInterference[] array, int index)
 		{
-			((ICollection)  this).CopyTo((Array)array, index);
+			((ICollection)this).CopyTo(array, index);
 		}
 
 		public unsafe int Add(SpaceInterference value)
 		{
 			AecDbSpace* impObj = m_pSpace.GetImpObj();
-			AecInterferenceEntityData* impObj2 = value.GetImpObj();
-			global::Autodesk.AutoCAD.Runtime.Interop.Check((int)Space.NativeAddInterference(impObj, impObj2));
-			global::Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete((global::Autodesk.AutoCAD.Runtime.DisposableWrapper)(object)value, false);
+			AecInterferenceEntityData* pInterference = value.GetImpObj();
+			global::Autodesk.AutoCAD.Runtime.Interop.Check((int)Space.NativeAddInterference(impObj, pInterference));
+			global::Autodesk.AutoCAD.Runtime.Interop.SetAutoDelete(value, false);
 			GC.KeepAlive(this);
 			return Count - 1;
 		}
@@ -121,7 +121,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		[return: MarshalAs(UnmanagedType.U1)]
 		bool IList.Contains(object value)
 		{
-			_ = (SpaceInterference)(object)value;
+			_ = (SpaceInterference)value;
 			throw new InvalidOperationException();
 		}
 
@@ -132,7 +132,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		int IList.IndexOf(object value)
 		{
-			_ = (SpaceInterference)(object)value;
+			_ = (SpaceInterference)value;
 			throw new InvalidOperationException();
 		}
 
@@ -143,7 +143,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		void IList.Insert(int index, object value)
 		{
-			_ = (SpaceInterference)(object)value;
+			_ = (SpaceInterference)value;
 			throw new InvalidOperationException();
 		}
 
@@ -154,7 +154,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		void IList.Remove(object value)
 		{
-			_ = (SpaceInterference)(object)value;
+			_ = (SpaceInterference)value;
 			throw new InvalidOperationException();
 		}
 
@@ -171,15 +171,15 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 
 		public unsafe void Clear()
 		{
-			int num = Space.NativeGetInterferencesCount(m_pSpace.GetImpObj()) - 1;
-			if (num >= 0)
+			int index = Space.NativeGetInterferencesCount(m_pSpace.GetImpObj()) - 1;
+			if (index >= 0)
 			{
 				do
 				{
-					global::Autodesk.AutoCAD.Runtime.Interop.Check((int)Space.NativeRemoveInterference(m_pSpace.GetImpObj(), num));
-					num--;
+					global::Autodesk.AutoCAD.Runtime.Interop.Check((int)Space.NativeRemoveInterference(m_pSpace.GetImpObj(), index));
+					index--;
 				}
-				while (num >= 0);
+				while (index >= 0);
 			}
 			GC.KeepAlive(this);
 		}

@@ -7,7 +7,7 @@ using Autodesk.AutoCAD.Runtime;
 
 namespace Autodesk.Aec.Arch.DatabaseServices
 {
-	public sealed class SpaceSurfaceCollection : IList
+	public sealed class SpaceSurfaceFreeFormCollection : IList
 	{
 		private Space m_pSpace;
 
@@ -40,15 +40,15 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 		}
 
-		object IList.this[int A_0]
+		object IList.this[int index]
 		{
 			get
 			{
-				return this[A_0];
+				return this[index];
 			}
 			set
 			{
-				_ = (SpaceSurface)(object)value;
+				_ = (SpaceSurfaceFreeForm)value;
 				throw new InvalidOperationException();
 			}
 		}
@@ -58,25 +58,25 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		{
 			get
 			{
-				int result = Space.NativeGetSurfaceCount(m_pSpace.GetImpObj());
+				int result = Space.NativeGetSurfaceFreeFormCount(m_pSpace.GetImpObj());
 				GC.KeepAlive(this);
 				return result;
 			}
 		}
 
 		[global::System.ComponentModel.Category("Miscellaneous")]
-		public unsafe SpaceSurface this[int index]
+		public unsafe SpaceSurfaceFreeForm this[int index]
 		{
 			get
 			{
-				int num = Count;
-				AecSpaceSurface* ptr;
-				if (index >= 0 && index < num)
+				int count = Count;
+				AecFreeformSpaceSurface* ptr;
+				if (index >= 0 && index < count)
 				{
-					ptr = Space.NativeGetSurface(m_pSpace.GetImpObj(), index);
+					ptr = Space.NativeGetSurfaceFreeForm(m_pSpace.GetImpObj(), index);
 					if (ptr != null)
 					{
-						SpaceSurface result = (SpaceSurface)(object)RXObject.Create((IntPtr)ptr, false);
+						SpaceSurfaceFreeForm result = (SpaceSurfaceFreeForm)RXObject.Create((IntPtr)ptr, false);
 						GC.KeepAlive(this);
 						return result;
 					}
@@ -91,14 +91,14 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			}
 		}
 
-		internal SpaceSurfaceCollection(Space pSpace)
+		internal SpaceSurfaceFreeFormCollection(Space pSpace)
 		{
 			m_pSpace = pSpace;
 		}
 
-		public void CopyTo(SpaceSurface[] array, int index)
+		public void CopyTo(SpaceSurfaceFreeForm[] array, int index)
 		{
-			((ICollection)  this).CopyTo((Array)array, index);
+			((ICollection)this).CopyTo(array, index);
 		}
 
 		void ICollection.CopyTo(Array array, int index)
@@ -123,31 +123,31 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			{
 				throw new ArgumentException();
 			}
-			int num = 0;
+			int i = 0;
 			if (0 < Count)
 			{
 				do
 				{
-					array.SetValue(this[num], num + index);
+					array.SetValue(this[i], i + index);
 				}
-				while (++num < Count);
+				while (++i < Count);
 			}
 			GC.KeepAlive(this);
 		}
 
-		public int Add(SpaceSurface value)
+		public int Add(SpaceSurfaceFreeForm value)
 		{
 			throw new InvalidOperationException();
 		}
 
 		int IList.Add(object value)
 		{
-			_ = (SpaceSurface)(object)value;
+			_ = (SpaceSurfaceFreeForm)value;
 			throw new InvalidOperationException();
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
-		public bool Contains(SpaceSurface value)
+		public bool Contains(SpaceSurfaceFreeForm value)
 		{
 			throw new InvalidOperationException();
 		}
@@ -155,46 +155,46 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		[return: MarshalAs(UnmanagedType.U1)]
 		bool IList.Contains(object value)
 		{
-			_ = (SpaceSurface)(object)value;
+			_ = (SpaceSurfaceFreeForm)value;
 			throw new InvalidOperationException();
 		}
 
-		public int IndexOf(SpaceSurface value)
+		public int IndexOf(SpaceSurfaceFreeForm value)
 		{
 			throw new InvalidOperationException();
 		}
 
 		int IList.IndexOf(object value)
 		{
-			_ = (SpaceSurface)(object)value;
+			_ = (SpaceSurfaceFreeForm)value;
 			throw new InvalidOperationException();
 		}
 
-		public void Insert(int index, SpaceSurface value)
+		public void Insert(int index, SpaceSurfaceFreeForm value)
 		{
 			throw new InvalidOperationException();
 		}
 
 		void IList.Insert(int index, object value)
 		{
-			_ = (SpaceSurface)(object)value;
+			_ = (SpaceSurfaceFreeForm)value;
 			throw new InvalidOperationException();
 		}
 
-		public void Remove(SpaceSurface value)
+		public void Remove(SpaceSurfaceFreeForm value)
 		{
 			throw new InvalidOperationException();
 		}
 
 		void IList.Remove(object value)
 		{
-			_ = (SpaceSurface)(object)value;
+			_ = (SpaceSurfaceFreeForm)value;
 			throw new InvalidOperationException();
 		}
 
 		public IEnumerator GetEnumerator()
 		{
-			return new SpaceSurfaceCollectionEnumerator(this);
+			return new SpaceSurfaceFreeFormCollectionEnumerator(this);
 		}
 
 		public void RemoveAt(int index)

@@ -20,15 +20,15 @@ public class SpaceSurfaceData
 		static	public	Boolean IsWall(  SpaceSurfaceType type )				{ return ((type == SpaceSurfaceType.InteriorWall) || (type == SpaceSurfaceType.ExteriorWall) || (type == SpaceSurfaceType.UndergroundWall) || (type == SpaceSurfaceType.Shade) || (type == SpaceSurfaceType.SurfaceAir)); }
 		static	public	Boolean IsCeiling( SpaceSurfaceType type )				{ return ((type == SpaceSurfaceType.Ceiling) || (type == SpaceSurfaceType.Roof) || (type == SpaceSurfaceType.UndergroundCeiling)); }
 		static	public	Boolean IsFloor( SpaceSurfaceType type )				{ return ((type == SpaceSurfaceType.SlabOnGrade) || (type == SpaceSurfaceType.InteriorFloor) || (type == SpaceSurfaceType.UndergroundSlab) || (type == SpaceSurfaceType.RaisedFloor)); }
-		public				unsafe		void		SetToStandardStyle( Database db, Boolean associative )		{ unsafe { Autodesk.AutoCAD.Runtime.Interop.Check( (int)Module1.foc( this.GetImpObj(), (global::AcDbDatabase*)((db != null) ? ((Autodesk.AutoCAD.Runtime.DisposableWrapper)db).UnmanagedObject.ToPointer() : (void*)IntPtr.Zero), associative ) ); } GC.KeepAlive( this ); }
+		public				unsafe		void		SetToStandardStyle( Database db, Boolean associative )		{ unsafe { Autodesk.AutoCAD.Runtime.Interop.Check( (int)Module1.foc( this.GetImpObj(), (global::AcDbDatabase*)((db != null) ? db.UnmanagedObject.ToPointer() : (void*)IntPtr.Zero), associative ) ); } GC.KeepAlive( this ); }
 		[Category("Miscellaneous")]	public			unsafe		double		Thickness					{ set {unsafe {  Module1.cny( this.GetImpObj(), value, true ); } GC.KeepAlive( this ); }}
 		public				unsafe		void		DeletePropertySet()								{ unsafe { Autodesk.AutoCAD.Runtime.Interop.Check( (int)Module1.foa( this.GetImpObj() ) ); } GC.KeepAlive( this ); }
-		[Category("Miscellaneous")] public SpaceSurfaceComponentCollection Components { get { if ( this.m_components == null ) this.m_components = new SpaceSurfaceComponentCollection( this );; return this.m_components; }}
-		internal	virtual	unsafe	void						Insert( int index, SpaceSurfaceComponent value )	{ unsafe {  Interop.Check( (int)Module1.fnv( this.GetImpObj(), index, (global::AecSpaceSurfaceComponent*)((value != null) ? ((Autodesk.AutoCAD.Runtime.DisposableWrapper)value).UnmanagedObject.ToPointer() : (void*)IntPtr.Zero), true ) ); } Interop.SetAutoDelete( (Autodesk.AutoCAD.Runtime.DisposableWrapper)(value), false ); GC.KeepAlive( this ); }
-		void		ISpaceSurfaceComponentOperation.Insert( int index, SpaceSurfaceComponent value ) { this.Insert( index, (SpaceSurfaceComponent)value ); }
+		[Category("Miscellaneous")] public SpaceSurfaceComponentCollection Components { get { if ( this.m_components == null ) this.m_components = new SpaceSurfaceComponentCollection( this ); return this.m_components; }}
+		internal	virtual	unsafe	void						Insert( int index, SpaceSurfaceComponent value )	{ unsafe {  Interop.Check( (int)Module1.fnv( this.GetImpObj(), index, (global::AecSpaceSurfaceComponent*)((value != null) ? value.UnmanagedObject.ToPointer() : (void*)IntPtr.Zero), true ) ); } Interop.SetAutoDelete( value, false ); GC.KeepAlive( this ); }
+		void		ISpaceSurfaceComponentOperation.Insert( int index, SpaceSurfaceComponent value ) { this.Insert( index, value ); }
 		internal	virtual	unsafe	void						RemoveAll()														{ unsafe {  Interop.Check( (int)Module1.fnt( this.GetImpObj() ) ); } GC.KeepAlive( this ); }
 		void		ISpaceSurfaceComponentOperation.RemoveAll() { this.RemoveAll(); }
-		internal	virtual	unsafe	SpaceSurfaceComponent		GetAt( int index )												{ unsafe { global::AecSpaceSurfaceComponent* result = (global::AecSpaceSurfaceComponent*)(Module1.fnu( this.GetImpObj(), index )); if ( result != null ) { SpaceSurfaceComponent _result1 = (SpaceSurfaceComponent)Autodesk.AutoCAD.Runtime.RXObject.Create( (IntPtr)result, false ); GC.KeepAlive( this ); return _result1; } GC.KeepAlive( this ); return null; } }
+		internal	virtual	unsafe	SpaceSurfaceComponent		GetAt( int index )												{ unsafe { global::AecSpaceSurfaceComponent* pComponent = (global::AecSpaceSurfaceComponent*)(Module1.fnu( this.GetImpObj(), index )); if ( pComponent != null ) { SpaceSurfaceComponent component = (SpaceSurfaceComponent)Autodesk.AutoCAD.Runtime.RXObject.Create( (IntPtr)pComponent, false ); GC.KeepAlive( this ); return component; } GC.KeepAlive( this ); return null; } }
 		SpaceSurfaceComponent		ISpaceSurfaceComponentOperation.GetAt( int index ) { return this.GetAt( index ); }
 		internal	virtual	void		SetAt( int index, SpaceSurfaceComponent value ) { throw new System.InvalidOperationException(); }
 		void		ISpaceSurfaceComponentOperation.SetAt( int index, SpaceSurfaceComponent value ) { this.SetAt( index, value ); }
@@ -45,7 +45,7 @@ internal class SpaceSurfaceComponentCollectionEnumerator : System.Collections.IE
 	public SpaceSurfaceComponentCollectionEnumerator( Autodesk.Aec.Arch.DatabaseServices.SpaceSurfaceComponentCollection col ) { this.m_col = col; this.m_i = -1; }
 	[System.ComponentModel.Category("Miscellaneous")] public virtual Autodesk.Aec.Arch.DatabaseServices.SpaceSurfaceComponent Current {
 		get {
-		Autodesk.Aec.Arch.DatabaseServices.SpaceSurfaceComponent result = (Autodesk.Aec.Arch.DatabaseServices.SpaceSurfaceComponent)this.m_col[this.m_i]; GC.KeepAlive( this );
+		Autodesk.Aec.Arch.DatabaseServices.SpaceSurfaceComponent result = this.m_col[this.m_i]; GC.KeepAlive( this );
 		return result; } }
 	public virtual Boolean MoveNext() { this.m_i++; Boolean result = this.m_i < this.m_col.Count; GC.KeepAlive( this ); return result; }
 	public virtual void Reset() { this.m_i = -1; }
@@ -57,7 +57,7 @@ internal class SpaceSurfaceFreeFormCollectionEnumerator : System.Collections.IEn
 	public SpaceSurfaceFreeFormCollectionEnumerator( Autodesk.Aec.Arch.DatabaseServices.SpaceSurfaceFreeFormCollection col ) { this.m_col = col; this.m_i = -1; }
 	[System.ComponentModel.Category("Miscellaneous")] public virtual Autodesk.Aec.Arch.DatabaseServices.SpaceSurfaceFreeForm Current {
 		get {
-		Autodesk.Aec.Arch.DatabaseServices.SpaceSurfaceFreeForm result = (Autodesk.Aec.Arch.DatabaseServices.SpaceSurfaceFreeForm)this.m_col[this.m_i]; GC.KeepAlive( this );
+		Autodesk.Aec.Arch.DatabaseServices.SpaceSurfaceFreeForm result = this.m_col[this.m_i]; GC.KeepAlive( this );
 		return result; } }
 	public virtual Boolean MoveNext() { this.m_i++; Boolean result = this.m_i < this.m_col.Count; GC.KeepAlive( this ); return result; }
 	public virtual void Reset() { this.m_i = -1; }
@@ -69,7 +69,7 @@ internal class SpaceSurfaceCollectionEnumerator : System.Collections.IEnumerator
 	public SpaceSurfaceCollectionEnumerator( Autodesk.Aec.Arch.DatabaseServices.SpaceSurfaceCollection col ) { this.m_col = col; this.m_i = -1; }
 	[System.ComponentModel.Category("Miscellaneous")] public virtual Autodesk.Aec.Arch.DatabaseServices.SpaceSurface Current {
 		get {
-		Autodesk.Aec.Arch.DatabaseServices.SpaceSurface result = (Autodesk.Aec.Arch.DatabaseServices.SpaceSurface)this.m_col[this.m_i]; GC.KeepAlive( this );
+		Autodesk.Aec.Arch.DatabaseServices.SpaceSurface result = this.m_col[this.m_i]; GC.KeepAlive( this );
 		return result; } }
 	public virtual Boolean MoveNext() { this.m_i++; Boolean result = this.m_i < this.m_col.Count; GC.KeepAlive( this ); return result; }
 	public virtual void Reset() { this.m_i = -1; }

@@ -13,9 +13,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     internal unsafe AecDbSpaceModifier* GetImpObj()
     {
       IntPtr pointer = this.UnmanagedObject;
-      void* pval = pointer.ToPointer();
-      GC.KeepAlive((object) this);
-      return (AecDbSpaceModifier*) pval;
+      void* impObj = pointer.ToPointer();
+      GC.KeepAlive(this);
+      return (AecDbSpaceModifier*) impObj;
     }
 
     protected internal SpaceModifier(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
@@ -28,9 +28,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     {
       get
       {
-        string str = new string(Module1.eag((ATL.AtlString*) Module1.hsd(this.GetImpObj())));
-        GC.KeepAlive((object) this);
-        return str;
+        string expression = new string(Module1.eag((ATL.AtlString*) Module1.hsd(this.GetImpObj())));
+        GC.KeepAlive(this);
+        return expression;
       }
     }
 
@@ -40,13 +40,13 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       AcRxClass* pDescription;
       if ((object) description != null)
       {
-        IntPtr unmanagedObject = ((DisposableWrapper) description).UnmanagedObject;
+        IntPtr unmanagedObject = description.UnmanagedObject;
         pDescription = (AcRxClass*) unmanagedObject.ToPointer();
       }
       else
-        pDescription = (AcRxClass*) null;
+        pDescription = null;
       Interop.Check(Module1.hrv(impObj, pDescription));
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     public unsafe void RemoveAlgorithm(RXClass description)
@@ -55,13 +55,13 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       AcRxClass* pDescription;
       if ((object) description != null)
       {
-        IntPtr unmanagedObject = ((DisposableWrapper) description).UnmanagedObject;
+        IntPtr unmanagedObject = description.UnmanagedObject;
         pDescription = (AcRxClass*) unmanagedObject.ToPointer();
       }
       else
-        pDescription = (AcRxClass*) null;
+        pDescription = null;
       Interop.Check(Module1.hru(impObj, pDescription));
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
   }
 }
