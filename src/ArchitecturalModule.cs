@@ -203,10 +203,10 @@ namespace Autodesk
 
 						internal unsafe global::AecDbAnchorEntToStairLanding *GetImpObj()
 						{
-							IntPtr ptr = this.UnmanagedObject;
-							void *ptr2 = ptr.ToPointer();
+							IntPtr unmanagedObject = this.UnmanagedObject;
+							void *ptr = unmanagedObject.ToPointer();
 							GC.KeepAlive(this);
-							return (global::AecDbAnchorEntToStairLanding *)ptr2;
+							return (global::AecDbAnchorEntToStairLanding *)ptr;
 						}
 
 					protected internal AnchorEntityToStairLanding(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedPointer, autoDelete)
@@ -255,10 +255,10 @@ namespace Autodesk
 
 						internal unsafe global::AecDbAnchorEntToWall *GetImpObj()
 						{
-							IntPtr ptr = this.UnmanagedObject;
-							void *ptr2 = ptr.ToPointer();
+							IntPtr unmanagedObject = this.UnmanagedObject;
+							void *ptr = unmanagedObject.ToPointer();
 							GC.KeepAlive(this);
-							return (global::AecDbAnchorEntToWall *)ptr2;
+							return (global::AecDbAnchorEntToWall *)ptr;
 						}
 
 					protected internal AnchorEntityToWall(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedPointer, autoDelete)
@@ -272,10 +272,10 @@ namespace Autodesk
 
 						internal unsafe global::AecDbAnchorRailing *GetImpObj()
 						{
-							IntPtr ptr = this.UnmanagedObject;
-							void *ptr2 = ptr.ToPointer();
+							IntPtr unmanagedObject = this.UnmanagedObject;
+							void *ptr = unmanagedObject.ToPointer();
 							GC.KeepAlive(this);
-							return (global::AecDbAnchorRailing *)ptr2;
+							return (global::AecDbAnchorRailing *)ptr;
 						}
 
 					protected internal AnchorRailing(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedPointer, autoDelete)
