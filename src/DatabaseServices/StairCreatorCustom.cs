@@ -38,17 +38,17 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			set
 			{
 				AecStairCreatorCustom* impObj = GetImpObj();
-				IntPtr intPtr;
+				IntPtr pointer;
 				if (value != null)
 				{
-					intPtr = value.UnmanagedObject;
-					intPtr = (IntPtr)intPtr.ToPointer();
+					pointer = value.UnmanagedObject;
+					pointer = (IntPtr)pointer.ToPointer();
 				}
 				else
 				{
-					intPtr = IntPtr.Zero;
+					pointer = IntPtr.Zero;
 				}
-				Interop.Check((int)Module1.gbp(impObj, (AecGePolyline2d*)(void*)intPtr));
+				Interop.Check((int)Module1.gbp(impObj, (AecGePolyline2d*)(void*)pointer));
 				GC.KeepAlive(this);
 			}
 		}

@@ -38,17 +38,17 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 		public unsafe int GetStartVertexIndexForComponent(StairComponent component)
 		{
 			AecStairCreatorMultiLanding* impObj = GetImpObj();
-			IntPtr intPtr;
+			IntPtr pointer;
 			if (component != null)
 			{
-				intPtr = component.UnmanagedObject;
-				intPtr = (IntPtr)intPtr.ToPointer();
+				pointer = component.UnmanagedObject;
+				pointer = (IntPtr)pointer.ToPointer();
 			}
 			else
 			{
-				intPtr = IntPtr.Zero;
+				pointer = IntPtr.Zero;
 			}
-			int result = Module1.gbv(impObj, (AecStairComponent*)(void*)intPtr);
+			int result = Module1.gbv(impObj, (AecStairComponent*)(void*)pointer);
 			GC.KeepAlive(this);
 			return result;
 		}
