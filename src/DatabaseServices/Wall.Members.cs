@@ -101,8 +101,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       }
       set
       {
-        bool value2 = true;
-        if (value2 == Module1.eaf((global::AcDbObject*)GetImpObj()))
+        if (Module1.eaf((global::AcDbObject*)GetImpObj()))
         {
           if (Module1.goq(GetImpObj()) == global::AecArch.WallType.kArc)
           {

@@ -129,9 +129,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             get 
             {
-                Boolean iret = AcArchDotNetWrapper.AecWallCutLineWrapper.AecWallCutLine_isSelfIntersecting(GetImpObj());
+                Boolean ret = AcArchDotNetWrapper.AecWallCutLineWrapper.AecWallCutLine_isSelfIntersecting(GetImpObj());
                 GC.KeepAlive(this);
-                return iret ;
+                return ret ;
             }
         }
 
@@ -152,9 +152,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         {
             get 
             {
-                Boolean iret = AcArchDotNetWrapper.AecWallCutLineWrapper.AecWallCutLine_isStandardCutLine(GetImpObj());
+                Boolean ret = AcArchDotNetWrapper.AecWallCutLineWrapper.AecWallCutLine_isStandardCutLine(GetImpObj());
                 GC.KeepAlive(this);
-                return iret ;
+                return ret ;
             }
         }
 
