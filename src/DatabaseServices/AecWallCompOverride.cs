@@ -178,9 +178,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
     public unsafe bool GetHasOverridePriority(bool atStart)
     {
       global::AecWallCompOverride* impObj = this.GetImpObj();
-      int hasPriority = global::Module1.grx(impObj, atStart) ? 1 : 0;
+      bool hasPriority = global::Module1.grx(impObj, atStart);
       GC.KeepAlive(this);
-      return hasPriority != 0;
+      return hasPriority;
     }
 
     public unsafe void SetHasOverridePriority(bool hasPriority, bool atStart)
@@ -209,9 +209,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       get
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
-        int edited = global::Module1.grs(impObj) ? 1 : 0;
+        bool edited = global::Module1.grs(impObj);
         GC.KeepAlive(this);
-        return edited != 0;
+        return edited;
       }
     }
 
@@ -227,18 +227,18 @@ namespace Autodesk.Aec.Arch.DatabaseServices
       get
       {
         global::AecWallCompOverride* impObj = this.GetImpObj();
-        int edited = global::Module1.grq(impObj) ? 1 : 0;
+        bool edited = global::Module1.grq(impObj);
         GC.KeepAlive(this);
-        return edited != 0;
+        return edited;
       }
     }
 
     public unsafe bool GetNoCleanupAt(bool atStart)
     {
       global::AecWallCompOverride* impObj = this.GetImpObj();
-      int noCleanup = global::Module1.gro(impObj, atStart) ? 1 : 0;
+      bool noCleanup = global::Module1.gro(impObj, atStart);
       GC.KeepAlive(this);
-      return noCleanup != 0;
+      return noCleanup;
     }
 
     public unsafe void SetNoCleanupAt(bool noCleanup, bool atStart)

@@ -41,9 +41,9 @@ public sealed partial class WallCleanupGroupDefinition : Autodesk.Aec.DatabaseSe
 	{
 		[return: MarshalAs(UnmanagedType.U1)]
 		get {
-			int returnValue = WallCleanupGroupDef_CrossXrefBoundaries_get(GetImpObj())? 1 : 0;
+			bool returnValue = WallCleanupGroupDef_CrossXrefBoundaries_get(GetImpObj());
 			GC.KeepAlive(this);
-			return (0 != returnValue);
+			return returnValue;
 		}
 		[param: MarshalAs(UnmanagedType.U1)]
 		set {
@@ -57,9 +57,9 @@ public sealed partial class WallCleanupGroupDefinition : Autodesk.Aec.DatabaseSe
 	{
 		[return: MarshalAs(UnmanagedType.U1)]
 		get {
-			int returnValue = WallCleanupGroupDef_CanAnchoredEnter_get(GetImpObj())? 1 : 0;
+			bool returnValue = WallCleanupGroupDef_CanAnchoredEnter_get(GetImpObj());
 			GC.KeepAlive(this);
-			return (0 != returnValue);
+			return returnValue;
 		}
 		[param: MarshalAs(UnmanagedType.U1)]
 		set {

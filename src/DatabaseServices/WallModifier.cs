@@ -85,9 +85,9 @@ public partial class WallModifier : Autodesk.Aec.DatabaseServices.ImpObject
 	{
 		[return: MarshalAs(UnmanagedType.U1)]
 		get {
-			int returnValue = WallModifier_ToEndOfWall_get(GetImpObj())? 1 : 0;
+			bool returnValue = WallModifier_ToEndOfWall_get(GetImpObj());
 			GC.KeepAlive(this);
-			return (0 != returnValue);
+			return returnValue;
 		}
 		[param: MarshalAs(UnmanagedType.U1)]
 		set {
@@ -101,9 +101,9 @@ public partial class WallModifier : Autodesk.Aec.DatabaseServices.ImpObject
 	{
 		[return: MarshalAs(UnmanagedType.U1)]
 		get {
-			int returnValue = WallModifier_ActualParam_get(GetImpObj())? 1 : 0;
+			bool returnValue = WallModifier_ActualParam_get(GetImpObj());
 			GC.KeepAlive(this);
-			return (0 != returnValue);
+			return returnValue;
 		}
 		[param: MarshalAs(UnmanagedType.U1)]
 		set {
@@ -117,9 +117,9 @@ public partial class WallModifier : Autodesk.Aec.DatabaseServices.ImpObject
 	{
 		[return: MarshalAs(UnmanagedType.U1)]
 		get {
-			int returnValue = WallModifier_ModifierMirroredX_get(GetImpObj())? 1 : 0;
+			bool returnValue = WallModifier_ModifierMirroredX_get(GetImpObj());
 			GC.KeepAlive(this);
-			return (0 != returnValue);
+			return returnValue;
 		}
 		[param: MarshalAs(UnmanagedType.U1)]
 		set {
@@ -133,9 +133,9 @@ public partial class WallModifier : Autodesk.Aec.DatabaseServices.ImpObject
 	{
 		[return: MarshalAs(UnmanagedType.U1)]
 		get {
-			int returnValue = WallModifier_ModifierMirroredY_get(GetImpObj())? 1 : 0;
+			bool returnValue = WallModifier_ModifierMirroredY_get(GetImpObj());
 			GC.KeepAlive(this);
-			return (0 != returnValue);
+			return returnValue;
 		}
 		[param: MarshalAs(UnmanagedType.U1)]
 		set {
@@ -182,9 +182,9 @@ public partial class WallModifier : Autodesk.Aec.DatabaseServices.ImpObject
 		Wall wall,
 		double elevation)
 	{
-		int returnValue = WallModifier_exsitsAtElevation(GetImpObj(), wall.GetImpObj(), elevation) ? 1 : 0;
+		bool returnValue = WallModifier_exsitsAtElevation(GetImpObj(), wall.GetImpObj(), elevation);
 		GC.KeepAlive(this);
-		return (0 != returnValue);
+		return returnValue;
 	}
 
 	[Category("Dimensions")]

@@ -95,9 +95,9 @@ public partial class WallStyleComponentPosition : Autodesk.Aec.DatabaseServices.
 		double height,
 		Wall wall)
 	{
-		int returnValue = WallStyleCompPos_ExistsAtHeight(GetImpObj(), height, wall.GetImpObj()) ? 1 : 0;
+		bool returnValue = WallStyleCompPos_ExistsAtHeight(GetImpObj(), height, wall.GetImpObj());
 		GC.KeepAlive(this);
-		return (0 != returnValue);
+		return returnValue;
 	}
 
 	[Category("General")]
@@ -105,9 +105,9 @@ public partial class WallStyleComponentPosition : Autodesk.Aec.DatabaseServices.
 	{
 		[return: MarshalAs(UnmanagedType.U1)]
 		get {
-			int returnValue = WallStyleCompPos_DependingOnWallInstance_get(GetImpObj())? 1 : 0;
+			bool returnValue = WallStyleCompPos_DependingOnWallInstance_get(GetImpObj());
 			GC.KeepAlive(this);
-			return (0 != returnValue);
+			return returnValue;
 		}
 	}
 }

@@ -213,9 +213,9 @@ public partial class SectionComponentSet : DisposableWrapper, ISectionComponentO
 	public unsafe bool ExistsAtElevation(
 		double elevation)
 	{
-		int returnValue = SectionComponentSet_ExistsAtElevation(GetImpObj(), elevation) ? 1 : 0;
+		bool returnValue = SectionComponentSet_ExistsAtElevation(GetImpObj(), elevation);
 		GC.KeepAlive(this);
-		return (0 != returnValue);
+		return returnValue;
 	}
 	#endregion
 
@@ -300,9 +300,9 @@ public partial class SectionComponent : DisposableWrapper
 	{
 		[return: MarshalAs(UnmanagedType.U1)]
 		get {
-			int returnValue = WallSectionComp_IsRightPart_get(GetImpObj())? 1 : 0;
+			bool returnValue = WallSectionComp_IsRightPart_get(GetImpObj());
 			GC.KeepAlive(this);
-			return (0 != returnValue);
+			return returnValue;
 		}
 	}
 
@@ -311,9 +311,9 @@ public partial class SectionComponent : DisposableWrapper
 	{
 		[return: MarshalAs(UnmanagedType.U1)]
 		get {
-			int returnValue = WallSectionComp_IsSingleLine_get(GetImpObj())? 1 : 0;
+			bool returnValue = WallSectionComp_IsSingleLine_get(GetImpObj());
 			GC.KeepAlive(this);
-			return (0 != returnValue);
+			return returnValue;
 		}
 	}
 
@@ -322,9 +322,9 @@ public partial class SectionComponent : DisposableWrapper
 	{
 		[return: MarshalAs(UnmanagedType.U1)]
 		get {
-			int returnValue = WallSectionComp_StartOnWRightByPriority_get(GetImpObj())? 1 : 0;
+			bool returnValue = WallSectionComp_StartOnWRightByPriority_get(GetImpObj());
 			GC.KeepAlive(this);
-			return (0 != returnValue);
+			return returnValue;
 		}
 	}
 
@@ -333,9 +333,9 @@ public partial class SectionComponent : DisposableWrapper
 	{
 		[return: MarshalAs(UnmanagedType.U1)]
 		get {
-			int returnValue = WallSectionComp_EndOnWRightByPriority_get(GetImpObj())? 1 : 0;
+			bool returnValue = WallSectionComp_EndOnWRightByPriority_get(GetImpObj());
 			GC.KeepAlive(this);
-			return (0 != returnValue);
+			return returnValue;
 		}
 	}
 
@@ -344,9 +344,9 @@ public partial class SectionComponent : DisposableWrapper
 	{
 		[return: MarshalAs(UnmanagedType.U1)]
 		get {
-			int returnValue = WallSectionComp_OnWRightByLocation_get(GetImpObj())? 1 : 0;
+			bool returnValue = WallSectionComp_OnWRightByLocation_get(GetImpObj());
 			GC.KeepAlive(this);
-			return (0 != returnValue);
+			return returnValue;
 		}
 	}
 
@@ -355,9 +355,9 @@ public partial class SectionComponent : DisposableWrapper
 	{
 		[return: MarshalAs(UnmanagedType.U1)]
 		get {
-			int returnValue = WallSectionComp_IsEdgeComponent_get(GetImpObj())? 1 : 0;
+			bool returnValue = WallSectionComp_IsEdgeComponent_get(GetImpObj());
 			GC.KeepAlive(this);
-			return (0 != returnValue);
+			return returnValue;
 		}
 	}
 
@@ -366,9 +366,9 @@ public partial class SectionComponent : DisposableWrapper
 	{
 		[return: MarshalAs(UnmanagedType.U1)]
 		get {
-			int returnValue = WallSectionComp_UsedInModifer_get(GetImpObj())? 1 : 0;
+			bool returnValue = WallSectionComp_UsedInModifer_get(GetImpObj());
 			GC.KeepAlive(this);
-			return (0 != returnValue);
+			return returnValue;
 		}
 	}
 	#endregion
@@ -380,9 +380,9 @@ public partial class SectionComponent : DisposableWrapper
 		[MarshalAs(UnmanagedType.U1)] bool atStart,
 		double cutPlaneHeight)
 	{
-		int returnValue = WallSectionComp_IsCleanupToSelf(GetImpObj(), atStart, cutPlaneHeight) ? 1 : 0;
+		bool returnValue = WallSectionComp_IsCleanupToSelf(GetImpObj(), atStart, cutPlaneHeight);
 		GC.KeepAlive(this);
-		return (0 != returnValue);
+		return returnValue;
 	}
 	#endregion
 }
