@@ -198,12 +198,12 @@ public class DisplayPropertiesDoorNominal : DisplayPropertiesOpeningBase {
     }
     [DebuggerStepThrough]
     get {
-      Int32 retValue;
+      bool retValue;
       unsafe {
-        retValue = ((GetImpObj()->drawSwingAsLine() == true) ? 1 : 0);
+        retValue = GetImpObj()->drawSwingAsLine();
       }
       GC.KeepAlive(this);
-      return(retValue != 0);
+      return retValue;
     }
   }
 
@@ -220,12 +220,12 @@ public class DisplayPropertiesDoorNominal : DisplayPropertiesOpeningBase {
     }
     [DebuggerStepThrough]
     get {
-      Int32 retValue;
+      bool retValue;
       unsafe {
-        retValue = ((GetImpObj()->getOverrideOpeningPercent() == true) ? 1 : 0);
+        retValue = GetImpObj()->getOverrideOpeningPercent();
       }
       GC.KeepAlive(this);
-      return(retValue != 0);
+      return retValue;
     }
   }
 

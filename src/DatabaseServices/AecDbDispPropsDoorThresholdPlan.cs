@@ -300,12 +300,12 @@ public class DisplayPropertiesDoorThresholdPlan : DisplayProperties {
     }
     [DebuggerStepThrough]
     get {
-      Int32 retValue;
+      bool retValue;
       unsafe {
-        retValue = ((GetImpObj()->getRespectContainerCutPlane() == true) ? 1 : 0);
+        retValue = GetImpObj()->getRespectContainerCutPlane();
       }
       GC.KeepAlive(this);
-      return(retValue != 0);
+      return retValue;
     }
   }
 

@@ -78,12 +78,12 @@ public class OpenFiller : OpeningBase {
   public Boolean StoringRoughDimensions {
     [DebuggerStepThrough]
     get {
-      Int32 retValue;
+      bool retValue;
       unsafe {
-        retValue = ((GetImpObj()->isStoringRoughDimensions() == true) ? 1 : 0);
+        retValue = GetImpObj()->isStoringRoughDimensions();
       }
       GC.KeepAlive(this);
-      return(retValue != 0);
+      return retValue;
     }
     [DebuggerStepThrough]
     set {

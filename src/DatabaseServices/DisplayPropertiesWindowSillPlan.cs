@@ -296,9 +296,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                Byte ret_val = Module1.hdr(GetImpObj()) ? (byte)1 : (byte)0;
+                bool ret_val = Module1.hdr(GetImpObj());
                 GC.KeepAlive(this);
-		        return ret_val != 0; 
+		        return ret_val; 
 	        }
 	    
             set

@@ -116,9 +116,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             
 	        get 
 	        {
-                Byte ret_val = Module1.hfr(GetImpObj()) ? (byte)1 : (byte)0;
+                bool ret_val = Module1.hfr(GetImpObj());
                 GC.KeepAlive(this);
-		        return ret_val != 0; 
+		        return ret_val; 
 	        }
 	    
             set
@@ -192,23 +192,23 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         public static unsafe bool WorksWith(WindowType windowType,
                                             OpenShapeType shapeType)
         {
-            Byte ret_val = Module1.hfh((global::AecArch.WindowType)windowType, (global::AecOpenShape.ShapeType)shapeType) ? (byte)1 : (byte)0;
+            bool ret_val = Module1.hfh((global::AecArch.WindowType)windowType, (global::AecOpenShape.ShapeType)shapeType);
                 
-            return ret_val != 0;
+            return ret_val;
         }
 
         public static unsafe bool HasLeaf(WindowType windowType)
         {
-            Byte ret_val = Module1.hfg((global::AecArch.WindowType)windowType) ? (byte)1 : (byte)0;
+            bool ret_val = Module1.hfg((global::AecArch.WindowType)windowType);
                 
-            return ret_val != 0;
+            return ret_val;
         }
 
         public static unsafe bool HasUnevenSash(WindowType windowType)
         {
-            Byte ret_val = Module1.hff((global::AecArch.WindowType)windowType) ? (byte)1 : (byte)0;
+            bool ret_val = Module1.hff((global::AecArch.WindowType)windowType);
                 
-            return ret_val != 0;
+            return ret_val;
         }
     }
 }
