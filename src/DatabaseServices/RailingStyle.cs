@@ -32,9 +32,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Rail Locations")]
         public unsafe bool RailDimensionsFixed {
             get {
-                byte __retVal = (bool)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getRailDimensionsFixed(this.GetImpObj()) ? (byte)1 : (byte)0;
+                bool __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getRailDimensionsFixed(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
-                return __retVal != 0;
+                return __retVal;
             }
             set {
                 global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setRailDimensionsFixed(this.GetImpObj(), value);
@@ -45,9 +45,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Post Locations")]
         public unsafe bool PostDimensionsFixed {
             get {
-                byte __retVal = (bool)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getPostDimensionsFixed(this.GetImpObj()) ? (byte)1 : (byte)0;
+                bool __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getPostDimensionsFixed(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
-                return __retVal != 0;
+                return __retVal;
             }
             set {
                 global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setPostDimensionsFixed(this.GetImpObj(), value);
@@ -58,9 +58,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Extensions")]
         public unsafe bool ExtensionsFixed {
             get {
-                byte __retVal = (bool)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getExtensionsFixed(this.GetImpObj()) ? (byte)1 : (byte)0;
+                bool __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getExtensionsFixed(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
-                return __retVal != 0;
+                return __retVal;
             }
             set {
                 global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setExtensionsFixed(this.GetImpObj(), value);
@@ -71,9 +71,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Rail Locations")]
         public unsafe bool Guardrail {
             get {
-                byte __retVal = (bool)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getGuardrail(this.GetImpObj()) ? (byte)1 : (byte)0;
+                bool __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getGuardrail(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
-                return __retVal != 0;
+                return __retVal;
             }
             set {
                 global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setGuardrail(this.GetImpObj(), value);
@@ -84,9 +84,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Rail Locations")]
         public unsafe bool Handrail {
             get {
-                byte __retVal = (bool)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getHandrail(this.GetImpObj()) ? (byte)1 : (byte)0;
+                bool __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getHandrail(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
-                return __retVal != 0;
+                return __retVal;
             }
             set {
                 global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setHandrail(this.GetImpObj(), value);
@@ -97,9 +97,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Rail Locations")]
         public unsafe bool Bottomrail {
             get {
-                byte __retVal = (bool)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getBottomrail(this.GetImpObj()) ? (byte)1 : (byte)0;
+                bool __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getBottomrail(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
-                return __retVal != 0;
+                return __retVal;
             }
             set {
                 global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setBottomrail(this.GetImpObj(), value);
@@ -302,9 +302,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Post Locations")]
         public unsafe bool Posts {
             get {
-                byte __retVal = (bool)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getPosts(this.GetImpObj()) ? (byte)1 : (byte)0;
+                bool __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getPosts(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
-                return __retVal != 0;
+                return __retVal;
             }
             set {
                 global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setPosts(this.GetImpObj(), value);
@@ -315,9 +315,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Post Locations")]
         public unsafe bool DynamicPosts {
             get {
-                byte __retVal = (bool)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getDynamicPosts(this.GetImpObj()) ? (byte)1 : (byte)0;
+                bool __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getDynamicPosts(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
-                return __retVal != 0;
+                return __retVal;
             }
             set {
                 global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setDynamicPosts(this.GetImpObj(), value);
@@ -342,9 +342,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Post Locations")]
         public unsafe bool CornerPosts {
             get {
-                byte __retVal = (bool)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getCornerPosts(this.GetImpObj()) ? (byte)1 : (byte)0;
+                bool __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getCornerPosts(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
-                return __retVal != 0;
+                return __retVal;
             }
             set {
                 global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setCornerPosts(this.GetImpObj(), value);
@@ -355,9 +355,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Post Locations")]
         public unsafe bool Balusters {
             get {
-                byte __retVal = (bool)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getBalusters(this.GetImpObj()) ? (byte)1 : (byte)0;
+                bool __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getBalusters(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
-                return __retVal != 0;
+                return __retVal;
             }
             set {
                 global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setBalusters(this.GetImpObj(), value);
@@ -382,9 +382,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Post Locations")]
         public unsafe bool BalusterTreadOverride {
             get {
-                byte __retVal = (bool)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getBalusterTreadOverride(this.GetImpObj()) ? (byte)1 : (byte)0;
+                bool __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getBalusterTreadOverride(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
-                return __retVal != 0;
+                return __retVal;
             }
             set {
                 global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setBalusterTreadOverride(this.GetImpObj(), value);
@@ -536,9 +536,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Extensions")]
         public unsafe bool UseStairLandingExtensionAtFloor {
             get {
-                byte __retVal = (bool)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getUseStairLandingExtensionAtFloor(this.GetImpObj()) ? (byte)1 : (byte)0;
+                bool __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getUseStairLandingExtensionAtFloor(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
-                return __retVal != 0;
+                return __retVal;
             }
             set {
                 global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setUseStairLandingExtensionAtFloor(this.GetImpObj(), value);
@@ -549,9 +549,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Extensions")]
         public unsafe bool UseStairLandingExtensionAtLanding {
             get {
-                byte __retVal = (bool)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getUseStairLandingExtensionAtLanding(this.GetImpObj()) ? (byte)1 : (byte)0;
+                bool __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getUseStairLandingExtensionAtLanding(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
-                return __retVal != 0;
+                return __retVal;
             }
             set {
                 global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setUseStairLandingExtensionAtLanding(this.GetImpObj(), value);
@@ -569,9 +569,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
             global::System.GC.KeepAlive(this);
         }
         public unsafe bool GetExtensionAddTread(RailingExtensionType type, RailingComponents component) {
-            byte __retVal = (bool)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getExtensionAddTread(this.GetImpObj(), (global::AecDbRailing.ExtensionType)type, (global::AecDbRailing.RailingComponents)component) ? (byte)1 : (byte)0;
+            bool __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getExtensionAddTread(this.GetImpObj(), (global::AecDbRailing.ExtensionType)type, (global::AecDbRailing.RailingComponents)component);
             global::System.GC.KeepAlive(this);
-            return __retVal != 0;
+            return __retVal;
         }
         public unsafe void SetExtensionAddTread(RailingExtensionType type, RailingComponents component, bool value) {
             Autodesk.AutoCAD.Runtime.Interop.Check((int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.setExtensionAddTread(this.GetImpObj(), (global::AecDbRailing.ExtensionType)type, (global::AecDbRailing.RailingComponents)component, value));
