@@ -31,9 +31,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				int result = InstanceBasedValue.NativeGetUseInstanceValue(GetImpObj()) ? 1 : 0;
+				bool result = InstanceBasedValue.NativeGetUseInstanceValue(GetImpObj());
 				GC.KeepAlive(this);
-				return (byte)result != 0;
+				return result;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set

@@ -59,9 +59,9 @@ namespace Autodesk.Aec.Arch.DatabaseServices
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				int result = SlabStyleComponentPosition.NativeDependsOnSlabInstanceThickness(GetImpObj()) ? 1 : 0;
+				bool result = SlabStyleComponentPosition.NativeDependsOnSlabInstanceThickness(GetImpObj());
 				GC.KeepAlive(this);
-				return (byte)result != 0;
+				return result;
 			}
 		}
 	}
