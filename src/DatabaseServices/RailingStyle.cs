@@ -111,7 +111,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Rail Locations")]
         public unsafe double GuardrailHeight {
             get {
-                double __retVal = (double)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getGuardrailHeight(this.GetImpObj());
+                double __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getGuardrailHeight(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
                 return __retVal;
             }
@@ -125,7 +125,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Rail Locations")]
         public unsafe double GuardrailSlopingHeight {
             get {
-                double __retVal = (double)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getGuardrailSlopingHeight(this.GetImpObj());
+                double __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getGuardrailSlopingHeight(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
                 return __retVal;
             }
@@ -139,7 +139,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Rail Locations")]
         public unsafe double GuardrailOffset {
             get {
-                double __retVal = (double)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getGuardrailOffset(this.GetImpObj());
+                double __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getGuardrailOffset(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
                 return __retVal;
             }
@@ -166,7 +166,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Rail Locations")]
         public unsafe double HandrailHeight {
             get {
-                double __retVal = (double)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getHandrailHeight(this.GetImpObj());
+                double __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getHandrailHeight(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
                 return __retVal;
             }
@@ -180,7 +180,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Rail Locations")]
         public unsafe double HandrailSlopingHeight {
             get {
-                double __retVal = (double)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getHandrailSlopingHeight(this.GetImpObj());
+                double __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getHandrailSlopingHeight(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
                 return __retVal;
             }
@@ -194,7 +194,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [UnitTypeAttribute(UnitType.Distance)]
         public unsafe double HandrailOffset {
             get {
-                double __retVal = (double)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getHandrailOffset(this.GetImpObj());
+                double __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getHandrailOffset(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
                 return __retVal;
             }
@@ -221,7 +221,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Rail Locations")]
         public unsafe double BottomrailHeight {
             get {
-                double __retVal = (double)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getBottomrailHeight(this.GetImpObj());
+                double __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getBottomrailHeight(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
                 return __retVal;
             }
@@ -235,7 +235,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [UnitTypeAttribute(UnitType.Distance)]
         public unsafe double BottomrailSlopingHeight {
             get {
-                double __retVal = (double)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getBottomrailSlopingHeight(this.GetImpObj());
+                double __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getBottomrailSlopingHeight(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
                 return __retVal;
             }
@@ -249,7 +249,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [UnitTypeAttribute(UnitType.Distance)]
         public unsafe double BottomrailOffset {
             get {
-                double __retVal = (double)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getBottomrailOffset(this.GetImpObj());
+                double __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getBottomrailOffset(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
                 return __retVal;
             }
@@ -275,7 +275,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Rail Locations")]
         public unsafe int BottomrailCount {
             get {
-                int __retVal = (int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getBottomrailCount(this.GetImpObj());
+                int __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getBottomrailCount(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
                 return __retVal;
             }
@@ -289,7 +289,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Rail Locations")]
         public unsafe double BottomrailSpacing {
             get {
-                double __retVal = (double)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getBottomrailSpacing(this.GetImpObj());
+                double __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getBottomrailSpacing(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
                 return __retVal;
             }
@@ -329,7 +329,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [UnitTypeAttribute(UnitType.Distance)]
         public unsafe double DynamicPostSpacing {
             get {
-                double __retVal = (double)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getDynamicPostSpacing(this.GetImpObj());
+                double __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getDynamicPostSpacing(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
                 return __retVal;
             }
@@ -369,7 +369,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [UnitTypeAttribute(UnitType.Distance)]
         public unsafe double BalusterSpacing {
             get {
-                double __retVal = (double)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getBalusterSpacing(this.GetImpObj());
+                double __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getBalusterSpacing(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
                 return __retVal;
             }
@@ -395,7 +395,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Post Locations")]
         public unsafe int BalustersPerTread {
             get {
-                int __retVal = (int)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getBalustersPerTread(this.GetImpObj());
+                int __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getBalustersPerTread(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
                 return __retVal;
             }
@@ -408,7 +408,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Components")]
         public unsafe RailingComponent GuardrailTemplate {
             get {
-                global::AecRailing * __retVal = (global::AecRailing *)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getGuardrailTemplate(this.GetImpObj());
+                global::AecRailing * __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getGuardrailTemplate(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
                 return ((__retVal == null) ? null : (RailingComponent)global::Autodesk.AutoCAD.Runtime.RXObject.Create(new global::System.IntPtr(__retVal), false));
             }
@@ -424,7 +424,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Components")]
         public unsafe RailingComponent HandrailTemplate {
             get {
-                global::AecRailing * __retVal = (global::AecRailing *)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getHandrailTemplate(this.GetImpObj());
+                global::AecRailing * __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getHandrailTemplate(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
                 return ((__retVal == null) ? null : (RailingComponent)global::Autodesk.AutoCAD.Runtime.RXObject.Create(new global::System.IntPtr(__retVal), false));
             }
@@ -440,7 +440,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Rail Locations")]
         public unsafe RailingComponent BottomrailTemplate {
             get {
-                global::AecRailing * __retVal = (global::AecRailing *)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getBottomrailTemplate(this.GetImpObj());
+                global::AecRailing * __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getBottomrailTemplate(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
                 return ((__retVal == null) ? null : (RailingComponent)global::Autodesk.AutoCAD.Runtime.RXObject.Create(new global::System.IntPtr(__retVal), false));
             }
@@ -456,7 +456,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Post Locations")]
         public unsafe Baluster BalusterTemplate {
             get {
-                global::AecBaluster * __retVal = (global::AecBaluster *)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getBalusterTemplate(this.GetImpObj());
+                global::AecBaluster * __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getBalusterTemplate(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
                 return ((__retVal == null) ? null : (Baluster)global::Autodesk.AutoCAD.Runtime.RXObject.Create(new global::System.IntPtr(__retVal), false));
             }
@@ -472,7 +472,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Components")]
         public unsafe RailingPost PostTemplate {
             get {
-                global::AecRailingPost * __retVal = (global::AecRailingPost *)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getPostTemplate(this.GetImpObj());
+                global::AecRailingPost * __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getPostTemplate(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
                 return ((__retVal == null) ? null : (RailingPost)global::Autodesk.AutoCAD.Runtime.RXObject.Create(new global::System.IntPtr(__retVal), false));
             }
@@ -488,7 +488,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Components")]
         public unsafe RailingPost FirstPostTemplate {
             get {
-                global::AecRailingPost * __retVal = (global::AecRailingPost *)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getFirstPostTemplate(this.GetImpObj());
+                global::AecRailingPost * __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getFirstPostTemplate(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
                 return ((__retVal == null) ? null : (RailingPost)global::Autodesk.AutoCAD.Runtime.RXObject.Create(new global::System.IntPtr(__retVal), false));
             }
@@ -504,7 +504,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Components")]
         public unsafe RailingPost LastPostTemplate {
             get {
-                global::AecRailingPost * __retVal = (global::AecRailingPost *)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getLastPostTemplate(this.GetImpObj());
+                global::AecRailingPost * __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getLastPostTemplate(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
                 return ((__retVal == null) ? null : (RailingPost)global::Autodesk.AutoCAD.Runtime.RXObject.Create(new global::System.IntPtr(__retVal), false));
             }
@@ -520,7 +520,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         [CategoryAttribute("Components")]
         public unsafe RailingPost DynamicPostTemplate {
             get {
-                global::AecRailingPost * __retVal = (global::AecRailingPost *)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getDynamicPostTemplate(this.GetImpObj());
+                global::AecRailingPost * __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getDynamicPostTemplate(this.GetImpObj());
                 global::System.GC.KeepAlive(this);
                 return ((__retVal == null) ? null : (RailingPost)global::Autodesk.AutoCAD.Runtime.RXObject.Create(new global::System.IntPtr(__retVal), false));
             }
@@ -560,7 +560,7 @@ namespace Autodesk.Aec.Arch.DatabaseServices
         }
         
         public unsafe double GetExtension(RailingExtensionType type, RailingComponents component) {
-            double __retVal = (double)global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getExtension(this.GetImpObj(), (global::AecDbRailing.ExtensionType)type, (global::AecDbRailing.RailingComponents)component);
+            double __retVal = global::Autodesk.Aec.Arch.DatabaseServices.RailingStyle.getExtension(this.GetImpObj(), (global::AecDbRailing.ExtensionType)type, (global::AecDbRailing.RailingComponents)component);
             global::System.GC.KeepAlive(this);
             return __retVal;
         }
